@@ -1,0 +1,17 @@
+using DevExpress.XtraEditors.Controls;
+using ZensaVik.DataEntity;
+using ZensaVik.UI.Info.GoodsWS;
+
+namespace ZensaVik.UI.ControlEx
+{
+    public class OrderTypeRepositoryItemLookUpEdit : RepositoryItemLookUpEditEx
+    {
+        public override void DataBind()
+        {
+            // Binding happens on a new, separate OrderTypeLookUpEdit instance, not on this item's
+            // Properties.
+            OrderTypeLookUpEdit edit = new OrderTypeLookUpEdit();
+            edit.DataBind();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ZensaVik.UI.ControlEx
+{
+    /// <summary>
+    /// 单据类型LookUpEdit的RepositoryItem
+    /// </summary>
+    public class OrderTypeRepositoryItemLookUpEdit : RepositoryItemLookUpEditEx
+    {
+        /// <summary>
+        /// 绑定方法
+        /// </summary>
+        public override void DataBind()
+        {
+            // Binds a separate editor that is discarded when this method returns.
+            OrderTypeLookUpEdit o = new OrderTypeLookUpEdit();
+            o.DataBind();
+        }
+    }
+}

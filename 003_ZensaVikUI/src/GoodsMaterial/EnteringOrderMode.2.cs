@@ -1,0 +1,9 @@
+using ZensaVik.DataEntity;
+using ZensaVik.UI.GoodsMaterial.EnteringOrderWS;
+using ZensaVik.UI.GoodsMaterial.GoodsMaterialWS;
+namespace ZensaVik.UI.GoodsMaterial
+{
+    public partial class EnteringOrderMode
+    {
+    }
+}

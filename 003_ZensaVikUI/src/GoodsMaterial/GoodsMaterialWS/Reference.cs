@@ -1,0 +1,67 @@
+namespace ZensaVik.UI.GoodsMaterial.GoodsMaterialWS {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="GoodsMaterialWS.IGoodsMaterialService")]
+    public interface IGoodsMaterialService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GoodsMaterialService/GetDate", ReplyAction="http://tempuri.org/GoodsMaterialService/GetDateResponse")]
+        ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable GetDate();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GoodsMaterialService/GetGoodsMaterialByID", ReplyAction="http://tempuri.org/GoodsMaterialService/GetGoodsMaterialByIDResponse")]
+        ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable GetGoodsMaterialByID(int GoodsMaterialID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GoodsMaterialService/GetNextNumber", ReplyAction="http://tempuri.org/GoodsMaterialService/GetNextNumberResponse")]
+        string GetNextNumber();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GoodsMaterialService/Upate", ReplyAction="http://tempuri.org/GoodsMaterialService/UpateResponse")]
+        ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable Upate(ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable Table);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public interface IGoodsMaterialServiceChannel : ZensaVik.UI.GoodsMaterial.GoodsMaterialWS.IGoodsMaterialService, System.ServiceModel.IClientChannel {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class GoodsMaterialServiceClient : System.ServiceModel.ClientBase<ZensaVik.UI.GoodsMaterial.GoodsMaterialWS.IGoodsMaterialService>, ZensaVik.UI.GoodsMaterial.GoodsMaterialWS.IGoodsMaterialService {
+        
+        public GoodsMaterialServiceClient() {
+        }
+        
+        public GoodsMaterialServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public GoodsMaterialServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public GoodsMaterialServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public GoodsMaterialServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable GetDate() {
+            return base.Channel.GetDate();
+        }
+        
+        public ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable GetGoodsMaterialByID(int GoodsMaterialID) {
+            return base.Channel.GetGoodsMaterialByID(GoodsMaterialID);
+        }
+        
+        public string GetNextNumber() {
+            return base.Channel.GetNextNumber();
+        }
+        
+        public ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable Upate(ZensaVik.DataEntity.GoodsMaterialDataSet.GoodsMaterialDataTable Table) {
+            return base.Channel.Upate(Table);
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace ZensaVik.UI.GoodsMaterial.MaterialLocationWS {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="MaterialLocationWS.IMaterialLocationService")]
+    public interface IMaterialLocationService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MaterialLocationService/GetDate", ReplyAction="http://tempuri.org/MaterialLocationService/GetDateResponse")]
+        ZensaVik.DataEntity.MaterialLocationDataSet GetDate();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MaterialLocationService/GetMaterialLocationByID", ReplyAction="http://tempuri.org/MaterialLocationService/GetMaterialLocationByIDResponse")]
+        ZensaVik.DataEntity.MaterialLocationDataSet GetMaterialLocationByID(int MaterialLocationID);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/MaterialLocationService/Upate", ReplyAction="http://tempuri.org/MaterialLocationService/UpateResponse")]
+        ZensaVik.DataEntity.MaterialLocationDataSet Upate(ZensaVik.DataEntity.MaterialLocationDataSet Table);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public interface IMaterialLocationServiceChannel : ZensaVik.UI.GoodsMaterial.MaterialLocationWS.IMaterialLocationService, System.ServiceModel.IClientChannel {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public partial class MaterialLocationServiceClient : System.ServiceModel.ClientBase<ZensaVik.UI.GoodsMaterial.MaterialLocationWS.IMaterialLocationService>, ZensaVik.UI.GoodsMaterial.MaterialLocationWS.IMaterialLocationService {
+        
+        public MaterialLocationServiceClient() {
+        }
+        
+        public MaterialLocationServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public MaterialLocationServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public MaterialLocationServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public MaterialLocationServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public ZensaVik.DataEntity.MaterialLocationDataSet GetDate() {
+            return base.Channel.GetDate();
+        }
+        
+        public ZensaVik.DataEntity.MaterialLocationDataSet GetMaterialLocationByID(int MaterialLocationID) {
+            return base.Channel.GetMaterialLocationByID(MaterialLocationID);
+        }
+        
+        public ZensaVik.DataEntity.MaterialLocationDataSet Upate(ZensaVik.DataEntity.MaterialLocationDataSet Table) {
+            return base.Channel.Upate(Table);
+        }
+    }
+}

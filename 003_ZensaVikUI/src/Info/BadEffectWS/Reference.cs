@@ -1,0 +1,100 @@
+namespace ZensaVik.UI.Info.BadEffectWS {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", ItemName="string")]
+    [System.SerializableAttribute()]
+    public class ArrayOfString : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] stringField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public string[] @string {
+            get {
+                return this.stringField;
+            }
+            set {
+                this.stringField = value;
+                this.RaisePropertyChanged("@string");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
+
+
+namespace ZensaVik.UI.Info.BadEffectWS {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BadEffectWS.IBadEffectService")]
+    public interface IBadEffectService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBadEffectService/GetBadEffectData", ReplyAction="http://tempuri.org/IBadEffectService/GetBadEffectDataResponse")]
+        ZensaVik.DataEntity.BadEffectDataSet.BadEffectDataTable GetBadEffectData();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBadEffectService/Update", ReplyAction="http://tempuri.org/IBadEffectService/UpdateResponse")]
+        ZensaVik.DataEntity.BadEffectDataSet.BadEffectDataTable Update(ZensaVik.DataEntity.BadEffectDataSet.BadEffectDataTable badEffectTable);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public interface IBadEffectServiceChannel : ZensaVik.UI.Info.BadEffectWS.IBadEffectService, System.ServiceModel.IClientChannel {
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class BadEffectServiceClient : System.ServiceModel.ClientBase<ZensaVik.UI.Info.BadEffectWS.IBadEffectService>, ZensaVik.UI.Info.BadEffectWS.IBadEffectService {
+        
+        public BadEffectServiceClient() {
+        }
+        
+        public BadEffectServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public BadEffectServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public BadEffectServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public BadEffectServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public ZensaVik.DataEntity.BadEffectDataSet.BadEffectDataTable GetBadEffectData() {
+            return base.Channel.GetBadEffectData();
+        }
+        
+        public ZensaVik.DataEntity.BadEffectDataSet.BadEffectDataTable Update(ZensaVik.DataEntity.BadEffectDataSet.BadEffectDataTable badEffectTable) {
+            return base.Channel.Update(badEffectTable);
+        }
+    }
+}
