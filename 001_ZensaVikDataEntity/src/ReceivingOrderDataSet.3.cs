@@ -102,9 +102,6 @@ namespace ZensaVik.DataEntity {
 				return type;
 			}
 		}
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		[global::System.Serializable()]
-		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 		public partial class ReceivingItemDataTable : TypedTableBase<ReceivingItemRow> {
 			/// <summary>
 			/// Typed table for ReceivingItem rows. Each column has a private field and a read-only

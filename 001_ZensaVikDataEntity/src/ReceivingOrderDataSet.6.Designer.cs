@@ -8,7 +8,6 @@ namespace ZensaVik.DataEntity {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ReceivingServiceRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

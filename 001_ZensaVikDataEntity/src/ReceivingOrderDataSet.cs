@@ -2,21 +2,12 @@ namespace ZensaVik.DataEntity {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ReceivingOrderDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ReceivingOrderDataSet : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ReceivingItemRow : global::System.Data.DataRow {
             /// <summary>
             /// This is the typed owning table. Every Is...Null and Set...Null method below resolves
             /// its column through this field, not by column name.
             /// </summary>
-            private ReceivingItemDataTable tableReceivingItem;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
