@@ -55,7 +55,7 @@ namespace DevExpress.XtraEditors.Repository
             if (Mask.UseMaskAsDisplayFormat && Mask.MaskType == MaskType.Numeric && value is IFormattable && Mask.EditMask != "") return ((IFormattable)value).ToString(Mask.EditMask, null);
             return base.FormatValue(value);
         }
-        internal string GetEditText(object value)
+        internal virtual string GetEditText(object value)
         {
             if (value == null || value is DBNull) return "";
             return EditFormat.FormatType != FormatType.None ? EditFormat.GetDisplayText(value) : value.ToString();

@@ -1,0 +1,83 @@
+// Stands in for the DevExpress control library: a text editor with buttons, and the base of the drop-down editors.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraEditors.Repository;
+namespace DevExpress.XtraEditors
+{
+    public class ButtonEdit : TextEdit
+    {
+        readonly FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+        readonly ToolTip tips = new ToolTip();
+        List<EditorButton> shown = new List<EditorButton>();
+        public ButtonEdit() { Controls.Add(bar); RefreshDisplay(); }
+        protected override RepositoryItem CreateProperties() { return new RepositoryItemButtonEdit(); }
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+        public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
+        public event ButtonPressedEventHandler ButtonPressed { add { Properties.ButtonPressed += value; } remove { Properties.ButtonPressed -= value; } }
+        protected override void RefreshDisplay()
+        {
+            base.RefreshDisplay();
+            if (bar == null || shown.SequenceEqual(Properties.Buttons)) return;
+            shown = Properties.Buttons.ToList();
+            foreach (Control c in bar.Controls.Cast<Control>().ToList()) c.Dispose();
+            foreach (var eb in shown)
+            {
+                var b = new Button { Width = 20, Height = 20, Margin = Padding.Empty, TabStop = false, Visible = eb.Visible, Enabled = eb.Enabled, Image = eb.Image, Font = new Font(Font.FontFamily, 7) };
+                if (eb.Image == null) b.Text = eb.Caption != "" ? eb.Caption : eb.Kind == ButtonPredefines.Combo || eb.Kind == ButtonPredefines.DropDown ? "▼" : eb.Kind == ButtonPredefines.Delete ? "×" : "…";
+                tips.SetToolTip(b, eb.ToolTip);
+                var button = eb;
+                b.MouseDown += (s, e) => Properties.RaiseButton(false, this, new ButtonPressedEventArgs(button));
+                b.Click += (s, e) => OnClickButton(new EditorButtonObjectInfoArgs(button));
+                bar.Controls.Add(b);
+            }
+        }
+        protected virtual void OnClickButton(EditorButtonObjectInfoArgs buttonInfo) { Properties.RaiseButton(true, this, new ButtonPressedEventArgs(buttonInfo.Button)); }
+        public void PerformClick(EditorButton button) { OnClickButton(new EditorButtonObjectInfoArgs(button)); }
+    }
+
+    public abstract class PopupBaseEdit : ButtonEdit
+    {
+        ToolStripDropDown drop;
+        protected PopupBaseEdit()
+        {
+            Box.MouseDown += (s, e) => { if (Properties.TextEditStyle != TextEditStyles.Standard) ShowPopup(); };
+            Box.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 || e.Alt && e.KeyCode == Keys.Down) ShowPopup(); };
+        }
+        protected abstract Control CreatePopupControl();
+        protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
+        {
+            if (buttonInfo.Button.Kind == ButtonPredefines.Combo || buttonInfo.Button.Kind == ButtonPredefines.DropDown) ShowPopup();
+            base.OnClickButton(buttonInfo);
+        }
+        public bool IsPopupOpen { get { return drop != null; } }
+        public virtual void ShowPopup()
+        {
+            if (Properties.ReadOnly || drop != null) return;
+            var c = CreatePopupControl();
+            drop = new ToolStripDropDown { Padding = Padding.Empty };
+            drop.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = c.Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            drop.Closed += (s, e) => { var d = drop; drop = null; BeginInvoke((Action)d.Dispose); };
+            drop.Show(this, new Point(0, Height));
+            c.Focus();
+        }
+        public void ClosePopup() { if (drop != null) drop.Close(); }
+        protected void AcceptPopup(object value) { ClosePopup(); EditValue = value; Focus(); }
+    }
+}
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemButtonEdit() { Buttons.Changed += (s, e) => OnPropertiesChanged(); }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        internal void RaiseButton(bool click, object sender, ButtonPressedEventArgs e) { (click ? ButtonClick : ButtonPressed)?.Invoke(sender, e); }
+        protected override BaseEdit NewEditor() { return new ButtonEdit(); }
+    }
+}
