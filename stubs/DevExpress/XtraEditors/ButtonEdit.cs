@@ -22,8 +22,8 @@ namespace DevExpress.XtraEditors
         protected override void RefreshDisplay()
         {
             base.RefreshDisplay();
-            if (bar == null || shown.SequenceEqual(Properties.Buttons)) return;
-            shown = Properties.Buttons.ToList();
+            if (bar == null || shown.SequenceEqual(ShownButtons)) return;
+            shown = ShownButtons.ToList();
             foreach (Control c in bar.Controls.Cast<Control>().ToList()) c.Dispose();
             foreach (var eb in shown)
             {
@@ -36,6 +36,7 @@ namespace DevExpress.XtraEditors
                 bar.Controls.Add(b);
             }
         }
+        internal virtual IEnumerable<EditorButton> ShownButtons { get { return Properties.Buttons; } }
         protected virtual void OnClickButton(EditorButtonObjectInfoArgs buttonInfo) { Properties.RaiseButton(true, this, new ButtonPressedEventArgs(buttonInfo.Button)); }
         public void PerformClick(EditorButton button) { OnClickButton(new EditorButtonObjectInfoArgs(button)); }
     }
@@ -48,10 +49,13 @@ namespace DevExpress.XtraEditors
             Box.MouseDown += (s, e) => { if (Properties.TextEditStyle != TextEditStyles.Standard) ShowPopup(); };
             Box.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 || e.Alt && e.KeyCode == Keys.Down) ShowPopup(); };
         }
+        readonly EditorButton combo = new EditorButton(ButtonPredefines.Combo);
+        internal override IEnumerable<EditorButton> ShownButtons { get { var b = Properties.Buttons; return b.Any(IsDrop) ? b : new[] { combo }.Concat(b); } }
+        static bool IsDrop(EditorButton b) { return b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown; }
         protected abstract Control CreatePopupControl();
         protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
         {
-            if (buttonInfo.Button.Kind == ButtonPredefines.Combo || buttonInfo.Button.Kind == ButtonPredefines.DropDown) ShowPopup();
+            if (IsDrop(buttonInfo.Button)) ShowPopup();
             base.OnClickButton(buttonInfo);
         }
         public bool IsPopupOpen { get { return drop != null; } }
