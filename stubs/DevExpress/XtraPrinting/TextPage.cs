@@ -14,8 +14,8 @@ namespace DevExpress.XtraPrinting
         internal static Form Window(string title, string text)
         {
             var f = new Form { Text = title, Size = new Size(700, 600) };
-            f.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text });
-            f.Show(); return f;
+            var t = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text };
+            f.Controls.Add(t); f.Shown += (s, e) => t.Select(0, 0); f.Show(); return f;
         }
 
         public static string Print(string printerName, string page)

@@ -17,9 +17,8 @@ namespace DevExpress.XtraTabbedMdi
             {
                 if (parent != null) { parent.MdiChildActivate -= Sync; parent.Controls.Remove(tabs); }
                 parent = value; if (value == null) return;
-                value.Controls.Add(tabs);
-                var client = value.Controls.OfType<MdiClient>().FirstOrDefault();
-                if (client != null) value.Controls.SetChildIndex(tabs, value.Controls.GetChildIndex(client));
+                var top = value.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.Top).Select(c => value.Controls.GetChildIndex(c)).DefaultIfEmpty(0).Min();
+                value.Controls.Add(tabs); value.Controls.SetChildIndex(tabs, top);
                 value.MdiChildActivate += Sync; Sync(null, null);
             }
         }
@@ -32,7 +31,7 @@ namespace DevExpress.XtraTabbedMdi
                 var page = tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == f);
                 if (page == null) { tabs.TabPages.Add(page = new TabPage { Tag = f }); f.TextChanged += (s, a) => page.Text = f.Text; f.FormClosed += (s, a) => Sync(null, null); }
                 page.Text = f.Text;
-                if (f.WindowState != FormWindowState.Maximized) f.WindowState = FormWindowState.Maximized;
+                if (f.Dock != DockStyle.Fill) { f.FormBorderStyle = FormBorderStyle.None; f.Dock = DockStyle.Fill; }
             }
             var act = tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == parent.ActiveMdiChild);
             if (act != null && tabs.SelectedTab != act) tabs.SelectedTab = act;

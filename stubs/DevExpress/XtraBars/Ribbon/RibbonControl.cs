@@ -99,7 +99,7 @@ namespace DevExpress.XtraBars.Ribbon
                     box.Arrange(); flow.Controls.Add(box);
                 }
             }
-            SyncPages(); SelectedPage = sel ?? selected; ResumeLayout(); HookForm();
+            SyncPages(); syncing = true; SelectedPage = sel ?? selected; syncing = false; ResumeLayout(); HookForm();
         }
 
         internal void SyncPages()
