@@ -64,15 +64,15 @@ namespace DevExpress.XtraBars
         {
             var v = NewView(large); v.Tag = this; views[v] = large; SyncView(v); return v;
         }
-        protected virtual Control NewView(bool large)
+        internal virtual Control NewView(bool large)
         {
             var b = new Button { FlatStyle = FlatStyle.Flat, TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText };
             b.FlatAppearance.BorderSize = 0;
             b.Click += (s, e) => PerformClick();
             return b;
         }
-        protected void Sync() { foreach (var v in views.Keys.ToArray()) if (v.IsDisposed) views.Remove(v); else SyncView(v); }
-        protected virtual void SyncView(Control v)
+        internal void Sync() { foreach (var v in views.Keys.ToArray()) if (v.IsDisposed) views.Remove(v); else SyncView(v); }
+        internal virtual void SyncView(Control v)
         {
             v.Text = caption; v.Enabled = enabled; v.Visible = visibility != BarItemVisibility.Never;
             var b = v as Button;
@@ -95,7 +95,7 @@ namespace DevExpress.XtraBars
     {
         public StringAlignment TextAlignment { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
-        protected override Control NewView(bool large) { return new Label { AutoSize = true, Margin = new Padding(6, 5, 6, 0) }; }
+        internal override Control NewView(bool large) { return new Label { AutoSize = true }; }
     }
 
     public class BarEditItem : BarItem
@@ -104,14 +104,14 @@ namespace DevExpress.XtraBars
         public RepositoryItem Edit { get; set; }
         public int Width { get; set; } = 100;
         public object EditValue { get { return value; } set { this.value = value; Sync(); } }
-        protected override Control NewView(bool large)
+        internal override Control NewView(bool large)
         {
             var e = (Edit ?? new RepositoryItemTextEdit()).CreateEditor();
             e.Dock = DockStyle.Fill; e.EditValueChanged += (s, a) => value = e.EditValue;
             var p = new Panel(); p.Controls.Add(e); p.Controls.Add(new Label { Dock = DockStyle.Left, AutoSize = true, TextAlign = ContentAlignment.MiddleLeft });
             return p;
         }
-        protected override void SyncView(Control v)
+        internal override void SyncView(Control v)
         {
             var l = v.Controls[1]; l.Text = Caption; ((BaseEdit)v.Controls[0]).EditValue = value;
             v.Size = new Size(TextRenderer.MeasureText(Caption ?? "", l.Font).Width + 6 + Width, 24);

@@ -83,14 +83,14 @@ namespace DevExpress.XtraLayout
                 if (sub != null)
                 {
                     bool box = sub.GroupBordersVisible && sub.TextVisible;
-                    if (box) Show(it, () => new GroupBox(), new Rectangle(p, size), show).SendToBack();
+                    if (box) Put(it, () => new GroupBox(), new Rectangle(p, size), show).SendToBack();
                     Place(sub, box ? new Point(p.X + 12, p.Y + 30) : p, show);
                     continue;
                 }
                 var c = (it as LayoutControlItem)?.Control;
                 if (c == null) continue;
                 int tw = it.TextVisible ? (it.TextSize.Width > 0 ? it.TextSize.Width : TextRenderer.MeasureText(it.Text ?? "", Font).Width) + it.TextToControlDistance : 0;
-                if (it.TextVisible) Show(it, () => new Label { TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true }, new Rectangle(p.X + 2, p.Y + 2, tw, size.Height - 4), show);
+                if (it.TextVisible) Put(it, () => new Label { TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true }, new Rectangle(p.X + 2, p.Y + 2, tw, size.Height - 4), show);
                 else if (it.Label != null) it.Label.Visible = false;
                 if (c.Parent != this) Controls.Add(c);
                 c.Bounds = new Rectangle(p.X + 2 + tw, p.Y + 2, size.Width - tw - 4, size.Height - 4);
@@ -98,7 +98,7 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        Control Show(BaseLayoutItem it, Func<Control> label, Rectangle r, bool show)
+        Control Put(BaseLayoutItem it, Func<Control> label, Rectangle r, bool show)
         {
             if (it.Label == null) Controls.Add(it.Label = label());
             it.Label.Text = it.Text; it.Label.Bounds = r; it.Label.Visible = show;

@@ -68,7 +68,11 @@ namespace DevExpress.XtraReports.UI
     public class XRPictureBox : XRControl
     {
         public Image Image { get; set; }
-        internal override string Render(XtraReport r, DataRow row) { return "[picture]"; }
+        internal override string Render(XtraReport r, DataRow row)
+        {
+            var v = DataBindings.Select(b => r.Value(b.DataSource, b.DataMember, row)).FirstOrDefault();
+            return Image != null || v != null && !(v is DBNull) ? "[picture]" : "";
+        }
     }
     public class XRLine : XRControl
     {
