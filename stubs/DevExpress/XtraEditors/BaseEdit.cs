@@ -57,8 +57,11 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
+            props.RaiseKeyDown(this, e);
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null) { Parent.SelectNextControl(this, true, true, true, true); e.Handled = true; }
         }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); props.RaiseClick(this, e, false); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); props.RaiseClick(this, e, true); }
         internal void Forward(Control c)
         {
             c.KeyDown += (s, e) => OnKeyDown(e); c.KeyPress += (s, e) => OnKeyPress(e); c.KeyUp += (s, e) => OnKeyUp(e);

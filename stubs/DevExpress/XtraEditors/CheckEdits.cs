@@ -126,14 +126,6 @@ namespace DevExpress.XtraEditors
 
     public class SplitterControl : Splitter { }
 
-    public class CheckedListBoxItem
-    {
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public CheckState CheckState { get; set; }
-        public override string ToString() { return Description ?? Convert.ToString(Value); }
-    }
-
     public class ListBoxDrawItemEventArgs : EventArgs
     {
         public ListBoxDrawItemEventArgs(int index, AppearanceObject appearance) { Index = index; Appearance = appearance; }
@@ -207,7 +199,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override string FormatValue(object value) { return ""; }
         protected override BaseEdit NewEditor() { return new PictureEdit(); }
     }
-    public class RepositoryItemImageEdit : RepositoryItemPictureEdit { }
+    public class RepositoryItemImageEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {

@@ -44,6 +44,14 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(object[] items) { foreach (var i in items) Add(i); }
     }
 
+    public class CheckedListBoxItem
+    {
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public System.Windows.Forms.CheckState CheckState { get; set; }
+        public override string ToString() { return Description ?? System.Convert.ToString(Value); }
+    }
+
     public class RadioGroupItem
     {
         public RadioGroupItem() { }

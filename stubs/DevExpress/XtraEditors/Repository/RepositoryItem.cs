@@ -6,12 +6,17 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         bool readOnly;
         internal event EventHandler PropertiesChanged;
         protected void OnPropertiesChanged() { PropertiesChanged?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
+        public object Tag { get; set; }
+        public event System.Windows.Forms.KeyEventHandler KeyDown;
+        public event EventHandler Click, DoubleClick;
+        internal void RaiseKeyDown(object sender, System.Windows.Forms.KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
+        internal void RaiseClick(object sender, EventArgs e, bool twice) { (twice ? DoubleClick : Click)?.Invoke(sender, e); }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
@@ -43,7 +48,7 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public MaskProperties Mask { get; } = new MaskProperties();
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public int MaxLength { get; set; }
         public string NullText { get; set; } = "";
         public char PasswordChar { get { return password; } set { password = value; OnPropertiesChanged(); } }
