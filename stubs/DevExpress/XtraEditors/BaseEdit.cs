@@ -60,6 +60,7 @@ namespace DevExpress.XtraEditors
             props.RaiseKeyDown(this, e);
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null) { Parent.SelectNextControl(this, true, true, true, true); e.Handled = true; }
         }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)PerformLayout); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); props.RaiseClick(this, e, false); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); props.RaiseClick(this, e, true); }
         internal void Forward(Control c)

@@ -69,6 +69,7 @@ namespace DevExpress.XtraEditors
             drop.Show(this, new Point(0, Height));
             c.Focus();
         }
+        protected override void Dispose(bool disposing) { ClosePopup(); base.Dispose(disposing); }
         public void ClosePopup() { if (drop != null) drop.Close(); }
         protected void AcceptPopup(object value) { ClosePopup(); EditValue = value; Focus(); }
     }

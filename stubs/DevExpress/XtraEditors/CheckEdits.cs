@@ -153,7 +153,7 @@ namespace DevExpress.XtraEditors
             e.DrawBackground();
             var a = new AppearanceObject { Font = e.Font, ForeColor = e.ForeColor };
             DrawItem?.Invoke(this, new ListBoxDrawItemEventArgs(e.Index, a));
-            CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.Bounds.X + 2, e.Bounds.Y + (e.Bounds.Height - 13) / 2), GetItemChecked(e.Index) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            ControlPaint.DrawCheckBox(e.Graphics, e.Bounds.X + 2, e.Bounds.Y + (e.Bounds.Height - 13) / 2, 13, 13, GetItemChecked(e.Index) ? ButtonState.Checked : ButtonState.Normal);
             TextRenderer.DrawText(e.Graphics, Items[e.Index].ToString(), a.Font, new Rectangle(e.Bounds.X + 18, e.Bounds.Y, e.Bounds.Width - 18, e.Bounds.Height), a.ForeColor, TextFormatFlags.VerticalCenter);
         }
         protected override void OnMouseClick(MouseEventArgs e)

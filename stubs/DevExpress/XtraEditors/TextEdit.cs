@@ -10,8 +10,10 @@ namespace DevExpress.XtraEditors
     {
         internal readonly TextBox Box = new TextBox { Dock = DockStyle.Fill };
         bool typing;
-        public TextEdit()
+        public TextEdit() : this(false) { }
+        internal TextEdit(bool memo)
         {
+            if (memo) { Box.Multiline = true; Box.ScrollBars = ScrollBars.Vertical; Box.AcceptsReturn = true; }
             Controls.Add(Box); Forward(Box);
             Box.TextChanged += (s, e) =>
             {
@@ -48,7 +50,7 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { Box.Multiline = true; Box.ScrollBars = ScrollBars.Vertical; Box.AcceptsReturn = true; }
+        public MemoEdit() : base(true) { }
         protected override RepositoryItem CreateProperties() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
     }

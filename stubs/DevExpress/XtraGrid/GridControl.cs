@@ -51,9 +51,9 @@ namespace DevExpress.XtraGrid
         public IDXMenuManager MenuManager { get; set; }
         public void BeginInit() { }
         public void EndInit() { Bind(); }
-        void Bind()
+        internal void Bind(bool force = false)
         {
-            if (Grid.DataSource != source || Grid.DataMember != member) { Grid.DataSource = null; Grid.DataMember = member; Grid.DataSource = source; }
+            if (force || Grid.DataSource != source || Grid.DataMember != member) { Grid.DataSource = null; Grid.DataMember = member; Grid.DataSource = source; }
             var v = main as GridView; if (v != null) v.Sync();
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Bind(); }

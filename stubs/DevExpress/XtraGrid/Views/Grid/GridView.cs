@@ -20,8 +20,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        bool dirty = true, syncing, hooked; int lastRow = GridControl.InvalidRowHandle;
-        BaseEdit editor; int editRow; GridColumn editCol;
+        bool dirty = true, syncing, hooked, fixing; int lastRow = GridControl.InvalidRowHandle;
+        IBindingList watched; BaseEdit editor; int editRow; GridColumn editCol;
         public GridView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
@@ -73,6 +73,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.Scroll += (s, e) => CloseEditor();
                 g.ColumnWidthChanged += (s, e) => GridControl.Footer.Invalidate();
             }
+            var bl = List as IBindingList;
+            if (bl != watched) { if (watched != null) watched.ListChanged -= Listed; watched = bl; if (bl != null) bl.ListChanged += Listed; }
             if (!dirty) return;
             dirty = false; syncing = true;
             try
@@ -97,6 +99,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             finally { syncing = false; }
             lastRow = FocusedRowHandle;
+        }
+
+        void Listed(object sender, ListChangedEventArgs e)
+        {
+            GridControl.Footer.Invalidate();
+            if (!fixing && GridControl.IsHandleCreated) { fixing = true; GridControl.BeginInvoke((Action)FixRows); }
+        }
+        void FixRows()
+        {
+            fixing = false;
+            var cm = CM; if (cm == null || Grid.Rows.Count == cm.Count) return;
+            int pos = cm.Position; GridControl.Bind(true);
+            if (pos >= 0 && pos < cm.Count) cm.Position = pos;
         }
 
         void Format(object sender, DataGridViewCellFormattingEventArgs e)
@@ -183,7 +198,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (value == null || value is string && (string)value == "" && p.PropertyType != typeof(string)) value = item is DataRowView ? DBNull.Value : null;
             var e = new CellValueChangedEventArgs(rowHandle, column, value);
             CellValueChanging?.Invoke(this, e);
-            try { p.SetValue(item, value); }
+            try { p.SetValue(item, value); var eo = item as IEditableObject; if (eo != null) eo.EndEdit(); }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException || ex is DataException) { MessageBox.Show(ex.Message); return; }
             CellValueChanged?.Invoke(this, e);
             RefreshRow(rowHandle);
@@ -245,10 +260,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var ed = editor; if (ed == null) return;
             editor = null;
-            bool refocus = ed.ContainsFocus;
+            if (ed.ContainsFocus) Grid.Focus();
             ed.Parent.Controls.Remove(ed);
             Grid.BeginInvoke((Action)ed.Dispose);
-            if (refocus) Grid.Focus();
         }
 
         internal void NavigatorAction(NavigatorButtonType type)
