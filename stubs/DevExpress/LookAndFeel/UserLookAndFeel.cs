@@ -4,11 +4,8 @@ namespace DevExpress.LookAndFeel
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
     public class UserLookAndFeel
     {
-        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "";
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 }

@@ -1,15 +1,12 @@
-// Stands in for the DevExpress control library: tool tips and image lists.
+// Stands in for the DevExpress control library: a tool tip made of title items.
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Linq;
 namespace DevExpress.Utils
 {
-    public class ToolTipItem { public string Text { get; set; } }
-    public class ToolTipTitleItem : ToolTipItem { }
+    public class ToolTipTitleItem { public string Text { get; set; } }
     public class SuperToolTip
     {
-        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+        public List<ToolTipTitleItem> Items { get; } = new List<ToolTipTitleItem>();
         public override string ToString() { return string.Join("\n", Items.Select(i => i.Text)); }
     }
 }

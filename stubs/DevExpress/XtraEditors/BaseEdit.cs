@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties { get { return props; } }
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
-        public bool EnterMoveNextControl { get; set; }
         public bool IsModified { get; set; }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -58,7 +57,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             props.RaiseKeyDown(this, e);
-            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null) { Parent.SelectNextControl(this, true, true, true, true); e.Handled = true; }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)PerformLayout); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); props.RaiseClick(this, e, false); }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() { return new RepositoryItemButtonEdit(); }
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
         public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
-        public event ButtonPressedEventHandler ButtonPressed { add { Properties.ButtonPressed += value; } remove { Properties.ButtonPressed -= value; } }
         protected override void RefreshDisplay()
         {
             base.RefreshDisplay();
@@ -27,8 +26,8 @@ namespace DevExpress.XtraEditors
             foreach (Control c in bar.Controls.Cast<Control>().ToList()) c.Dispose();
             foreach (var eb in shown)
             {
-                var b = new Button { Width = 20, Height = 20, Margin = Padding.Empty, TabStop = false, Visible = eb.Visible, Enabled = eb.Enabled, Image = eb.Image, Font = new Font(Font.FontFamily, 7) };
-                if (eb.Image == null) b.Text = eb.Caption != "" ? eb.Caption : eb.Kind == ButtonPredefines.Combo || eb.Kind == ButtonPredefines.DropDown ? "▼" : eb.Kind == ButtonPredefines.Delete ? "×" : "…";
+                var b = new Button { Width = 20, Height = 20, Margin = Padding.Empty, TabStop = false, Image = eb.Image, Font = new Font(Font.FontFamily, 7) };
+                if (eb.Image == null) b.Text = eb.Kind == ButtonPredefines.Combo || eb.Kind == ButtonPredefines.DropDown ? "▼" : eb.Kind == ButtonPredefines.Delete ? "×" : "…";
                 tips.SetToolTip(b, eb.ToolTip);
                 var button = eb;
                 b.MouseDown += (s, e) => Properties.RaiseButton(false, this, new ButtonPressedEventArgs(button));
@@ -38,7 +37,6 @@ namespace DevExpress.XtraEditors
         }
         internal virtual IEnumerable<EditorButton> ShownButtons { get { return Properties.Buttons; } }
         protected virtual void OnClickButton(EditorButtonObjectInfoArgs buttonInfo) { Properties.RaiseButton(true, this, new ButtonPressedEventArgs(buttonInfo.Button)); }
-        public void PerformClick(EditorButton button) { OnClickButton(new EditorButtonObjectInfoArgs(button)); }
     }
 
     public abstract class PopupBaseEdit : ButtonEdit
@@ -58,8 +56,8 @@ namespace DevExpress.XtraEditors
             if (IsDrop(buttonInfo.Button)) ShowPopup();
             base.OnClickButton(buttonInfo);
         }
-        public bool IsPopupOpen { get { return drop != null; } }
-        public virtual void ShowPopup()
+        internal bool IsPopupOpen { get { return drop != null; } }
+        internal void ShowPopup()
         {
             if (Properties.ReadOnly || drop != null) return;
             var c = CreatePopupControl();
@@ -70,7 +68,7 @@ namespace DevExpress.XtraEditors
             c.Focus();
         }
         protected override void Dispose(bool disposing) { ClosePopup(); base.Dispose(disposing); }
-        public void ClosePopup() { if (drop != null) drop.Close(); }
+        internal void ClosePopup() { if (drop != null) drop.Close(); }
         protected void AcceptPopup(object value) { ClosePopup(); EditValue = value; Focus(); }
     }
 }

@@ -14,19 +14,18 @@ namespace DevExpress.XtraEditors
         public NavigatorButtonType ButtonType { get; }
         public object Tag { get; set; }
         public bool Enabled { get { return Control.Enabled; } set { Control.Enabled = value; } }
-        public bool Visible { get { return Control.Visible; } set { Control.Visible = value; } }
     }
 
     public class NavigatorButtons
     {
-        public NavigatorButton First { get; } = new NavigatorButton(NavigatorButtonType.First, "|<");
-        public NavigatorButton Prev { get; } = new NavigatorButton(NavigatorButtonType.Prev, "<");
-        public NavigatorButton Next { get; } = new NavigatorButton(NavigatorButtonType.Next, ">");
-        public NavigatorButton Last { get; } = new NavigatorButton(NavigatorButtonType.Last, ">|");
+        internal NavigatorButton First { get; } = new NavigatorButton(NavigatorButtonType.First, "|<");
+        internal NavigatorButton Prev { get; } = new NavigatorButton(NavigatorButtonType.Prev, "<");
+        internal NavigatorButton Next { get; } = new NavigatorButton(NavigatorButtonType.Next, ">");
+        internal NavigatorButton Last { get; } = new NavigatorButton(NavigatorButtonType.Last, ">|");
         public NavigatorButton Append { get; } = new NavigatorButton(NavigatorButtonType.Append, "+");
         public NavigatorButton Remove { get; } = new NavigatorButton(NavigatorButtonType.Remove, "-");
-        public NavigatorButton EndEdit { get; } = new NavigatorButton(NavigatorButtonType.EndEdit, "✓");
-        public NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit, "✗");
+        internal NavigatorButton EndEdit { get; } = new NavigatorButton(NavigatorButtonType.EndEdit, "✓");
+        internal NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit, "✗");
         internal NavigatorButton[] All { get { return new[] { First, Prev, Next, Last, Append, Remove, EndEdit, CancelEdit }; } }
     }
 

@@ -1,7 +1,6 @@
 // Stands in for the DevExpress control library: label, button, panel and group box.
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
@@ -18,7 +17,6 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButton() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ImageLocation ImageLocation { get { return ImageAlign == ContentAlignment.TopCenter ? ImageLocation.TopCenter : ImageLocation.Default; } set { if (value == ImageLocation.TopCenter) { ImageAlign = ContentAlignment.TopCenter; TextAlign = ContentAlignment.BottomCenter; } } }
     }
 
@@ -28,7 +26,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default; } set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
     }
 
@@ -39,6 +36,5 @@ namespace DevExpress.XtraEditors
         public GroupControl() { Appearance.Bind(this); AppearanceCaption.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 }

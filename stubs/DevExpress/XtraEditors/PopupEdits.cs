@@ -19,7 +19,6 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.Cast<object>().ToList().FindIndex(i => Equals(Unwrap(i), EditValue)); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Unwrap(Properties.Items[value]) : null; }
         }
-        public object SelectedItem { get { int i = SelectedIndex; return i < 0 ? null : Properties.Items[i]; } }
         public event EventHandler SelectedIndexChanged;
         protected override void OnEditValueChanged()
         {
@@ -48,7 +47,6 @@ namespace DevExpress.XtraEditors
             get { return base.EditValue; }
             set { DateTime d; base.EditValue = value is string && DateTime.TryParse((string)value, out d) ? d : value; }
         }
-        public DateTime DateTime { get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; } set { EditValue = value; } }
         protected override Control CreatePopupControl()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
@@ -63,7 +61,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateProperties() { return new RepositoryItemLookUpEdit(); }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
-        public object GetSelectedDataRow() { return Properties.FindItem(EditValue); }
         protected override Control CreatePopupControl()
         {
             var p = Properties;

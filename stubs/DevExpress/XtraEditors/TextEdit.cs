@@ -43,9 +43,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Box.Text; } set { EditValue = value; } }
         public override bool Focused { get { return Box.Focused || base.Focused; } }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Box.Visible) Box.Focus(); }
-        public void SelectAll() { Box.SelectAll(); }
-        public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
-        public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
     }
 
     public class MemoEdit : TextEdit

@@ -11,12 +11,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class XtraUserControl : UserControl
-    {
-        public XtraUserControl() { Appearance.Bind(this); }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
+    public class XtraUserControl : UserControl { }
 
     public interface IStyleController { }
 }

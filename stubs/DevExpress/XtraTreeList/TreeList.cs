@@ -60,7 +60,6 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { }
         public void EndInit() { Build(); }
         public void ExpandAll() { foreach (var i in List) expanded.Add(Key(i)); Build(); }
-        public void CollapseAll() { expanded.Clear(); Build(); }
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); Build(); }
 
         IList List { get { return cm == null ? new object[0] : cm.List; } }

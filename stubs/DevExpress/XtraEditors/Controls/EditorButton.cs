@@ -9,12 +9,9 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = "";
         public Image Image { get; set; }
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
     }
 
     public class EditorButtonCollection : Collection<EditorButton>

@@ -8,23 +8,19 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
         public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, caption, 20) { }
         public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption, width, FormatType.None, "", true, HorzAlignment.Default) { }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment) : this(fieldName, caption, width, formatType, formatString, visible, alignment, ColumnSortOrder.None) { }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder)
         {
-            FieldName = fieldName; Caption = caption; Width = width; Visible = visible; Alignment = alignment; SortOrder = sortOrder;
+            FieldName = fieldName; Caption = caption; Width = width; Visible = visible;
             FormatInfo.FormatType = formatType; FormatInfo.FormatString = formatString;
         }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
         public bool Visible { get; set; } = true;
-        public HorzAlignment Alignment { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
         public FormatInfo FormatInfo { get; } = new FormatInfo();
     }
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -34,9 +30,8 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ComboBoxItem
     {
-        public ComboBoxItem() { }
         public ComboBoxItem(object value) { Value = value; }
-        public object Value { get; set; }
+        public object Value { get; }
         public override string ToString() { return Value == null ? "" : Value.ToString(); }
     }
     public class ComboBoxItemCollection : Collection<object>
@@ -54,7 +49,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }

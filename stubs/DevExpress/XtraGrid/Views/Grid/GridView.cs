@@ -33,7 +33,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event EventHandler DoubleClick;
 
         DataGridView Grid { get { return GridControl == null ? null : GridControl.Grid; } }
         CurrencyManager CM
@@ -69,7 +68,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var te = editor as TextEdit;
                     if (te != null && !te.Box.ReadOnly) { te.Box.Text = e.KeyChar.ToString(); te.Box.SelectionStart = 1; e.Handled = true; }
                 };
-                g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 g.Scroll += (s, e) => CloseEditor();
                 g.ColumnWidthChanged += (s, e) => GridControl.Footer.Invalidate();
             }
@@ -189,8 +187,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         static PropertyDescriptor Prop(object item, string field) { return item == null || string.IsNullOrEmpty(field) ? null : TypeDescriptor.GetProperties(item)[field]; }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
-        public object GetRowCellValue(int rowHandle, string fieldName) { var item = GetRow(rowHandle); var p = Prop(item, fieldName); return p == null ? null : p.GetValue(item); }
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value); }
+        internal object GetRowCellValue(int rowHandle, string fieldName) { var item = GetRow(rowHandle); var p = Prop(item, fieldName); return p == null ? null : p.GetValue(item); }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var item = GetRow(rowHandle); var p = Prop(item, column.FieldName);
@@ -219,7 +216,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var l = List; if (l != null && rowHandle >= 0 && rowHandle < l.Count) l.RemoveAt(rowHandle);
         }
 
-        public void AddNewRow()
+        internal void AddNewRow()
         {
             var cm = CM; if (cm == null) return;
             HideEditor(); cm.AddNew(); FocusedRowHandle = cm.Position;
@@ -256,7 +253,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void CloseEditor() { if (editor == null) return; PostEditor(); HideEditor(); }
 
-        public void HideEditor()
+        internal void HideEditor()
         {
             var ed = editor; if (ed == null) return;
             editor = null;
