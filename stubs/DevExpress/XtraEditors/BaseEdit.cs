@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
             props = p; p.PropertiesChanged += PropsChanged; p.Appearance.Changed += PropsChanged;
             PropsChanged(p, EventArgs.Empty);
         }
+        protected override void Dispose(bool disposing) { props.PropertiesChanged -= PropsChanged; props.Appearance.Changed -= PropsChanged; base.Dispose(disposing); }
         void PropsChanged(object sender, EventArgs e) { props.Appearance.ApplyTo(this); RefreshDisplay(); }
         public RepositoryItem Properties { get { return props; } }
         public IStyleController StyleController { get; set; }
