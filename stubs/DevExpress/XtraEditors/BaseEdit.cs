@@ -18,11 +18,11 @@ namespace DevExpress.XtraEditors
             props = p; p.PropertiesChanged += PropsChanged; p.Appearance.Changed += PropsChanged;
             PropsChanged(p, EventArgs.Empty);
         }
+        protected override void Dispose(bool disposing) { props.PropertiesChanged -= PropsChanged; props.Appearance.Changed -= PropsChanged; base.Dispose(disposing); }
         void PropsChanged(object sender, EventArgs e) { props.Appearance.ApplyTo(this); RefreshDisplay(); }
         public RepositoryItem Properties { get { return props; } }
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
-        public bool EnterMoveNextControl { get; set; }
         public bool IsModified { get; set; }
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -57,8 +57,11 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null) { Parent.SelectNextControl(this, true, true, true, true); e.Handled = true; }
+            props.RaiseKeyDown(this, e);
         }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BeginInvoke((Action)PerformLayout); }
+        protected override void OnClick(EventArgs e) { base.OnClick(e); props.RaiseClick(this, e, false); }
+        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); props.RaiseClick(this, e, true); }
         internal void Forward(Control c)
         {
             c.KeyDown += (s, e) => OnKeyDown(e); c.KeyPress += (s, e) => OnKeyPress(e); c.KeyUp += (s, e) => OnKeyUp(e);

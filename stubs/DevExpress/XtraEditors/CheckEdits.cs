@@ -126,14 +126,6 @@ namespace DevExpress.XtraEditors
 
     public class SplitterControl : Splitter { }
 
-    public class CheckedListBoxItem
-    {
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public CheckState CheckState { get; set; }
-        public override string ToString() { return Description ?? Convert.ToString(Value); }
-    }
-
     public class ListBoxDrawItemEventArgs : EventArgs
     {
         public ListBoxDrawItemEventArgs(int index, AppearanceObject appearance) { Index = index; Appearance = appearance; }
@@ -161,7 +153,7 @@ namespace DevExpress.XtraEditors
             e.DrawBackground();
             var a = new AppearanceObject { Font = e.Font, ForeColor = e.ForeColor };
             DrawItem?.Invoke(this, new ListBoxDrawItemEventArgs(e.Index, a));
-            CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.Bounds.X + 2, e.Bounds.Y + (e.Bounds.Height - 13) / 2), GetItemChecked(e.Index) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            ControlPaint.DrawCheckBox(e.Graphics, e.Bounds.X + 2, e.Bounds.Y + (e.Bounds.Height - 13) / 2, 13, 13, GetItemChecked(e.Index) ? ButtonState.Checked : ButtonState.Normal);
             TextRenderer.DrawText(e.Graphics, Items[e.Index].ToString(), a.Font, new Rectangle(e.Bounds.X + 18, e.Bounds.Y, e.Bounds.Width - 18, e.Bounds.Height), a.ForeColor, TextFormatFlags.VerticalCenter);
         }
         protected override void OnMouseClick(MouseEventArgs e)
@@ -207,7 +199,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override string FormatValue(object value) { return ""; }
         protected override BaseEdit NewEditor() { return new PictureEdit(); }
     }
-    public class RepositoryItemImageEdit : RepositoryItemPictureEdit { }
+    public class RepositoryItemImageEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemProgressBar : RepositoryItem
     {

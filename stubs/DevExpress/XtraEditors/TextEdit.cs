@@ -10,8 +10,10 @@ namespace DevExpress.XtraEditors
     {
         internal readonly TextBox Box = new TextBox { Dock = DockStyle.Fill };
         bool typing;
-        public TextEdit()
+        public TextEdit() : this(false) { }
+        internal TextEdit(bool memo)
         {
+            if (memo) { Box.Multiline = true; Box.ScrollBars = ScrollBars.Vertical; Box.AcceptsReturn = true; }
             Controls.Add(Box); Forward(Box);
             Box.TextChanged += (s, e) =>
             {
@@ -41,14 +43,11 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return Box.Text; } set { EditValue = value; } }
         public override bool Focused { get { return Box.Focused || base.Focused; } }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Box.Visible) Box.Focus(); }
-        public void SelectAll() { Box.SelectAll(); }
-        public int SelectionStart { get { return Box.SelectionStart; } set { Box.SelectionStart = value; } }
-        public int SelectionLength { get { return Box.SelectionLength; } set { Box.SelectionLength = value; } }
     }
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { Box.Multiline = true; Box.ScrollBars = ScrollBars.Vertical; Box.AcceptsReturn = true; }
+        public MemoEdit() : base(true) { }
         protected override RepositoryItem CreateProperties() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
     }

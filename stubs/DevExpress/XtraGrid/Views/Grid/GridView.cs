@@ -20,8 +20,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        bool dirty = true, syncing, hooked; int lastRow = GridControl.InvalidRowHandle;
-        BaseEdit editor; int editRow; GridColumn editCol;
+        bool dirty = true, syncing, hooked, fixing; int lastRow = GridControl.InvalidRowHandle;
+        IBindingList watched; BaseEdit editor; int editRow; GridColumn editCol;
         public GridView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
@@ -33,7 +33,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event EventHandler DoubleClick;
 
         DataGridView Grid { get { return GridControl == null ? null : GridControl.Grid; } }
         CurrencyManager CM
@@ -69,10 +68,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var te = editor as TextEdit;
                     if (te != null && !te.Box.ReadOnly) { te.Box.Text = e.KeyChar.ToString(); te.Box.SelectionStart = 1; e.Handled = true; }
                 };
-                g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 g.Scroll += (s, e) => CloseEditor();
                 g.ColumnWidthChanged += (s, e) => GridControl.Footer.Invalidate();
             }
+            var bl = List as IBindingList;
+            if (bl != watched) { if (watched != null) watched.ListChanged -= Listed; watched = bl; if (bl != null) bl.ListChanged += Listed; }
             if (!dirty) return;
             dirty = false; syncing = true;
             try
@@ -97,6 +97,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             finally { syncing = false; }
             lastRow = FocusedRowHandle;
+        }
+
+        void Listed(object sender, ListChangedEventArgs e)
+        {
+            GridControl.Footer.Invalidate();
+            if (!fixing && GridControl.IsHandleCreated) { fixing = true; GridControl.BeginInvoke((Action)FixRows); }
+        }
+        void FixRows()
+        {
+            fixing = false;
+            var cm = CM; if (cm == null || Grid.Rows.Count == cm.Count) return;
+            int pos = cm.Position; GridControl.Bind(true);
+            if (pos >= 0 && pos < cm.Count) cm.Position = pos;
         }
 
         void Format(object sender, DataGridViewCellFormattingEventArgs e)
@@ -174,8 +187,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         static PropertyDescriptor Prop(object item, string field) { return item == null || string.IsNullOrEmpty(field) ? null : TypeDescriptor.GetProperties(item)[field]; }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
-        public object GetRowCellValue(int rowHandle, string fieldName) { var item = GetRow(rowHandle); var p = Prop(item, fieldName); return p == null ? null : p.GetValue(item); }
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value); }
+        internal object GetRowCellValue(int rowHandle, string fieldName) { var item = GetRow(rowHandle); var p = Prop(item, fieldName); return p == null ? null : p.GetValue(item); }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var item = GetRow(rowHandle); var p = Prop(item, column.FieldName);
@@ -183,7 +195,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (value == null || value is string && (string)value == "" && p.PropertyType != typeof(string)) value = item is DataRowView ? DBNull.Value : null;
             var e = new CellValueChangedEventArgs(rowHandle, column, value);
             CellValueChanging?.Invoke(this, e);
-            try { p.SetValue(item, value); }
+            try { p.SetValue(item, value); var eo = item as IEditableObject; if (eo != null) eo.EndEdit(); }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException || ex is DataException) { MessageBox.Show(ex.Message); return; }
             CellValueChanged?.Invoke(this, e);
             RefreshRow(rowHandle);
@@ -204,7 +216,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var l = List; if (l != null && rowHandle >= 0 && rowHandle < l.Count) l.RemoveAt(rowHandle);
         }
 
-        public void AddNewRow()
+        internal void AddNewRow()
         {
             var cm = CM; if (cm == null) return;
             HideEditor(); cm.AddNew(); FocusedRowHandle = cm.Position;
@@ -241,14 +253,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void CloseEditor() { if (editor == null) return; PostEditor(); HideEditor(); }
 
-        public void HideEditor()
+        internal void HideEditor()
         {
             var ed = editor; if (ed == null) return;
             editor = null;
-            bool refocus = ed.ContainsFocus;
+            if (ed.ContainsFocus) Grid.Focus();
             ed.Parent.Controls.Remove(ed);
             Grid.BeginInvoke((Action)ed.Dispose);
-            if (refocus) Grid.Focus();
         }
 
         internal void NavigatorAction(NavigatorButtonType type)
