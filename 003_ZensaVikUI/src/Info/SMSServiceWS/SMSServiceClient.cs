@@ -53,5 +53,9 @@ namespace ZensaVik.UI.Info.SMSServiceWS {
         public ZensaVik.DataEntity.SMSPlatformDataSet.SMSErrorDataTable GetUsedErrorTable() {
             return base.Channel.GetUsedErrorTable();
         }
+        
+        public ZensaVik.DataEntity.SMSPlatformDataSet.SMSPlatformDataTable GetUsedSMSPlatform() {
+            return base.Channel.GetUsedSMSPlatform();
+        }
     }
 }
