@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ZensaVik.DataEntity;
+using Form1 = ZensaVik.UI.Client.MainForm;
 
 namespace ZensaVik.UI
 {
@@ -16,6 +17,8 @@ namespace ZensaVik.UI
             // Must run before the first window is created, otherwise WinForms throws
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
+            // The user logs in first; Cancel ends the program.
+            if (new Client.LoginForm().ShowDialog() != DialogResult.OK) return;
             Application.Run(new Form1());
         }
     }

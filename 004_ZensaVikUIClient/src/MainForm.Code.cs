@@ -1,0 +1,298 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTabbedMdi;
+using ZensaVik.DataEntity;
+using ZensaVik.UI.Info;
+using ZensaVik.UI.Main;
+using ZensaVik.UI.Permission;
+
+namespace ZensaVik.UI.Client
+{
+    /// <summary>
+    /// The main window's code: the ribbon buttons open the screens, as MDI children or dialogs.
+    /// </summary>
+    public partial class MainForm
+    {
+        private IContainer components;
+
+        public MainForm()
+        {
+            Instance = this;
+            components = new Container();
+            InitializeComponent();
+            new XtraTabbedMdiManager(components).MdiParent = this;
+            UploadTimer = new Timer(components);
+            UploadTimer.Tick += new EventHandler(UploadTimer_Tick);
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            _BranchName_BarStaticItem.Caption = "分店：" + Context.BranchName;
+            _UserStatus_BarStaticItem.Caption = "用户：" + Context.UserName;
+            Context.ApplicationTitle = Text;
+            if (!string.IsNullOrEmpty(Context.SkinName)) LookAndFeel.SkinName = Context.SkinName;
+            // A transfer step is open to the users holding its Move right, the transfer records to any of them.
+            _BranchSentOutBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchSentOut").Authentication();
+            _FactoryReceivedBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "FactoryReceived").Authentication();
+            _FactorySentOutBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "FactorySentOut").Authentication();
+            _BranchReceivedBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchReceived").Authentication();
+            _StatusOrderBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchSentOut or FactoryReceived or FactorySentOut or BranchReceived").Authentication();
+        }
+
+        private void MainForm_MdiChildActivate(object sender, EventArgs e)
+        {
+            // The children keep their own ribbons; the tabbed MDI manager follows the active child.
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            UploadTimer.Stop();
+        }
+
+        private void UploadTimer_Tick(object sender, EventArgs e)
+        {
+            // Uploading the pictures (PictureMode.Upload): issue "Receiving orders"
+        }
+
+        private void _Main_RibbonControl_SelectedPageChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void _CustomerButtonEdit1_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+        }
+
+        private void _CustomerButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+        }
+
+        private void _CustomerButtonEdit2_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+        }
+
+        private void _CustomerButtonEdit2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+        }
+
+        /// <summary>
+        /// Applies the chosen look (the button's caption names it) to the main window and keeps it for the user.
+        /// </summary>
+        private void Skin_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Context.SkinName = LookAndFeel.SkinName = e.Item.Caption;
+            new UserMode().SetSkinName(Context.SkinName);
+        }
+
+        /// <summary>
+        /// Opens a screen as a child window; a screen the user has no right to shows why instead.
+        /// </summary>
+        private void Open(Func<Form> create)
+        {
+            Run(delegate
+            {
+                Form form = create();
+                form.MdiParent = this;
+                form.Show();
+            });
+        }
+
+        private void Run(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (NoPermissionException ex)
+            {
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+
+        // 会员资料: issue "Customers, member cards and recharge"
+        private void _Customer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 会员充值明细报表: issue "Reports and printing"
+        private void _CustomerRechargeDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 新建会员: issue "Customers, member cards and recharge"
+        private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 开单列表: issue "Receiving orders"
+        private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 取货列表: issue "Transfers, pickup and rework"
+        private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 门店送出: issue "Transfers, pickup and rework"
+        private void _BranchSentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 工厂送出: issue "Transfers, pickup and rework"
+        private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 门店接收: issue "Transfers, pickup and rework"
+        private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 用户管理: issue "Users, branches, permissions and settings"
+        private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Unit_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UnitForm()); }
+        private void _Brand_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BrandForm()); }
+        private void _ServiceType_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ServiceTypeForm()); }
+        private void _Good_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
+        private void _GoodsColor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsColorForm()); }
+        private void _GoodsFlaw_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsFlawForm()); }
+        // 存放柜号: issue "Basic data screens"
+        private void _Location_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _CustomerLevel_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerLevelForm()); }
+        // 分店: issue "Users, branches, permissions and settings"
+        private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
+        private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
+        // 会员卡记录: issue "Customers, member cards and recharge"
+        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 开单: issue "Receiving orders"
+        private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 授权: issue "Users, branches, permissions and settings"
+        private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 物品管理明细报表: issue "Reports and printing"
+        private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 营业额结算表: issue "Reports and printing"
+        private void _SalesSummaryByDateBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 收取衣物单汇总: issue "Reports and printing"
+        private void _ReceivingOrderSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 营业汇总报表(按月): issue "Reports and printing"
+        private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 分店配置: issue "Users, branches, permissions and settings"
+        private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 事件活动: issue "Messages and SMS"
+        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 未发送短信: issue "Messages and SMS"
+        private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
+        // 系统配置: issue "Users, branches, permissions and settings"
+        private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 会员充值: issue "Customers, member cards and recharge"
+        private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 会员回头率统计: issue "Reports and printing"
+        private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 个人业绩统计: issue "Reports and printing"
+        private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 取货提醒报表: issue "Receiving orders"
+        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 门店返厂: issue "Transfers, pickup and rework"
+        private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 会员卡消费记录表: issue "Reports and printing"
+        private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 取货: issue "Transfers, pickup and rework"
+        private void _NewDeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _BadEffect_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BadEffectForm()); }
+        // 营业记录: issue "Reports and printing"
+        private void _SalesRecordDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 工厂接收: issue "Transfers, pickup and rework"
+        private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 物品款式: issue "Basic data screens"
+        private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Reason_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReasonForm()); }
+        // 积分兑换: issue "Points exchange"
+        private void _NewPointUsingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 积分兑换列表: issue "Points exchange"
+        private void _PointUsingListBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 积分明细报表: issue "Points exchange"
+        private void _PointsDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 积分汇总报表: issue "Points exchange"
+        private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 已发送短信: issue "Messages and SMS"
+        private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 店铺接收物品明细: issue "Receiving orders"
+        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
+        // 物品交接: issue "Transfers, pickup and rework"
+        private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 分店营业汇总表: issue "Reports and printing"
+        private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _BackupDatabaseBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new BackupDatabaseForm().ShowDialog(this); }); }
+        // 门店结帐: issue "Users, branches, permissions and settings"
+        private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ConditionBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ConditionForm()); }
+        // 赠送金额: issue "Basic data screens"
+        private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 结帐明细报表: issue "Reports and printing"
+        private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
+        // 移交记录: issue "Transfers, pickup and rework"
+        private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 物品分工: issue "Receiving orders"
+        private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 员工: issue "Basic data screens"
+        private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 员工分工明细: issue "Reports and printing"
+        private void _EmployeePerformanceBrButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 服务维护汇总: issue "Reports and printing"
+        private void _ServiceTypeSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _GoodsMaterialBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.GoodsMaterialForm()); }
+        private void _MaterialLocationBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.MaterialLocationForm()); }
+        // 物料入库: issue "Materials stock"
+        private void _EnteringOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 物料出库: issue "Materials stock"
+        private void OutgoingOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 物料进出明细: issue "Materials stock"
+        private void MaterialLocateDetialbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 物料库存表: issue "Materials stock"
+        private void _MaterialLocationTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 销售列表: issue "Sales orders and sales goods"
+        private void _SalesOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 销售开单: issue "Sales orders and sales goods"
+        private void _SalesOrderOpenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 商品信息: issue "Sales orders and sales goods"
+        private void _SalesGoodsNamebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 商品入库: issue "Sales orders and sales goods"
+        private void _SalesGoodsEnteringbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 商品出库: issue "Sales orders and sales goods"
+        private void _SalesGoodsOutbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 商品进出明细: issue "Sales orders and sales goods"
+        private void _SalesGoodsInOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 商品库存表: issue "Sales orders and sales goods"
+        private void _SalesGoodsTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _GoodsCategoryNameBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsCategoryForm()); }
+        private void _LocationbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.MaterialLocationForm()); }
+        // 商品信息: issue "Sales orders and sales goods"
+        private void _SalesGoodsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _MaterialsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.GoodsMaterialForm()); }
+        // 条码设计: issue "Reports and printing"
+        private void _BarCodeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 服务小票: issue "Reports and printing"
+        private void _ReceivingItembarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
+        // 返工记录: issue "Transfers, pickup and rework"
+        private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 短信模板: issue "Messages and SMS"
+        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 充值单: issue "Reports and printing"
+        private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 服务单: issue "Reports and printing"
+        private void _eceivingServiceOrderbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 销售单: issue "Reports and printing"
+        private void _SalesOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 销售小票: issue "Reports and printing"
+        private void _SalesOrderReciect_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 取物品单: issue "Reports and printing"
+        private void _eliveryOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 退款单: issue "Reports and printing"
+        private void _ReimburseReciept_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 转移单: issue "Reports and printing"
+        private void _StatusOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 流程单: issue "Reports and printing"
+        private void _ReceivingProcedureOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 会员回头率: issue "Reports and printing"
+        private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 短信平台: issue "Messages and SMS"
+        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 恢复数据库: issue "Users, branches, permissions and settings"
+        private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 取物品小票: issue "Reports and printing"
+        private void DeliveryOrderRecieptbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 充值小票: issue "Reports and printing"
+        private void _PrintRechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 退款小票: issue "Reports and printing"
+        private void _RebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+    }
+}
