@@ -13,6 +13,9 @@ namespace ZensaVik.UI
         [STAThread]
         static void Main()
         {
+            // Under Mono a service call made on the UI thread can wait forever for its reply when WinForms' synchronization
+            // context is installed; the program makes every call synchronously, so it goes without one.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             // Must run before the first window is created, otherwise WinForms throws
             // InvalidOperationException.

@@ -12,6 +12,12 @@ namespace ZensaVik.Tests
     [Collection("Server")]
     public class StartTests
     {
+        static StartTests()
+        {
+            // As Program.Main: no WinForms synchronization context (see there).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy).GetValue(form);
