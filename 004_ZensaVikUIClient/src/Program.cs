@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ZensaVik.DataEntity;
+using Form1 = ZensaVik.UI.Client.MainForm;
 
 namespace ZensaVik.UI
 {
@@ -12,10 +13,15 @@ namespace ZensaVik.UI
         [STAThread]
         static void Main()
         {
+            // Under Mono a service call made on the UI thread can wait forever for its reply when WinForms' synchronization
+            // context is installed; the program makes every call synchronously, so it goes without one.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             // Must run before the first window is created, otherwise WinForms throws
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
+            // The user logs in first; Cancel ends the program.
+            if (new Client.LoginForm().ShowDialog() != DialogResult.OK) return;
             Application.Run(new Form1());
         }
     }
