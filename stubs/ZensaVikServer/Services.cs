@@ -6,7 +6,7 @@ using ZensaVik.DataEntity;
 
 namespace ZensaVikServer
 {
-    public static class UserService
+    public static partial class UserService
     {
         // The active user with that number and password, or null (UserMode.Login then returns no row).
         public static UserDataSet.UserDataTable Login(string userNumber, string password)
@@ -31,7 +31,7 @@ namespace ZensaVikServer
         }
     }
 
-    public static class PermissionService
+    public static partial class PermissionService
     {
         // The user's roles (UserInRole) and those roles' permissions.
         public static PermissionDataSet GetRolePermissionDataSetByUserID(Guid userID)
@@ -42,7 +42,7 @@ namespace ZensaVikServer
         }
     }
 
-    public static class BranchService
+    public static partial class BranchService
     {
         public static BranchDataSet.BranchDataTable GetBranch()
         {
@@ -55,7 +55,7 @@ namespace ZensaVikServer
         }
     }
 
-    public static class SysConfigService
+    public static partial class SysConfigService
     {
         static DataTable Config
         {
