@@ -10,11 +10,9 @@ using DevExpress.XtraGrid;
 using ZensaVik.UI.Main;
 using System.Data;
 using ZensaVik.DataEntity;
-using ZensaVik.UI.Tools;
 using DevExpress.XtraBars;
 using ZensaVik.UI.ControlEx;
 using ZensaVik.UI.Info.MessageWS;
-using ZensaVik.UI.SysEditConfig.MemberTypeWS;
 namespace ZensaVik.UI.Info
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using ZensaVik.DataEntity;
-using ZensaVik.DataEntity.Enum;
 using ZensaVik.UI.Info.SMSServiceWS;
 
 namespace ZensaVik.UI.Info
