@@ -39,11 +39,13 @@ namespace ZensaVikServer
             foreach (var c in contracts) host.AddServiceEndpoint(c, binding, new Uri(root, c.Name.Substring(1)), root);
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Open();
+            SmsPlatform.Start(port);
         }
 
         public static void Stop()
         {
             host.Close();
+            SmsPlatform.Stop();
         }
 
         // The service: implements every contract; an operation calls the static method of the same name and parameters
