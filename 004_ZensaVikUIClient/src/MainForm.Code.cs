@@ -163,8 +163,7 @@ namespace ZensaVik.UI.Client
         private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 分店配置: issue "Users, branches, permissions and settings"
         private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 事件活动: issue "Messages and SMS"
-        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EventListForm()); }
         // 未发送短信: issue "Messages and SMS"
         private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
@@ -264,8 +263,7 @@ namespace ZensaVik.UI.Client
         private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
         // 返工记录: issue "Transfers, pickup and rework"
         private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 短信模板: issue "Messages and SMS"
-        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new MessageMouldListForm()); }
         // 充值单: issue "Reports and printing"
         private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 服务单: issue "Reports and printing"
@@ -284,8 +282,7 @@ namespace ZensaVik.UI.Client
         private void _ReceivingProcedureOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 会员回头率: issue "Reports and printing"
         private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 短信平台: issue "Messages and SMS"
-        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SMSPlatformListForm()); }
         // 恢复数据库: issue "Users, branches, permissions and settings"
         private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 取物品小票: issue "Reports and printing"
