@@ -9,7 +9,6 @@ using DevExpress.XtraLayout;
 using System.Windows.Forms;
 
 using ZensaVik.DataEntity;
-using ZensaVik.UI.Work;
 
 namespace ZensaVik.UI.ControlEx
 {

@@ -46,7 +46,7 @@ namespace ZensaVik.UI.ControlEx
 
             _ReadCard_EditoButton = new EditorButton(ButtonPredefines.Glyph);
             _ReadCard_EditoButton.ToolTip = "读会员卡";
-            _ReadCard_EditoButton.Image =Properties.Resources.Card_16x16;
+            _ReadCard_EditoButton.Image =ZensaVik.UI.Properties.Resources.Card_16x16;
 
             this.Properties.Buttons.AddRange(new EditorButton[] { _Popup_EditorButton, _ReadCard_EditoButton });
 

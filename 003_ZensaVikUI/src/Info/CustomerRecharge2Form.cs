@@ -12,7 +12,6 @@ using ZensaVik.UI.Main;
 using ZensaVik.UI.Info.CustomerWS;
 using ZensaVik.UI.Info.BranchWS;
 using ZensaVik.UI.Info.PresentedWS;
-using ZensaVik.UI.Info.StockWS;
 using ZensaVik.Device;
 
 namespace ZensaVik.UI.Info
