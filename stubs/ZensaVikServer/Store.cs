@@ -66,6 +66,12 @@ namespace ZensaVikServer
             }
         }
 
+        // Every stored DataSet (to find the rows that still refer to a key).
+        public static DataSet[] Sets
+        {
+            get { lock (Sync) return sets.Values.ToArray(); }
+        }
+
         public static T Get<T>() where T : DataSet
         {
             return (T)Set(typeof(T).Name);
