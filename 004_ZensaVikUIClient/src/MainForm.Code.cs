@@ -147,8 +147,7 @@ namespace ZensaVik.UI.Client
         private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
-        // 会员卡记录: issue "Customers, member cards and recharge"
-        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CardListForm()); }
         // 开单: issue "Receiving orders"
         private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 授权: issue "Users, branches, permissions and settings"
