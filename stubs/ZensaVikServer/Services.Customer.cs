@@ -35,19 +35,17 @@ namespace ZensaVikServer
             }
         }
 
-        static IEnumerable<DataRow> Orders()
+        // The rows of those tables in the receiving orders' and the sales orders' sets.
+        static IEnumerable<DataRow> Rows(params string[] tables)
         {
-            return Table("ReceivingOrder").Concat(Table("SalesOrder"));
+            return new[] { "ReceivingOrderDataSet", "SalesOrderDataSet" }.SelectMany(s => tables.Where(Store.Set(s).Tables.Contains).SelectMany(t => Store.Set(s).Tables[t].Select()));
         }
-
-        // A table of the receiving orders' set ("Point" there) or the sales orders'.
-        static DataRow[] Table(string name) { return Store.Set(name == "SalesOrder" ? "SalesOrderDataSet" : "ReceivingOrderDataSet").Tables[name].Select(); }
 
         static object Id(DataRow order) { return order[order.Table.TableName + "ID"]; }
 
         static IEnumerable<DataRow> Payments(Guid customerId)
         {
-            var orders = new HashSet<object>(Orders().Where(o => customerId.Equals(o["CustomerID"])).Select(Id));
+            var orders = new HashSet<object>(Rows("ReceivingOrder", "SalesOrder").Where(o => customerId.Equals(o["CustomerID"])).Select(Id));
             return Store.Get<PaymentDataSet>().Payment.Select().Where(p => orders.Contains(p["OrderID"]) && !false.Equals(p["IsFlag"]));
         }
 
@@ -55,9 +53,9 @@ namespace ZensaVikServer
         // a level-up's deduction) holds the points themselves.
         static decimal Points(Guid customerId)
         {
-            return Table("Point").Concat(Store.Set("SalesOrderDataSet").Tables["Point"].Select()).Where(p => customerId.Equals(p["CustomerID"])).Sum(p =>
+            return Rows("Point").Where(p => customerId.Equals(p["CustomerID"])).Sum(p =>
             {
-                var order = Orders().FirstOrDefault(o => p["OrderID"].Equals(Id(o)));
+                var order = Rows("ReceivingOrder", "SalesOrder").FirstOrDefault(o => p["OrderID"].Equals(Id(o)));
                 decimal per = Num(p["MoneyPer1Point"]);
                 return order == null ? per : per > 0 ? Math.Floor(Num(order["SubTotal"]) / per) : 0;
             });
