@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using ZensaVik.DataEntity;
-using ZensaVik.DataEntity.Enum;
 
 namespace ZensaVik.UI.GoodsMaterial
 {
