@@ -230,14 +230,10 @@ namespace ZensaVik.UI.Client
         private void _ServiceTypeSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _GoodsMaterialBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.GoodsMaterialForm()); }
         private void _MaterialLocationBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.MaterialLocationForm()); }
-        // 物料入库: issue "Materials stock"
-        private void _EnteringOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物料出库: issue "Materials stock"
-        private void OutgoingOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物料进出明细: issue "Materials stock"
-        private void MaterialLocateDetialbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物料库存表: issue "Materials stock"
-        private void _MaterialLocationTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _EnteringOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderDocForm("EnteringOrder", 0, DocEditMode.New)); }
+        private void OutgoingOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderDocForm("OutgoingOrder", 0, DocEditMode.New)); }
+        private void MaterialLocateDetialbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderReportForm(false)); }
+        private void _MaterialLocationTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderReportForm(true)); }
         // 销售列表: issue "Sales orders and sales goods"
         private void _SalesOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 销售开单: issue "Sales orders and sales goods"
