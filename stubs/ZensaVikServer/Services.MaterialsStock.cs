@@ -114,4 +114,12 @@ namespace ZensaVikServer
             return r;
         }
     }
+
+    public static partial class GoodsMaterialService
+    {
+        public static GoodsMaterialDataSet.GoodsMaterialDataTable GetGoodsMaterialByID(int GoodsMaterialID)
+        {
+            return Store.Rows(Store.Get<GoodsMaterialDataSet>().GoodsMaterial, r => GoodsMaterialID.Equals(r["GoodsMaterialID"]));
+        }
+    }
 }
