@@ -53,7 +53,7 @@ namespace ZensaVikServer
 
         static int NextID(DataTable stored, DataTable sent)
         {
-            return stored.Select().Concat(sent.Select()).Select(r => (int)r[0]).DefaultIfEmpty().Max() + 1;
+            return stored.Select().Concat(sent.Select()).Select(r => (int)r[0]).Concat(new[] { 0 }).Max() + 1;
         }
 
         public static void Delete(int ID)

@@ -42,7 +42,6 @@ namespace ZensaVik.UI.GoodsMaterial
             _ListGridControlEx = new GridControlEx();
             _ListGridControlEx.MainView = view;
             _ListGridControlEx.Dock = DockStyle.Fill;
-            _ListGridControlEx.DataSource = _ListBindingSource;
             _MainPanel.Controls.Add(_ListGridControlEx);
             if (!_Total) _ListGridControlEx.DoubleClick += delegate { OpenOrder(); };
 
@@ -93,6 +92,9 @@ namespace ZensaVik.UI.GoodsMaterial
             {
                 _ListBindingSource.DataSource = _Total ? client.EnteringOrderTotal(list.ToArray()) : client.EnteringOrderDetail(list.ToArray());
             }
+            // Bound again, as the grid takes its columns' values from the table it was bound to.
+            _ListGridControlEx.DataSource = null;
+            _ListGridControlEx.DataSource = _ListBindingSource;
         }
 
         protected override void Print()
