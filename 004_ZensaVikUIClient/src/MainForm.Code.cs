@@ -163,7 +163,7 @@ namespace ZensaVik.UI.Client
         // 分店配置: issue "Users, branches, permissions and settings"
         private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EventListForm()); }
-        // 未发送短信: issue "Messages and SMS"
+        // 未发送短信 (MessageListForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
         private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
         // 系统配置: issue "Users, branches, permissions and settings"
@@ -198,7 +198,7 @@ namespace ZensaVik.UI.Client
         private void _PointsDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 积分汇总报表: issue "Points exchange"
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 已发送短信: issue "Messages and SMS"
+        // 已发送短信 (MessageListIsSentForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 店铺接收物品明细: issue "Receiving orders"
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }

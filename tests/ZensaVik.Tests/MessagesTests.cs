@@ -149,6 +149,11 @@ namespace ZensaVik.Tests
             Enter(form, "SendMessageUrl", Platform + "smsapi/send?mobile={电话号码}&content={短信内容}&time={发送时间}");
             Enter(form, "GetStatueUrl", Platform + "smsapi/status");
             Enter(form, "GetBalanceUrl", Platform + "smsapi/balance");
+            var errors = (DataTable)All(form).OfType<ZensaVik.UI.ControlEx.GridControlEx>().Single().DataSource;
+            DataRow error = errors.NewRow();
+            error["SMSErrorNumber"] = "-1";
+            error["SMSErrorState"] = "账号错误";
+            errors.Rows.Add(error);
             Assert.Equal(new[] { "短信平台" }, Answering(() => Field<BarButtonItem>(form, "_Save_BarButtonItem").PerformClick()));
             form.Close();
         }
@@ -225,6 +230,9 @@ namespace ZensaVik.Tests
             Assert.Equal("成功", now[0, 1]);
             Assert.Equal((balance - 1).ToString(), now[2, 1]);
             Assert.Equal(SmsPlatform.Total.ToString(), now[3, 1]);
+            // The error codes entered with the platform in use are the ones its replies are read against.
+            using (var client = new ZensaVik.UI.Info.SMSServiceWS.SMSServiceClient())
+                Assert.Contains(client.GetUsedErrorTable().Select(), r => "-1".Equals(r["SMSErrorNumber"]) && "账号错误".Equals(r["SMSErrorState"]));
         }
 
         [Fact]
