@@ -132,8 +132,7 @@ namespace ZensaVik.UI.Client
         private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 门店接收: issue "Transfers, pickup and rework"
         private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 用户管理: issue "Users, branches, permissions and settings"
-        private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UserListForm()); }
         private void _Unit_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UnitForm()); }
         private void _Brand_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BrandForm()); }
         private void _ServiceType_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ServiceTypeForm()); }
@@ -143,16 +142,14 @@ namespace ZensaVik.UI.Client
         // 存放柜号: issue "Basic data screens"
         private void _Location_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _CustomerLevel_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerLevelForm()); }
-        // 分店: issue "Users, branches, permissions and settings"
-        private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchListForm()); }
         private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
         // 会员卡记录: issue "Customers, member cards and recharge"
         private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 开单: issue "Receiving orders"
         private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 授权: issue "Users, branches, permissions and settings"
-        private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GrantForm()); }
         // 物品管理明细报表: issue "Reports and printing"
         private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 营业额结算表: issue "Reports and printing"
@@ -161,15 +158,13 @@ namespace ZensaVik.UI.Client
         private void _ReceivingOrderSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 营业汇总报表(按月): issue "Reports and printing"
         private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 分店配置: issue "Users, branches, permissions and settings"
-        private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchDocForm(Context.BranchID, DocEditMode.Edit)); }
         // 事件活动: issue "Messages and SMS"
         private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 未发送短信: issue "Messages and SMS"
         private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
-        // 系统配置: issue "Users, branches, permissions and settings"
-        private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new SysConfigForm().ShowDialog(this); }); }
         // 会员充值: issue "Customers, member cards and recharge"
         private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 会员回头率统计: issue "Reports and printing"
@@ -210,8 +205,7 @@ namespace ZensaVik.UI.Client
         // 分店营业汇总表: issue "Reports and printing"
         private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _BackupDatabaseBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new BackupDatabaseForm().ShowDialog(this); }); }
-        // 门店结帐: issue "Users, branches, permissions and settings"
-        private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new ClosingAccountForm().ShowDialog(this); }); }
         private void _ConditionBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ConditionForm()); }
         // 赠送金额: issue "Basic data screens"
         private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -286,8 +280,7 @@ namespace ZensaVik.UI.Client
         private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 短信平台: issue "Messages and SMS"
         private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 恢复数据库: issue "Users, branches, permissions and settings"
-        private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new RestoreDatabaseForm().ShowDialog(this); }); }
         // 取物品小票: issue "Reports and printing"
         private void DeliveryOrderRecieptbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 充值小票: issue "Reports and printing"

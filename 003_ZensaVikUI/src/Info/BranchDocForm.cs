@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using ZensaVik.UI.Properties;
-using ZensaVik.UI.InfoStub;
 using ZensaVik.DataEntity;
 using ZensaVik.UI.Main;
 

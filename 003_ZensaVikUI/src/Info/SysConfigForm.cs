@@ -134,7 +134,7 @@ namespace ZensaVik.UI.Info
             byte[] buffer = null;
             if (this._BackgroundPictureEdit.Image != null)
             {
-                buffer = new ZensaVik.UI.Main.PictureMode().ConvertToBytes(this._BackgroundPictureEdit.Image);
+                buffer = new ZensaVik.UI.Info.PictureMode().ConvertToBytes(this._BackgroundPictureEdit.Image);
                 // 102400 bytes is 100 × 1024, the 100K limit named in the message. For example, a
                 // 102401-byte PNG is rejected.
                 if (buffer.Length > 102400)

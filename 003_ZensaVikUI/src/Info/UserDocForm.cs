@@ -32,6 +32,8 @@ namespace ZensaVik.UI.Info
         private BindingSource _UserBindingSource;
         private LabelControl labelControl3;
         private BranchLookUpEdit _BranchLookUpEdit;
+        private LabelControl labelControl4;
+        private RoleLookUpEdit _RoleLookUpEdit;
         private System.ComponentModel.IContainer components = null;
 
         public UserDocForm()
@@ -149,6 +151,7 @@ namespace ZensaVik.UI.Info
         protected override bool Save()
         {
             _UserMode.Update();
+            _RoleLookUpEdit.Save(_UserMode.UserDS.User[0].UserID);
             ShowMessage("更新成功!");
             return true;
         }
@@ -169,6 +172,7 @@ namespace ZensaVik.UI.Info
             }
 
             _BranchLookUpEdit.DataBind();
+            _RoleLookUpEdit.DataBind(_UserMode.UserDS.User[0].UserID);
             // Replaces the design-time type with the table loaded in the constructor.
             _UserBindingSource.DataSource = _UserMode.UserDS.User;
         }
@@ -216,6 +220,8 @@ namespace ZensaVik.UI.Info
             this._IsActiveCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this._BranchLookUpEdit = new ZensaVik.UI.ControlEx.BranchLookUpEdit();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this._RoleLookUpEdit = new ZensaVik.UI.ControlEx.RoleLookUpEdit();
             ((System.ComponentModel.ISupportInitialize)(this._DetailXtraTabControl)).BeginInit();
             this._MainPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this._FocusedTextEdit.Properties)).BeginInit();
@@ -263,6 +269,8 @@ namespace ZensaVik.UI.Info
             this.tableLayoutPanel1.Controls.Add(this._IsActiveCheckEdit, 1, 2);
             this.tableLayoutPanel1.Controls.Add(this._BranchLookUpEdit, 1, 3);
             this.tableLayoutPanel1.Controls.Add(this.labelControl3, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.labelControl4, 0, 6);
+            this.tableLayoutPanel1.Controls.Add(this._RoleLookUpEdit, 1, 6);
             this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 27);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 7;
@@ -381,6 +389,20 @@ namespace ZensaVik.UI.Info
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this._BranchLookUpEdit.Size = new System.Drawing.Size(375, 21);
             this._BranchLookUpEdit.TabIndex = 4;
+            // 
+            // labelControl4
+            // 
+            this.labelControl4.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Text = "角色：";
+            // 
+            // _RoleLookUpEdit
+            // 
+            this._RoleLookUpEdit.Name = "_RoleLookUpEdit";
+            this._RoleLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this._RoleLookUpEdit.Size = new System.Drawing.Size(375, 21);
+            this._RoleLookUpEdit.TabIndex = 5;
             // 
             // UserDocForm
             // 
