@@ -7,8 +7,9 @@ namespace ZensaVik.UI.ControlEx
     {
         public override void DataBind()
         {
-            string[] names = new string[PrinterSettings.InstalledPrinters.Count];
-            PrinterSettings.InstalledPrinters.CopyTo(names, 0);
+            // Mono's printer list does not implement CopyTo; it is walked instead.
+            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            foreach (string name in PrinterSettings.InstalledPrinters) names.Add(name);
             this.Properties.DataSource = names;
             base.DataBind();
         }
