@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors
     public class BaseEdit : Control
     {
         RepositoryItem props; object value;
-        public BaseEdit() { SetProperties(CreateProperties()); Size = new Size(100, 20); }
+        public BaseEdit() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); SetProperties(CreateProperties()); Size = new Size(100, 20); }
         protected virtual RepositoryItem CreateProperties() { return new RepositoryItem(); }
         internal void SetProperties(RepositoryItem p)
         {
