@@ -42,8 +42,8 @@ namespace ZensaVik.Tests
             return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
         }
 
-        // Runs the action; each message box it shows is closed and its text kept.
-        static List<string> Boxes(Action action)
+        // Runs the action; each message box it shows is closed and its text kept, another dialog is given to answer.
+        static List<string> Boxes(Action action, Action<Form> answer = null)
         {
             var texts = new List<string>();
             var before = Application.OpenForms.Cast<Form>().ToList();
@@ -52,6 +52,7 @@ namespace ZensaVik.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f)).ToList())
                 {
+                    if (!box.GetType().Name.Contains("MessageBox")) { before.Add(box); answer(box); continue; }
                     texts.Add(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as string ?? box.Text);
                     box.Close();
                 }
@@ -142,8 +143,18 @@ namespace ZensaVik.Tests
         public void A_changed_password_logs_in_and_the_old_one_no_longer_does()
         {
             Assert.True(LogIn("admin", "admin"));
-            Guid id = NewUser("cashier", "old", "店长");
-            UserMode.ChangePassword(id, "new");
+            NewUser("cashier", "old", "店长");
+            // 用户管理 → 修改密码
+            using (var list = Shown(new UserListForm()))
+            {
+                Field<Control>(list, "_UserNumberTextEdit").Text = "cashier";
+                Field<BarButtonItem>(list, "_Refresh_BarButtonItem").PerformClick();
+                Assert.Equal(new[] { "修改密码成功!" }, Boxes(Field<BarButtonItem>(list, "_Password_BarButtonItem").PerformClick, dialog =>
+                {
+                    Field<Control>(dialog, "_PasswordTextEdit").Text = Field<Control>(dialog, "_VerifyPasswordTextEdit").Text = "new";
+                    Field<Button>(dialog, "_OKSimpleButton").PerformClick();
+                }));
+            }
             try
             {
                 Assert.False(LogIn("cashier", "old"));
