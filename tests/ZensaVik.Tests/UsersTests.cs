@@ -244,8 +244,25 @@ namespace ZensaVik.Tests
         {
             Assert.True(LogIn("admin", "admin"));
             Assert.False(new ClosingAccountMode().HasClosed(Context.BranchID, DateTime.Today));
-            using (var closing = new ClosingAccountForm())
+            // A payment the branch's user took today, and one of yesterday.
+            var paid = new PaymentDataSet();
+            foreach (var day in new[] { DateTime.Now, DateTime.Now.AddDays(-1) })
+            {
+                var row = paid.Payment.NewPaymentRow();
+                row.PaymentID = Guid.NewGuid();
+                row.OrderType = "ReceivingOrder";
+                row.Amount = row.Amount_Cash = 80;
+                row.CreatedUserID = Context.UserID;
+                row.CreatedDate = day;
+                paid.Payment.AddPaymentRow(row);
+            }
+            ZensaVikServer.Store.Update(paid);
+            using (var closing = Shown(new ClosingAccountForm()))
+            {
+                var summary = (DataTable)All(closing).OfType<DevExpress.XtraGrid.GridControl>().First().DataSource;
+                Assert.Equal(new object[] { "ReceivingOrder", 80m, 80m, 0m }, summary.Rows.Cast<DataRow>().Single().ItemArray.Take(4));
                 Assert.Equal(new[] { "结帐成功！" }, Boxes(() => Call(closing, "OK")));
+            }
             Assert.True(new ClosingAccountMode().HasClosed(Context.BranchID, DateTime.Today));
             using (var closing = new ClosingAccountForm())
             {

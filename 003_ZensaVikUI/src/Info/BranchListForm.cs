@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -18,7 +19,8 @@ namespace ZensaVik.UI.Info
             : base("Branch")
         {
             Text = "分店";
-            _ListBindingSource = new BindingSource();
+            // The grid binds to the columns of this table; each search refills it.
+            _ListBindingSource = new BindingSource { DataSource = new ZensaVik.DataEntity.BranchDataSet.BranchDataTable() };
             _ListGridControlEx = UserListForm.NewGrid(_MainPanel, _ListBindingSource, "BranchNumber", "分店编号", "BranchName", "分店名称", "Phone", "电话", "Address", "地址");
             _BranchNumberTextEdit = UserListForm.NewField(_RightGroupPanel, "分店编号：", 30);
             _BranchNameTextEdit = UserListForm.NewField(_RightGroupPanel, "分店名称：", 75);
@@ -33,9 +35,11 @@ namespace ZensaVik.UI.Info
 
         protected override void Search()
         {
-            _ListBindingSource.DataSource = BranchMode.Serach(new object[][] {
+            DataTable table = (DataTable)_ListBindingSource.DataSource;
+            table.Clear();
+            table.Merge(BranchMode.Serach(new object[][] {
                 new object[] { "BranchNumber", _BranchNumberTextEdit.Text.Trim() },
-                new object[] { "BranchName", _BranchNameTextEdit.Text.Trim() } });
+                new object[] { "BranchName", _BranchNameTextEdit.Text.Trim() } }));
         }
 
         protected override void New()

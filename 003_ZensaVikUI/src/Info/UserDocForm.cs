@@ -398,6 +398,7 @@ namespace ZensaVik.UI.Info
             // 
             // _RoleLookUpEdit
             // 
+            this._RoleLookUpEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this._RoleLookUpEdit.Name = "_RoleLookUpEdit";
             this._RoleLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});

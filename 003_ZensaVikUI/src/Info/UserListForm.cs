@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -24,7 +25,8 @@ namespace ZensaVik.UI.Info
             : base("User")
         {
             Text = "用户";
-            _ListBindingSource = new BindingSource();
+            // The grid binds to the columns of this table; each search refills it.
+            _ListBindingSource = new BindingSource { DataSource = new ZensaVik.DataEntity.UserDataSet.UserDataTable() };
             _ListGridControlEx = NewGrid(_MainPanel, _ListBindingSource, "UserNumber", "用户帐号", "UserName", "用户姓名");
             _UserNumberTextEdit = NewField(_RightGroupPanel, "用户帐号：", 30);
             _UserNameTextEdit = NewField(_RightGroupPanel, "用户姓名：", 75);
@@ -73,9 +75,11 @@ namespace ZensaVik.UI.Info
 
         protected override void Search()
         {
-            _ListBindingSource.DataSource = UserMode.Serach(new object[][] {
+            DataTable table = (DataTable)_ListBindingSource.DataSource;
+            table.Clear();
+            table.Merge(UserMode.Serach(new object[][] {
                 new object[] { "UserNumber", _UserNumberTextEdit.Text.Trim() },
-                new object[] { "UserName", _UserNameTextEdit.Text.Trim() } });
+                new object[] { "UserName", _UserNameTextEdit.Text.Trim() } }));
         }
 
         protected override void New()
