@@ -140,8 +140,7 @@ namespace ZensaVik.UI.Client
         private void _Good_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _GoodsColor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsColorForm()); }
         private void _GoodsFlaw_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsFlawForm()); }
-        // 存放柜号: issue "Basic data screens"
-        private void _Location_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Location_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new LocationForm()); }
         private void _CustomerLevel_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerLevelForm()); }
         // 分店: issue "Users, branches, permissions and settings"
         private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -189,8 +188,7 @@ namespace ZensaVik.UI.Client
         private void _SalesRecordDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 工厂接收: issue "Transfers, pickup and rework"
         private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物品款式: issue "Basic data screens"
-        private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SpecificationForm()); }
         private void _Reason_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReasonForm()); }
         // 积分兑换: issue "Points exchange"
         private void _NewPointUsingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -213,8 +211,7 @@ namespace ZensaVik.UI.Client
         // 门店结帐: issue "Users, branches, permissions and settings"
         private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ConditionBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ConditionForm()); }
-        // 赠送金额: issue "Basic data screens"
-        private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PresentedForm()); }
         // 结帐明细报表: issue "Reports and printing"
         private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
@@ -222,8 +219,7 @@ namespace ZensaVik.UI.Client
         private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 物品分工: issue "Receiving orders"
         private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 员工: issue "Basic data screens"
-        private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EmployeeForm()); }
         // 员工分工明细: issue "Reports and printing"
         private void _EmployeePerformanceBrButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 服务维护汇总: issue "Reports and printing"

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ZensaVik.Report.Property;
 using ZensaVik.DataEntity;
 
 namespace ZensaVik.UI.Info
