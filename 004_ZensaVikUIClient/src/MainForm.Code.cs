@@ -118,8 +118,7 @@ namespace ZensaVik.UI.Client
 
         // 会员资料: issue "Customers, member cards and recharge"
         private void _Customer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 会员充值明细报表: issue "Reports and printing"
-        private void _CustomerRechargeDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _CustomerRechargeDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.CustomerRechargeDetailForm(ListEditMode.Report)); }
         // 新建会员: issue "Customers, member cards and recharge"
         private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 开单列表: issue "Receiving orders"
@@ -152,13 +151,11 @@ namespace ZensaVik.UI.Client
         private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 授权: issue "Users, branches, permissions and settings"
         private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物品管理明细报表: issue "Reports and printing"
-        private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 营业额结算表: issue "Reports and printing"
-        private void _SalesSummaryByDateBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 收取衣物单汇总: issue "Reports and printing"
+        private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReceivingItemDetailForm(ListEditMode.Report)); }
+        private void _SalesSummaryByDateBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesSummaryByDateForm(ListEditMode.Report)); }
+        // 收取衣物单汇总 (hidden): no screen in the first commit
         private void _ReceivingOrderSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 营业汇总报表(按月): issue "Reports and printing"
+        // 营业汇总报表(按月) (hidden): no screen in the first commit
         private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 分店配置: issue "Users, branches, permissions and settings"
         private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -171,21 +168,17 @@ namespace ZensaVik.UI.Client
         private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 会员充值: issue "Customers, member cards and recharge"
         private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 会员回头率统计: issue "Reports and printing"
-        private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 个人业绩统计: issue "Reports and printing"
-        private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReturnedCustomerRateForm(ListEditMode.Report)); }
+        private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.PersonalPerformanceForm(ListEditMode.Report)); }
         // 取货提醒报表: issue "Receiving orders"
         private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 门店返厂: issue "Transfers, pickup and rework"
         private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 会员卡消费记录表: issue "Reports and printing"
-        private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.RechargeAndPayForm(ListEditMode.Report)); }
         // 取货: issue "Transfers, pickup and rework"
         private void _NewDeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _BadEffect_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BadEffectForm()); }
-        // 营业记录: issue "Reports and printing"
-        private void _SalesRecordDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SalesRecordDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesRecordDetailForm(ListEditMode.Report)); }
         // 工厂接收: issue "Transfers, pickup and rework"
         private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SpecificationForm()); }
@@ -205,14 +198,13 @@ namespace ZensaVik.UI.Client
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
         // 物品交接: issue "Transfers, pickup and rework"
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 分店营业汇总表: issue "Reports and printing"
-        private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesSummaryForm(ListEditMode.Report)); }
         private void _BackupDatabaseBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new BackupDatabaseForm().ShowDialog(this); }); }
         // 门店结帐: issue "Users, branches, permissions and settings"
         private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ConditionBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ConditionForm()); }
         private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PresentedForm()); }
-        // 结帐明细报表: issue "Reports and printing"
+        // 结帐明细报表: issue "Reports and printing" (PaymentDetailForm builds once CardNumberButtonEdit does)
         private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
         // 移交记录: issue "Transfers, pickup and rework"
@@ -220,10 +212,8 @@ namespace ZensaVik.UI.Client
         // 物品分工: issue "Receiving orders"
         private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EmployeeForm()); }
-        // 员工分工明细: issue "Reports and printing"
-        private void _EmployeePerformanceBrButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 服务维护汇总: issue "Reports and printing"
-        private void _ServiceTypeSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _EmployeePerformanceBrButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.EmployeePerformanceDetailForm(ListEditMode.Report)); }
+        private void _ServiceTypeSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ServiceTypeSummaryForm(ListEditMode.Report)); }
         private void _GoodsMaterialBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.GoodsMaterialForm()); }
         private void _MaterialLocationBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.MaterialLocationForm()); }
         // 物料入库: issue "Materials stock"
@@ -253,42 +243,28 @@ namespace ZensaVik.UI.Client
         // 商品信息: issue "Sales orders and sales goods"
         private void _SalesGoodsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _MaterialsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.GoodsMaterialForm()); }
-        // 条码设计: issue "Reports and printing"
-        private void _BarCodeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 服务小票: issue "Reports and printing"
-        private void _ReceivingItembarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _BarCodeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignBarCode(); }); }
+        private void _ReceivingItembarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRecevingItemReciectReport(); }); }
         private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
         // 返工记录: issue "Transfers, pickup and rework"
         private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 短信模板: issue "Messages and SMS"
         private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 充值单: issue "Reports and printing"
-        private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 服务单: issue "Reports and printing"
-        private void _eceivingServiceOrderbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 销售单: issue "Reports and printing"
-        private void _SalesOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 销售小票: issue "Reports and printing"
-        private void _SalesOrderReciect_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 取物品单: issue "Reports and printing"
-        private void _eliveryOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 退款单: issue "Reports and printing"
-        private void _ReimburseReciept_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 转移单: issue "Reports and printing"
-        private void _StatusOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 流程单: issue "Reports and printing"
-        private void _ReceivingProcedureOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 会员回头率: issue "Reports and printing"
-        private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeReport(); }); }
+        private void _eceivingServiceOrderbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingServiceOrder2XtraReport(); }); }
+        private void _SalesOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerSalesOrderReport(); }); }
+        private void _SalesOrderReciect_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerSalesOrderReciectReport(); }); }
+        private void _eliveryOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerDeliveryOrder(); }); }
+        private void _ReimburseReciept_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReimburseReport(); }); }
+        private void _StatusOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerStatusOrderReport(); }); }
+        private void _ReceivingProcedureOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingProcedureOrderXtraReport(); }); }
+        private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReturnedCustomerRateXtraReport(); }); }
         // 短信平台: issue "Messages and SMS"
         private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 恢复数据库: issue "Users, branches, permissions and settings"
         private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 取物品小票: issue "Reports and printing"
-        private void DeliveryOrderRecieptbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 充值小票: issue "Reports and printing"
-        private void _PrintRechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 退款小票: issue "Reports and printing"
-        private void _RebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void DeliveryOrderRecieptbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerDeliveryOrderReciept(); }); }
+        private void _PrintRechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeRecieptReport(); }); }
+        private void _RebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReimburseRecieptReport(); }); }
     }
 }
