@@ -167,7 +167,8 @@ namespace ZensaVikServer
                     r["ReceivingOrderNumber"] = p.Item2?.Number;
                     if (r["PayText"] + "" == "") r["PayText"] = r["PayType"];
                 }
-                return Reports.Plain(t);
+                t.DefaultView.Sort = "CreatedDate";
+                return t.DefaultView.ToTable();
             }
         }
 
@@ -250,7 +251,7 @@ namespace ZensaVikServer
                 var orders = ReportOrder.All();
                 var pays = Reports.Payments(orders);
                 var t = Store.Set("ReceivingOrderDataSet").Tables["SalesRecordDetail"].Clone();
-                foreach (var o in orders.Where(o => Reports.In(o.Date, Reports.Arg(criterion, "FromDate"), Reports.Arg(criterion, "ToDate")) && Reports.Is(o.BranchID, Reports.Arg(criterion, "BranchID")) && Reports.Is(o.Type, Reports.Arg(criterion, "OrderType"))).OrderBy(o => o.Date))
+                foreach (var o in orders.Where(o => Reports.In(o.Date, Reports.Arg(criterion, "FromDate"), Reports.Arg(criterion, "ToDate")) && Reports.Is(o.BranchID, Reports.Arg(criterion, "BranchID")) && Reports.Is(o.Type, Reports.Arg(criterion, "OrderType"))).OrderBy(o => o.Date).ThenBy(o => o.Number))
                 {
                     var ps = pays.Where(p => p.Item2 == o).Select(p => p.Item1).ToList();
                     Func<string, decimal> sum = c => ps.Sum(p => Reports.Num(p[c]));
@@ -273,8 +274,11 @@ namespace ZensaVikServer
                 foreach (DataRow i in t.Select())
                 {
                     var o = orders.First(x => x.ID.Equals(i["ReceivingOrderID"]));
-                    foreach (var c in new[] { "ReceivingOrderNumber", "ReceivedDate", "DueDate", "BranchID", "BranchName", "CustomerID", "CustomerName", "Mobile" })
+                    foreach (var c in new[] { "ReceivingOrderNumber", "ReceivedDate", "DueDate", "BranchID", "CustomerID" })
                         if (i[c] is DBNull) i[c] = o.Row[c];
+                    i["BranchName"] = Reports.Name("Branch", i["BranchID"]);
+                    i["CustomerName"] = Reports.Name("Customer", i["CustomerID"]);
+                    i["Mobile"] = Reports.Name("Customer", i["CustomerID"], "Mobile");
                     if (!Reports.In(i["DueDate"], Reports.Arg(criterion, "FromDueDate"), Reports.Arg(criterion, "ToDueDate")) || Reports.Arg(criterion, "Remind") != null && Reports.Num(i["DeliverQty"]) >= Reports.Num(i["Qty"]))
                         i.Delete();
                 }
@@ -350,7 +354,7 @@ namespace ZensaVikServer
         {
             var items = GetReceivingItemDetail(criterion);
             var t = Reports.Table("ServiceTypeSummary", "ServiceTypeName,Qty:Decimal,Amount:Decimal");
-            foreach (var g in items.Select().GroupBy(i => (i["ServiceTypeName"] is DBNull ? i["ServiceTypeChildName"] : i["ServiceTypeName"]) + ""))
+            foreach (var g in items.Select().GroupBy(i => (i["ServiceTypeName"] is DBNull ? i["ServiceTypeChildName"] : i["ServiceTypeName"]) + "").OrderBy(g => g.Key, StringComparer.Ordinal))
                 t.Rows.Add(g.Key, g.Sum(i => Reports.Num(i["Qty"])), g.Sum(i => Reports.Num(i["LineTotal"])));
             return t;
         }
