@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        bool dirty = true, syncing, hooked, fixing; int lastRow = GridControl.InvalidRowHandle;
+        bool dirty = true, syncing, hooked, fixing, rebind; int lastRow = GridControl.InvalidRowHandle;
         IBindingList watched; BaseEdit editor; int editRow; GridColumn editCol;
         public GridView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -102,12 +102,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Listed(object sender, ListChangedEventArgs e)
         {
             GridControl.Footer.Invalidate();
+            // A new list (a BindingSource given another table) leaves the grid's cells unbound until it binds again.
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) rebind = true;
             if (!fixing && GridControl.IsHandleCreated) { fixing = true; GridControl.BeginInvoke((Action)FixRows); }
         }
         void FixRows()
         {
             fixing = false;
-            var cm = CM; if (cm == null || Grid.Rows.Count == cm.Count) return;
+            var cm = CM; if (cm == null || Grid.Rows.Count == cm.Count && !rebind) return;
+            rebind = false;
             int pos = cm.Position; GridControl.Bind(true);
             if (pos >= 0 && pos < cm.Count) cm.Position = pos;
         }
