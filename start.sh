@@ -2,6 +2,7 @@
 # Builds, starts the stand-in server and then the client (in a virtual display when there is none); the server stops with the client.
 set -euo pipefail
 cd "$(dirname "$0")"
+export MONO_IOMAP=all
 dotnet build ZensaVik.sln -c Release -nologo -v q
 mono stubs/ZensaVikServer/bin/Release/net48/ZensaVikServer.exe & server=$!
 trap 'kill $server' EXIT
