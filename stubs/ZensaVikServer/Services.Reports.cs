@@ -261,32 +261,6 @@ namespace ZensaVikServer
             }
         }
 
-        // 物品管理明细 and 取货提醒: the items of the orders received on the days given (or due on the days given; with
-        // "Remind" only those not all delivered), with the order's customer.
-        public static DataTable GetReceivingItemDetail(object[][] criterion)
-        {
-            lock (Store.Sync)
-            {
-                var orders = ReportOrder.All().Where(o => o.Type == "ReceivingOrder" && Reports.In(o.Date, Reports.Arg(criterion, "FromDate"), Reports.Arg(criterion, "ToDate")) && Reports.Is(o.BranchID, Reports.Arg(criterion, "BranchID"))).ToList();
-                var t = Reports.Plain(Store.Rows(Store.Set("ReceivingOrderDataSet").Tables["ReceivingItem"], i => orders.Any(o => o.ID.Equals(i["ReceivingOrderID"]))));
-                t.Columns.Add("CustomerName");
-                t.Columns.Add("Mobile");
-                foreach (DataRow i in t.Select())
-                {
-                    var o = orders.First(x => x.ID.Equals(i["ReceivingOrderID"]));
-                    foreach (var c in new[] { "ReceivingOrderNumber", "ReceivedDate", "DueDate", "BranchID", "CustomerID" })
-                        if (i[c] is DBNull) i[c] = o.Row[c];
-                    i["BranchName"] = Reports.Name("Branch", i["BranchID"]);
-                    i["CustomerName"] = Reports.Name("Customer", i["CustomerID"]);
-                    i["Mobile"] = Reports.Name("Customer", i["CustomerID"], "Mobile");
-                    if (!Reports.In(i["DueDate"], Reports.Arg(criterion, "FromDueDate"), Reports.Arg(criterion, "ToDueDate")) || Reports.Arg(criterion, "Remind") != null && Reports.Num(i["DeliverQty"]) >= Reports.Num(i["Qty"]))
-                        i.Delete();
-                }
-                t.AcceptChanges();
-                return t;
-            }
-        }
-
         // 会员回头率: the counts and takings of all and of returning customers (no row when there were none).
         public static DataTable GetReturnCustomerRate(DateTime fromDate, DateTime toDate, Guid branchId)
         {
@@ -352,11 +326,15 @@ namespace ZensaVikServer
         // 服务维护汇总: the items of the orders of the days given, counted and summed by service type.
         public static DataTable GetServiceTypeSummary(object[][] criterion)
         {
-            var items = GetReceivingItemDetail(criterion);
-            var t = Reports.Table("ServiceTypeSummary", "ServiceTypeName,Qty:Decimal,Amount:Decimal");
-            foreach (var g in items.Select().GroupBy(i => (i["ServiceTypeName"] is DBNull ? i["ServiceTypeChildName"] : i["ServiceTypeName"]) + "").OrderBy(g => g.Key, StringComparer.Ordinal))
-                t.Rows.Add(g.Key, g.Sum(i => Reports.Num(i["Qty"])), g.Sum(i => Reports.Num(i["LineTotal"])));
-            return t;
+            lock (Store.Sync)
+            {
+                var orders = ReportOrder.All().Where(o => o.Type == "ReceivingOrder" && Reports.In(o.Date, Reports.Arg(criterion, "FromDate"), Reports.Arg(criterion, "ToDate")) && Reports.Is(o.BranchID, Reports.Arg(criterion, "BranchID"))).ToList();
+                var items = Store.Rows(Store.Set("ReceivingOrderDataSet").Tables["ReceivingItem"], i => orders.Any(o => o.ID.Equals(i["ReceivingOrderID"])));
+                var t = Reports.Table("ServiceTypeSummary", "ServiceTypeName,Qty:Decimal,Amount:Decimal");
+                foreach (var g in items.Select().GroupBy(i => (i["ServiceTypeName"] is DBNull ? i["ServiceTypeChildName"] : i["ServiceTypeName"]) + "").OrderBy(g => g.Key, StringComparer.Ordinal))
+                    t.Rows.Add(g.Key, g.Sum(i => Reports.Num(i["Qty"])), g.Sum(i => Reports.Num(i["LineTotal"])));
+                return t;
+            }
         }
     }
 

@@ -237,14 +237,11 @@ namespace ZensaVik.Tests
         }
 
         [Fact]
-        public void The_item_reports_list_the_items_with_their_customer_the_employees_services_and_sums_by_service()
+        public void The_item_reports_list_the_employees_services_and_sum_the_items_by_service()
         {
             Main(main =>
             {
                 Form form;
-                var items = Search(main, "ReceivingItemDetailBarButtonItem", out form);
-                Assert.Equal(new object[] { "B160", "B161", "B162", "B163" }, Column(items, "BarCode").OrderBy(x => x).ToArray());
-                Assert.Equal(new object[] { "王五", "王五", "王五", "赵六" }, Column(items, "CustomerName").OrderBy(x => x).ToArray());
                 var services = Search(main, "_EmployeePerformanceBrButtonItem", out form).Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "小李", "B161", new DateTime(2020, 3, 10), 6m }, new[] { "EmployeeName", "BarCode", "DividingDate", "DeductAmount" }.Select(c => services[c]));
                 var sums = Search(main, "_ServiceTypeSummaryBarButtonItem", out form);
