@@ -191,7 +191,12 @@ namespace ZensaVik.Tests
                 Assert.Equal(new[] { "更新成功!" }, Boxes(Field<BarButtonItem>(doc, "_Save_BarButtonItem").PerformClick));
             }
             using (var list = Shown(new BranchListForm()))
-                Assert.Equal(new[] { "总店", "二分店" }, Field<BindingSource>(list, "_ListBindingSource").Cast<DataRowView>().Select(r => (string)r["BranchName"]).OrderBy(n => n == "二分店"));
+            {
+                // Other test classes share the server, so other branches may be listed too.
+                var names = Field<BindingSource>(list, "_ListBindingSource").Cast<DataRowView>().Select(r => (string)r["BranchName"]).ToList();
+                Assert.Contains("总店", names);
+                Assert.Contains("二分店", names);
+            }
             // 分店配置
             using (var doc = Shown(new BranchDocForm(Context.BranchID, DocEditMode.Edit)))
             {
