@@ -21,7 +21,7 @@ namespace ZensaVik.Tests
     // and the SMS platform stand-in (its SOAP service and its HTTP API), moulds, events and platforms, and the rules
     // of MessageMode and MessageSendMachineForm.
     [Collection("Server")]
-    public class MessagesTests
+    public class MessagesTests : IDisposable
     {
         static readonly string Platform = "http://127.0.0.1:" + ((ClientSection)ConfigurationManager.GetSection("system.serviceModel/client")).Endpoints[0].Address.Port + "/";
         static readonly string Modem = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GSM_Message.txt");
@@ -47,6 +47,19 @@ namespace ZensaVik.Tests
             object kept = system.GetValue(null);
             new SMSMode(0, "", "");
             system.SetValue(null, kept);
+            // The SMS centre number the modem is given, as 系统配置 sets it; taken away again after each test.
+            SysConfigService.UpdateConfigValue("MessageNumber", "+8613800000000");
+        }
+
+        public void Dispose()
+        {
+            lock (Store.Sync)
+            {
+                DataTable config = Store.Set("SysConfig").Tables[0];
+                config.Rows.Find("MessageNumber").Delete();
+                config.AcceptChanges();
+                Store.Save();
+            }
         }
 
         static T Field<T>(object o, string name)
