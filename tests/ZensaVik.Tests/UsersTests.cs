@@ -249,6 +249,12 @@ namespace ZensaVik.Tests
         {
             Assert.True(LogIn("admin", "admin"));
             Assert.False(new ClosingAccountMode().HasClosed(Context.BranchID, DateTime.Today));
+            // Other test classes share the server and may have stored payments of today: the summary grows by 80.
+            Func<DataTable, decimal[]> receiving = t => t.Rows.Cast<DataRow>().Where(r => (string)r[0] == "ReceivingOrder")
+                .Select(r => new[] { (decimal)r[1], (decimal)r[2] }).DefaultIfEmpty(new[] { 0m, 0m }).Single();
+            decimal[] before;
+            using (var closing = Shown(new ClosingAccountForm()))
+                before = receiving((DataTable)All(closing).OfType<DevExpress.XtraGrid.GridControl>().First().DataSource);
             // A payment the branch's user took today, and one of yesterday.
             var paid = new PaymentDataSet();
             foreach (var day in new[] { DateTime.Now, DateTime.Now.AddDays(-1) })
@@ -265,7 +271,7 @@ namespace ZensaVik.Tests
             using (var closing = Shown(new ClosingAccountForm()))
             {
                 var summary = (DataTable)All(closing).OfType<DevExpress.XtraGrid.GridControl>().First().DataSource;
-                Assert.Equal(new object[] { "ReceivingOrder", 80m, 80m, 0m }, summary.Rows.Cast<DataRow>().Single().ItemArray.Take(4));
+                Assert.Equal(new[] { before[0] + 80m, before[1] + 80m }, receiving(summary));
                 Assert.Equal(new[] { "结帐成功！" }, Boxes(() => Call(closing, "OK")));
             }
             Assert.True(new ClosingAccountMode().HasClosed(Context.BranchID, DateTime.Today));
