@@ -2,13 +2,16 @@
 // 127.0.0.1:<port>/<Service>. A contract's operations are served by the static class named like the service
 // (Services.cs); an operation that class lacks throws NotSupportedException.
 using System;
+using System.Collections.ObjectModel;
 using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 
@@ -38,12 +41,31 @@ namespace ZensaVikServer
             host = new ServiceHost(Implement(contracts), root);
             foreach (var c in contracts) host.AddServiceEndpoint(c, binding, new Uri(root, c.Name.Substring(1)), root);
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+            host.Description.Behaviors.Add(new Faults());
             host.Open();
         }
 
         public static void Stop()
         {
             host.Close();
+        }
+
+        // Mono answers every exception of an operation, a FaultException too, with an "InternalServiceFault"; this sends a
+        // FaultException back as itself (the "SQL" fault the client shows).
+        class Faults : IServiceBehavior, IErrorHandler
+        {
+            public void AddBindingParameters(ServiceDescription d, ServiceHostBase h, Collection<ServiceEndpoint> e, BindingParameterCollection p) { }
+            public void Validate(ServiceDescription d, ServiceHostBase h) { }
+            public void ApplyDispatchBehavior(ServiceDescription d, ServiceHostBase h)
+            {
+                foreach (ChannelDispatcher cd in h.ChannelDispatchers) cd.ErrorHandlers.Add(this);
+            }
+            public bool HandleError(Exception e) { return false; }
+            public void ProvideFault(Exception e, MessageVersion v, ref Message m)
+            {
+                var f = e as FaultException;
+                if (f != null) m = Message.CreateMessage(v, f.CreateMessageFault(), f.Action);
+            }
         }
 
         // The service: implements every contract; an operation calls the static method of the same name and parameters
