@@ -182,7 +182,8 @@ namespace ZensaVikServer
         }
 
         // Fills each XxxName column beside an XxxID column with the name of the referenced stored row, found in the
-        // table named by the longest word-suffix of Xxx (CreatedUserName from User, DeliverBranchName from Branch, ...).
+        // table named by the longest word-suffix of Xxx (CreatedUserName from User, DeliverBranchName from Branch, ...); a
+        // table's own XxxName is never filled (MaterialLocationName is not looked up in Location).
         static void Fill(DataTable t)
         {
             foreach (DataColumn c in t.Columns)
@@ -192,7 +193,8 @@ namespace ZensaVikServer
                 for (int i = 0; i < p.Length; i++)
                 {
                     string k = p.Substring(i);
-                    if (!char.IsUpper(k[0]) || k == t.TableName || typeof(Context).Assembly.GetType("ZensaVik.DataEntity." + k + "DataSet") == null) continue;
+                    if (k == t.TableName) break;
+                    if (!char.IsUpper(k[0]) || typeof(Context).Assembly.GetType("ZensaVik.DataEntity." + k + "DataSet") == null) continue;
                     var s = Set(k + "DataSet").Tables[k];
                     if (s == null || !s.Columns.Contains(k + "Name") || s.PrimaryKey.FirstOrDefault()?.ColumnName != k + "ID") continue;
                     foreach (DataRow row in t.Select())
