@@ -173,7 +173,7 @@ namespace ZensaVikServer
 
         static string Visible(string code, int step)
         {
-            var rows = GetStatusType().Select();
+            var rows = GetStatusType().Rows.Cast<DataRow>().ToArray();
             int i = Array.FindIndex(rows, r => code == r["StatusTypeCode"] as string);
             if (i < 0) return "";
             for (i += step; i >= 0 && i < rows.Length; i += step)
