@@ -102,6 +102,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Listed(object sender, ListChangedEventArgs e)
         {
             GridControl.Footer.Invalidate();
+            // Mono's DataGridView shows empty cells once the list under it is swapped (a BindingSource given a new
+            // DataSource); binding it again reads the new list.
+            if (e.ListChangedType == ListChangedType.Reset && GridControl.IsHandleCreated) GridControl.Bind(true);
             if (!fixing && GridControl.IsHandleCreated) { fixing = true; GridControl.BeginInvoke((Action)FixRows); }
         }
         void FixRows()
