@@ -99,11 +99,10 @@ namespace ZensaVik.Tests
             return Run(() => Field<BarButtonItem>(f, "_Save_BarButtonItem").PerformClick());
         }
 
-        // The first column of each row the grid shows.
         static string[] Cells(Form f)
         {
-            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
-            return Enumerable.Range(0, Grid(f).Rows.Count).Select(i => view.GetRowCellValue(i, view.VisibleColumns[0]) + "").ToArray();
+            Application.DoEvents();
+            return Grid(f).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue + "").ToArray();
         }
 
         [Fact]
