@@ -20,6 +20,7 @@ namespace ZensaVik.UI.Info
             : base("Employee")
         {
             gridView1.Columns.Add(new GridColumn { Caption = "姓名", FieldName = "EmployeeName", VisibleIndex = 0, Width = 300 });
+            gridView1.OptionsView.ColumnAutoWidth = false;
             gridControlEx1.MainView = gridView1;
             gridControlEx1.DataSource = _EmployeeBindingSource;
             gridControlEx1.Dock = DockStyle.Fill;

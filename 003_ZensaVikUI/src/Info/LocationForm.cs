@@ -20,6 +20,7 @@ namespace ZensaVik.UI.Info
             : base("Location")
         {
             gridView1.Columns.Add(new GridColumn { Caption = "存放柜号", FieldName = "LocationName", VisibleIndex = 0, Width = 300 });
+            gridView1.OptionsView.ColumnAutoWidth = false;
             gridControlEx1.MainView = gridView1;
             gridControlEx1.DataSource = _LocationBindingSource;
             gridControlEx1.Dock = DockStyle.Fill;

@@ -21,6 +21,7 @@ namespace ZensaVik.UI.Info
         {
             gridView1.Columns.Add(new GridColumn { Caption = "充值金额", FieldName = "Amount", VisibleIndex = 0, Width = 150 });
             gridView1.Columns.Add(new GridColumn { Caption = "赠送金额", FieldName = "PresentedAmount", VisibleIndex = 1, Width = 150 });
+            gridView1.OptionsView.ColumnAutoWidth = false;
             gridControlEx1.MainView = gridView1;
             gridControlEx1.DataSource = _PresentedBindingSource;
             gridControlEx1.Dock = DockStyle.Fill;
