@@ -182,8 +182,8 @@ namespace ZensaVikServer
         }
 
         // Fills each XxxName column beside an XxxID column with the name of the referenced stored row, found in the
-        // table named by the longest word-suffix of Xxx (CreatedUserName from User, DeliverBranchName from Branch, ...); a
-        // table's own XxxName is never filled (MaterialLocationName is not looked up in Location).
+        // table named by the longest word-suffix of Xxx (CreatedUserName from User, DeliverBranchName from Branch, ...);
+        // a table's own XxxName (MaterialLocationName of MaterialLocation) stays as stored.
         static void Fill(DataTable t)
         {
             foreach (DataColumn c in t.Columns)
