@@ -338,16 +338,4 @@ namespace ZensaVikServer
                 return Store.Get<PresentedDataSet>().Presented.Rows.Cast<PresentedDataSet.PresentedRow>().Where(p => !p.IsAmountNull() && p.Amount <= amount).OrderByDescending(p => p.Amount).Select(p => p.IsPresentedAmountNull() ? 0 : p.PresentedAmount).FirstOrDefault();
         }
     }
-
-    public static partial class BranchService
-    {
-        // The COM port of the branch's card reader ("COM3" gives 3; 0 when none is set).
-        public static int GetKeshiComNumber(Guid branchId)
-        {
-            var b = Store.Get<BranchDataSet>().Branch.FindByBranchID(branchId);
-            int n;
-            int.TryParse(new string((b == null || b.IsKeshiComNumberNull() ? "" : b.KeshiComNumber).Where(char.IsDigit).ToArray()), out n);
-            return n;
-        }
-    }
 }

@@ -220,7 +220,8 @@ namespace ZensaVik.Tests
             using (var client = new CustomerServiceClient()) Assert.StartsWith("C", client.UpdateRecharge(t)[0].RechargeNumber);
             Assert.Equal(1800, Members.Balance(id));
 
-            // A receiving order of the member paid 300 by member card (as the receiving area's server stores it).
+            // A receiving order of the member paid 300 by member card (as the receiving area's server stores it; taken by
+            // a user of no branch, so that no day's closing counts it).
             Guid order = Guid.NewGuid();
             lock (Store.Sync)
             {
@@ -228,7 +229,7 @@ namespace ZensaVik.Tests
                 DataRow o = orders.NewRow();
                 o["ReceivingOrderID"] = order; o["CustomerID"] = id;
                 orders.Rows.Add(o);
-                Store.Get<PaymentDataSet>().Payment.AddPaymentRow(Guid.NewGuid(), order, "ReceivingOrder", "", 300, 0, 300, 0, 0, 0, 0, 0, 0, true, Context.UserID, DateTime.Now, Context.UserID, "", "");
+                Store.Get<PaymentDataSet>().Payment.AddPaymentRow(Guid.NewGuid(), order, "ReceivingOrder", "", 300, 0, 300, 0, 0, 0, 0, 0, 0, true, Guid.NewGuid(), DateTime.Now, Guid.NewGuid(), "", "");
             }
             Assert.Equal(1500, Members.Balance(id));
             using (var client = new CustomerServiceClient()) Assert.Equal(1500m, client.GetCustomerBalance(id).Rows[0]["BalanceAmount"]);
