@@ -16,7 +16,6 @@ using ZensaVik.DataEntity;
 using ZensaVik.UI.Business;
 using ZensaVik.UI.Info.CustomerWS;
 using ZensaVik.UI.Business.ReceivingOrderWS;
-using ZensaVik.UI.Info.ApparelWS;
 using System.ServiceModel;
 
 namespace ZensaVik.UI.ControlEx
