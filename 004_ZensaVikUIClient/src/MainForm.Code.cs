@@ -5,9 +5,11 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
 using ZensaVik.DataEntity;
+using ZensaVik.UI.Business;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
 using ZensaVik.UI.Permission;
+using ZensaVik.UI.Report;
 
 namespace ZensaVik.UI.Client
 {
@@ -54,7 +56,7 @@ namespace ZensaVik.UI.Client
 
         private void UploadTimer_Tick(object sender, EventArgs e)
         {
-            // Uploading the pictures (PictureMode.Upload): issue "Receiving orders"
+            new PictureMode().Upload();
         }
 
         private void _Main_RibbonControl_SelectedPageChanged(object sender, EventArgs e)
@@ -122,8 +124,7 @@ namespace ZensaVik.UI.Client
         private void _CustomerRechargeDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 新建会员: issue "Customers, member cards and recharge"
         private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 开单列表: issue "Receiving orders"
-        private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderListForm()); }
         // 取货列表: issue "Transfers, pickup and rework"
         private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 门店送出: issue "Transfers, pickup and rework"
@@ -149,8 +150,7 @@ namespace ZensaVik.UI.Client
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
         // 会员卡记录: issue "Customers, member cards and recharge"
         private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 开单: issue "Receiving orders"
-        private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderDocForm(Guid.NewGuid(), DocEditMode.New, null)); }
         // 授权: issue "Users, branches, permissions and settings"
         private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 物品管理明细报表: issue "Reports and printing"
@@ -176,8 +176,7 @@ namespace ZensaVik.UI.Client
         private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 个人业绩统计: issue "Reports and printing"
         private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 取货提醒报表: issue "Receiving orders"
-        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliveryRemindForm()); }
         // 门店返厂: issue "Transfers, pickup and rework"
         private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 会员卡消费记录表: issue "Reports and printing"
@@ -202,8 +201,7 @@ namespace ZensaVik.UI.Client
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 已发送短信: issue "Messages and SMS"
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 店铺接收物品明细: issue "Receiving orders"
-        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
         // 物品交接: issue "Transfers, pickup and rework"
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -220,8 +218,7 @@ namespace ZensaVik.UI.Client
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
         // 移交记录: issue "Transfers, pickup and rework"
         private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物品分工: issue "Receiving orders"
-        private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingDividingForm()); }
         // 员工: issue "Basic data screens"
         private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 员工分工明细: issue "Reports and printing"
