@@ -82,7 +82,7 @@ namespace ZensaVikServer
                 foreach (ReceivingOrderDataSet.ReceivingItemRow i in receivingDS.ReceivingItem.Select())
                 {
                     i.ReceivedDate = o.ReceivedDate; i.DueDate = o.DueDate; i.CustomerID = o.CustomerID; i.BranchID = o.BranchID;
-                    if (i.RowState == DataRowState.Added) receivingDS.ReceivingItemStatus.AddReceivingItemStatusRow(NewStatus(receivingDS, i));
+                    if (i.RowState == DataRowState.Added) receivingDS.ReceivingItemStatus.Rows.Add(NewStatus(receivingDS, i));
                     var sent = new HashSet<object>(i.GetReceivingServiceRows().Select(s => s["ReceivingServiceID"]));
                     foreach (var s in Set.ReceivingService.Select().Where(s => i.ReceivingItemID.Equals(s["ReceivingItemID"]) && !sent.Contains(s["ReceivingServiceID"]))) s.Delete();
                 }

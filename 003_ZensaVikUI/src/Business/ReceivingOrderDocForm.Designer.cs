@@ -133,9 +133,9 @@ namespace ZensaVik.UI.Business
             // 
             // _ReceivingOrderBindingSource, _ReceivingItemBindingSource
             // 
-            this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource;
-            // Mono finds the relation only once the order's table (with its row) is the source; the items follow it.
-            this._ReceivingOrderBindingSource.DataSourceChanged += delegate { this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder"; };
+            this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder";
+            // Mono finds the relation only once the order's table (with its row) is the source; the items follow it from then on.
+            this._ReceivingOrderBindingSource.DataSourceChanged += delegate { if (this._ReceivingItemBindingSource.DataSource == null) this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource; };
             this._ReceivingItemBindingSource.PositionChanged += new System.EventHandler(this._ReceivingItemBindingSource_PositionChanged);
             this.dxErrorProvider1.DataSource = this._ReceivingOrderBindingSource;
             this.timer1.Enabled = true;
