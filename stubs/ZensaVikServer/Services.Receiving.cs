@@ -19,12 +19,17 @@ namespace ZensaVikServer
             return Store.Get<PaymentDataSet>().Payment.Select().Where(p => orderId.Equals(p["OrderID"]) && !false.Equals(p["IsFlag"])).Sum(p => Num(p["Amount"]));
         }
 
-        // Orders (as a plain table) with what was paid and what is left.
+        // Orders (as a plain table) with their number of items, what was paid and what is left.
         static DataTable Orders(Func<DataRow, bool> where)
         {
             var t = new DataTable("ReceivingOrder");
             t.Merge(Store.Rows(Set.ReceivingOrder, where));
-            foreach (DataRow r in t.Rows) Amounts(r);
+            t.Columns["Qty"].ReadOnly = false;
+            foreach (DataRow r in t.Rows)
+            {
+                Amounts(r);
+                r["Qty"] = Set.ReceivingOrder.FindByReceivingOrderID((Guid)r["ReceivingOrderID"]).GetReceivingItemRows().Sum(i => Num(i["Qty"]));
+            }
             t.AcceptChanges();
             return t;
         }
@@ -78,7 +83,6 @@ namespace ZensaVikServer
                 }
                 if (o.RowState == DataRowState.Added) o.CreatedDate = DateTime.Now;
                 o.ModifiedDate = DateTime.Now;
-                o.Qty = receivingDS.ReceivingItem.Select().Sum(i => Num(i["Qty"]));
                 foreach (ReceivingOrderDataSet.ReceivingItemRow i in receivingDS.ReceivingItem.Select())
                 {
                     i.ReceivedDate = o.ReceivedDate; i.DueDate = o.DueDate; i.CustomerID = o.CustomerID; i.BranchID = o.BranchID;
@@ -141,11 +145,8 @@ namespace ZensaVikServer
         {
             var from = Common.GetCriterionValue(criterion, "FromDate");
             var to = Common.GetCriterionValue(criterion, "ToDate");
-            var t = Store.Search(Set.ReceivingOrder, criterion);
-            foreach (var r in t.Select().Where(r => !CustomerService.Within(r["ReceivedDate"], from, to))) t.Rows.Remove(r);
-            foreach (DataRow r in t.Rows) Amounts(r);
-            t.AcceptChanges();
-            return t;
+            var found = new HashSet<object>(Store.Search(Set.ReceivingOrder, criterion).Select().Select(r => r["ReceivingOrderID"]));
+            return Orders(r => found.Contains(r["ReceivingOrderID"]) && CustomerService.Within(r["ReceivedDate"], from, to));
         }
 
         public static string Delete(Guid receivingOrderID)

@@ -33,7 +33,6 @@ namespace ZensaVik.UI.Business
             gridView1.Columns[0].OptionsColumn.AllowEdit = gridView1.Columns[1].OptionsColumn.AllowEdit = gridView1.Columns[3].OptionsColumn.AllowEdit = false;
             gridView1.OptionsView.ShowGroupPanel = false;
             gridControlEx1.MainView = gridView1;
-            gridControlEx1.DataSource = _ServiceBindingSource;
             gridControlEx1.Dock = DockStyle.Fill;
             Panel top = new Panel { Dock = DockStyle.Top, Height = 36 };
             top.Controls.Add(new LabelControl { Text = "物品条码", Location = new System.Drawing.Point(10, 10) });
@@ -64,6 +63,8 @@ namespace ZensaVik.UI.Business
                 _ServiceTable = client.GetServiceTableByItemId(items[0].ReceivingItemID);
             }
             _ServiceBindingSource.DataSource = _ServiceTable;
+            // Bound once the rows are there: under Mono a grid bound earlier to the empty binding shows empty cells.
+            gridControlEx1.DataSource = _ServiceBindingSource;
         }
 
         protected override bool IsValidated()

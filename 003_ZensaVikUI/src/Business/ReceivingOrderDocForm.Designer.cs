@@ -133,10 +133,12 @@ namespace ZensaVik.UI.Business
             // 
             // _ReceivingOrderBindingSource, _ReceivingItemBindingSource
             // 
-            this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder";
-            // Mono finds the relation only once the order's table (with its row) is the source; the items follow it from then on.
-            this._ReceivingOrderBindingSource.DataSourceChanged += delegate { if (this._ReceivingItemBindingSource.DataSource == null) this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource; };
-            this._ReceivingItemBindingSource.PositionChanged += new System.EventHandler(this._ReceivingItemBindingSource_PositionChanged);
+            // The order's DataSet holds one order, so its items are the whole ReceivingItem table of the order's DataSet.
+            // (Under Mono a relation member of the order's binding is lost when the order is saved and merged back, and
+            // a position of -1 with rows is passed through while rows come back.)
+            this._ReceivingItemBindingSource.DataMember = "ReceivingItem";
+            this._ReceivingOrderBindingSource.DataSourceChanged += delegate { this._ReceivingItemBindingSource.DataSource = ((System.Data.DataTable)this._ReceivingOrderBindingSource.DataSource).DataSet; };
+            this._ReceivingItemBindingSource.PositionChanged += delegate(object sender, System.EventArgs e) { if (this._ReceivingItemBindingSource.Position >= 0 || this._ReceivingItemBindingSource.Count == 0) this._ReceivingItemBindingSource_PositionChanged(sender, e); };
             this.dxErrorProvider1.DataSource = this._ReceivingOrderBindingSource;
             this.timer1.Enabled = true;
             this.timer1.Interval = 500;
@@ -305,7 +307,15 @@ namespace ZensaVik.UI.Business
         {
             edit.Name = field;
             edit.Properties.ReadOnly = readOnly;
-            edit.DataBindings.Add(new Binding("EditValue", this._ReceivingOrderBindingSource, field, true));
+            Binding binding = new Binding("EditValue", this._ReceivingOrderBindingSource, field, true, DataSourceUpdateMode.Never);
+            edit.DataBindings.Add(binding);
+            // Mono writes every binding back on each validation, changed or not, and the order's column handlers would
+            // run again (a member looked up anew, a refund's type reset): an editor writes only a value the user changed.
+            if (!readOnly) edit.Validated += delegate
+            {
+                System.Data.DataRowView row = this._ReceivingOrderBindingSource.Current as System.Data.DataRowView;
+                if (row != null && !Equals(row[field], edit.EditValue ?? System.DBNull.Value)) binding.WriteValue();
+            };
             item.Control = edit;
             item.Text = text;
             item.TextSize = new Size(56, 14);

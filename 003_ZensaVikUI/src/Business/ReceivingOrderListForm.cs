@@ -35,7 +35,6 @@ namespace ZensaVik.UI.Business
             this._ReceivingOrderBindingSource = new BindingSource();
             this._ReceivingOrderGridControlEx = new GridControlEx();
             this._ReceivingOrderGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this._ReceivingOrderGridControlEx.DataSource = this._ReceivingOrderBindingSource;
             this._ReceivingOrderGridControlEx.Dock = DockStyle.Fill;
             this._ReceivingOrderGridControlEx.MainView = this._ReceivingOrderGridView;
             this._ReceivingOrderGridView.OptionsBehavior.Editable = false;
@@ -58,10 +57,10 @@ namespace ZensaVik.UI.Business
             string[] texts = { "单据编号", "会员", "手机号码", "会员卡号", "开始日期", "结束日期" };
             BaseEdit[] edits = { this._ReceivingOrderNumberTextEdit, this._CustomerNameTextEdit, this._MobileTextEdit, this._CardNumberTextEdit, this._FromDateEdit, this._ToDateEdit };
             for (int i = 0; i < edits.Length; i++)
-                layout.Root.Items.Add(new LayoutControlItem { Text = texts[i], Control = edits[i] });
+                layout.Root.Items.Add(new LayoutControlItem { Text = texts[i], Control = edits[i], Location = new System.Drawing.Point(0, i * 30), Size = new System.Drawing.Size(230, 28) });
             this._RightGroupPanel.Controls.Add(layout);
             this._SearchSimpleButton.SetBounds(80, 250, 100, 30);
-            this._ListSplitContainer.SplitterDistance = 700;
+            this._ListSplitContainer.FixedPanel = FixedPanel.Panel2;
             this.ClientSize = new System.Drawing.Size(960, 520);
             this.Name = "ReceivingOrderListForm";
             this.Text = "开单列表";
@@ -70,11 +69,14 @@ namespace ZensaVik.UI.Business
 
         private void ReceivingOrderListForm_Load(object sender, EventArgs e)
         {
+            _ListSplitContainer.SplitterDistance = _ListSplitContainer.Width - 260;
             if (_ReceivingOrderBindingSource.DataSource == null)
             {
                 _FromDateEdit.EditValue = DateTime.Now.Date;
                 Search();
             }
+            // Bound once the rows are there: under Mono a grid bound earlier to the empty binding shows empty cells.
+            _ReceivingOrderGridControlEx.DataSource = _ReceivingOrderBindingSource;
         }
 
         protected override void Search()

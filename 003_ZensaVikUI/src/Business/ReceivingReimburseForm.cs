@@ -77,6 +77,7 @@ namespace ZensaVik.UI.Business
                 XtraMessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
+            row = _ReceivingOrderMode.HeaderRow;
             BranchDataSet branchDS;
             using (BranchServiceClient client = new BranchServiceClient())
             {

@@ -18,7 +18,8 @@ namespace ZensaVik.UI.Report
             Controls.Add(_DeliveryRemindItemUC);
             ClientSize = _DeliveryRemindItemUC.Size;
             Text = "取货提醒报表";
-            Load += delegate { _DeliveryRemindItemUC.DataBind(); };
+            // Loaded before the window shows: under Mono a grid whose binding gets its rows later shows empty cells.
+            _DeliveryRemindItemUC.DataBind();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace ZensaVik.UI.Report
         {
             _ListEditMode = ListEditMode.Report;
             _ListBindingSource = _GoodsBindingSource;
-            _ListGridControlEx = new GridControlEx { Dock = DockStyle.Fill, MainView = gridView1, DataSource = _GoodsBindingSource };
+            _ListGridControlEx = new GridControlEx { Dock = DockStyle.Fill, MainView = gridView1 };
             gridView1.OptionsBehavior.Editable = false;
             gridView1.OptionsView.ShowGroupPanel = false;
             foreach (string column in new[] { "BarCode 物品条码", "ReceivingOrderNumber 单据编号", "CustomerName 会员", "Mobile 手机号码", "GoodsName 物品", "BrandName 品牌", "ServiceTypeChildName 服务类型", "StatusTypeName 状态", "LocationName 存放柜号", "ReceivedDate 收货日期", "DueDate 取货日期", "BranchName 收货分店" })
@@ -34,17 +34,20 @@ namespace ZensaVik.UI.Report
             }
             _MainPanel.Controls.Add(_ListGridControlEx);
             LayoutControl layout = new LayoutControl { Dock = DockStyle.Top, Height = 40, Root = new LayoutControlGroup { GroupBordersVisible = false } };
-            layout.Root.Items.Add(new LayoutControlItem { Text = "分店", Control = _BranchLookUpEdit });
+            layout.Root.Items.Add(new LayoutControlItem { Text = "分店", Control = _BranchLookUpEdit, Size = new System.Drawing.Size(230, 28) });
             _RightGroupPanel.Controls.Add(layout);
             _SearchSimpleButton.SetBounds(80, 70, 100, 30);
-            _ListSplitContainer.SplitterDistance = 700;
+            _ListSplitContainer.FixedPanel = FixedPanel.Panel2;
             ClientSize = new System.Drawing.Size(960, 520);
             Text = "店铺接收物品明细";
             Load += delegate
             {
+                _ListSplitContainer.SplitterDistance = _ListSplitContainer.Width - 260;
                 _BranchLookUpEdit.DataBind();
                 _BranchLookUpEdit.EditValue = Context.BranchID;
                 Search();
+                // Bound once the rows are there: under Mono a grid bound earlier to the empty binding shows empty cells.
+                _ListGridControlEx.DataSource = _GoodsBindingSource;
             };
         }
 
