@@ -67,6 +67,11 @@ namespace ZensaVik.UI.ControlEx
         //显示图片
         private void _DeliveryRemindItemBindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Under Mono, Current throws while the position is -1 (rows being bound).
+            if (_DeliveryRemindItemBindingSource.Position < 0)
+            {
+                return;
+            }
             DataRowView currentView = _DeliveryRemindItemBindingSource.Current as DataRowView;
             if (currentView == null)
             {
