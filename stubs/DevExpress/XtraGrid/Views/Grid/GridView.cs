@@ -111,8 +111,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             fixing = false;
             var cm = CM; if (cm == null || Grid.Rows.Count == cm.Count && !rebind) return;
             rebind = false;
+            var col = editor != null ? editCol : null;
             int pos = cm.Position; GridControl.Bind(true);
             if (pos >= 0 && pos < cm.Count) cm.Position = pos;
+            // A cell editor open before (as a quick-add form opens its new row's) opens again.
+            if (col != null) { FocusedColumn = col; ShowEditor(); }
         }
 
         void Format(object sender, DataGridViewCellFormattingEventArgs e)
