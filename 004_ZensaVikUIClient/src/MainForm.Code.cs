@@ -143,8 +143,7 @@ namespace ZensaVik.UI.Client
         private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchListForm()); }
         private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
-        // 会员卡记录: issue "Customers, member cards and recharge"
-        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CardListForm()); }
         // 开单: issue "Receiving orders"
         private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GrantForm()); }
@@ -155,9 +154,8 @@ namespace ZensaVik.UI.Client
         // 营业汇总报表(按月) (hidden): no screen in the first commit
         private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchDocForm(Context.BranchID, DocEditMode.Edit)); }
-        // 事件活动: issue "Messages and SMS"
-        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 未发送短信: issue "Messages and SMS"
+        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EventListForm()); }
+        // 未发送短信 (MessageListForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
         private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
         private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new SysConfigForm().ShowDialog(this); }); }
@@ -186,7 +184,7 @@ namespace ZensaVik.UI.Client
         private void _PointsDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 积分汇总报表: issue "Points exchange"
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 已发送短信: issue "Messages and SMS"
+        // 已发送短信 (MessageListIsSentForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 店铺接收物品明细: issue "Receiving orders"
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -238,8 +236,7 @@ namespace ZensaVik.UI.Client
         private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
         // 返工记录: issue "Transfers, pickup and rework"
         private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 短信模板: issue "Messages and SMS"
-        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new MessageMouldListForm()); }
         private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeReport(); }); }
         private void _eceivingServiceOrderbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingServiceOrder2XtraReport(); }); }
         private void _SalesOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerSalesOrderReport(); }); }
@@ -249,8 +246,7 @@ namespace ZensaVik.UI.Client
         private void _StatusOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerStatusOrderReport(); }); }
         private void _ReceivingProcedureOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingProcedureOrderXtraReport(); }); }
         private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReturnedCustomerRateXtraReport(); }); }
-        // 短信平台: issue "Messages and SMS"
-        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SMSPlatformListForm()); }
         private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new RestoreDatabaseForm().ShowDialog(this); }); }
         private void DeliveryOrderRecieptbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerDeliveryOrderReciept(); }); }
         private void _PrintRechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeRecieptReport(); }); }
