@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
 using ZensaVik.DataEntity;
+using ZensaVik.UI.Business;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
 using ZensaVik.UI.Permission;
@@ -54,7 +55,7 @@ namespace ZensaVik.UI.Client
 
         private void UploadTimer_Tick(object sender, EventArgs e)
         {
-            // Uploading the pictures (PictureMode.Upload): issue "Receiving orders"
+            new PictureMode().Upload();
         }
 
         private void _Main_RibbonControl_SelectedPageChanged(object sender, EventArgs e)
@@ -121,8 +122,7 @@ namespace ZensaVik.UI.Client
         private void _CustomerRechargeDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.CustomerRechargeDetailForm(ListEditMode.Report)); }
         // 新建会员: issue "Customers, member cards and recharge"
         private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 开单列表: issue "Receiving orders"
-        private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderListForm()); }
         // 取货列表: issue "Transfers, pickup and rework"
         private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 门店送出: issue "Transfers, pickup and rework"
@@ -144,8 +144,7 @@ namespace ZensaVik.UI.Client
         private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
         private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CardListForm()); }
-        // 开单: issue "Receiving orders"
-        private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderDocForm(Guid.NewGuid(), DocEditMode.New, null)); }
         private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GrantForm()); }
         private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReceivingItemDetailForm(ListEditMode.Report)); }
         private void _SalesSummaryByDateBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesSummaryByDateForm(ListEditMode.Report)); }
@@ -164,8 +163,7 @@ namespace ZensaVik.UI.Client
         private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReturnedCustomerRateForm(ListEditMode.Report)); }
         private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.PersonalPerformanceForm(ListEditMode.Report)); }
-        // 取货提醒报表: issue "Receiving orders"
-        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.DeliveryRemindForm()); }
         // 门店返厂: issue "Transfers, pickup and rework"
         private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.RechargeAndPayForm(ListEditMode.Report)); }
@@ -187,8 +185,7 @@ namespace ZensaVik.UI.Client
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 已发送短信: issue "Messages and SMS"
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 店铺接收物品明细: issue "Receiving orders"
-        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
         // 物品交接: issue "Transfers, pickup and rework"
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -202,8 +199,7 @@ namespace ZensaVik.UI.Client
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
         // 移交记录: issue "Transfers, pickup and rework"
         private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 物品分工: issue "Receiving orders"
-        private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingDividingForm()); }
         private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EmployeeForm()); }
         private void _EmployeePerformanceBrButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.EmployeePerformanceDetailForm(ListEditMode.Report)); }
         private void _ServiceTypeSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ServiceTypeSummaryForm(ListEditMode.Report)); }
