@@ -175,14 +175,11 @@ namespace ZensaVik.UI.Client
         private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SpecificationForm()); }
         private void _Reason_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReasonForm()); }
-        // 积分兑换: issue "Points exchange"
-        private void _NewPointUsingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 积分兑换列表: issue "Points exchange"
-        private void _PointUsingListBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 积分明细报表: issue "Points exchange"
+        private void _NewPointUsingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PointUsingDocForm(Guid.Empty, DocEditMode.New)); }
+        private void _PointUsingListBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PointUsingListForm(ListEditMode.List)); }
+        // 积分明细报表 (hidden): no screen in the first commit
         private void _PointsDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 积分汇总报表: issue "Points exchange"
-        private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PointUsingListForm(ListEditMode.Report)); }
         // 已发送短信: issue "Messages and SMS"
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.GoodsAtBranchForm()); }

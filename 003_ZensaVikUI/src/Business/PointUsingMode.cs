@@ -1,7 +1,6 @@
 using System;
 using ZensaVik.DataEntity;
 using System.Data;
-using ZensaVik.DataEntity.BusinessLogicDataSetTableAdapters;
 using System.Windows.Forms;
 using ZensaVik.UI.Business.PointUsingWS;
 using ZensaVik.UI.Business.ReceivingOrderWS;
