@@ -1,5 +1,5 @@
 // Stand-in for the shop's server: the points exchanges (积分兑换). An exchange is stored with a Point row of its own
-// (OrderType "PointUsing", no order) holding the points it takes, so the member's points are what its Point rows add up to.
+// (its PointID the exchange's, OrderType "PointUsing", no order) holding the points it takes, so the member's points are what its Point rows add up to.
 using System;
 using System.Data;
 using System.Linq;
@@ -29,7 +29,7 @@ namespace ZensaVikServer
                     if (r.IsCustomerIDNull() || CustomerService.GetCustomer(r.CustomerID).Rows.Count == 0) { Point.RejectChanges(); throw Store.Fault("会员不存在。"); }
                     if (r.IsPointsNull() || r.Points <= 0 || r.Points > GetSumPoints(r.CustomerID)) { Point.RejectChanges(); throw Store.Fault("积分不足。"); }
                     var p = Point.NewRow();
-                    p["PointID"] = Guid.NewGuid(); p["CustomerID"] = r.CustomerID; p["OrderID"] = r.PointUsingID; p["OrderType"] = "PointUsing";
+                    p["PointID"] = r.PointUsingID; p["CustomerID"] = r.CustomerID; p["OrderType"] = "PointUsing";
                     p["MoneyPer1Point"] = -(int)r.Points; p["CreatedUserID"] = p["ModifiedUserID"] = r.ModifiedUserID; p["CreatedDate"] = p["ModifiedDate"] = DateTime.Now;
                     Point.Rows.Add(p);
                 }
@@ -40,7 +40,7 @@ namespace ZensaVikServer
 
         static void RemovePoints(Guid id)
         {
-            foreach (var p in Point.Select().Where(p => id.Equals(p["OrderID"]))) p.Delete();
+            Point.Rows.Find(id)?.Delete();
         }
 
         public static void Delete(Guid pointUsingID)
@@ -67,8 +67,8 @@ namespace ZensaVikServer
 
     public static partial class CustomerService
     {
-        // Per member (by name and card number): the points its orders earned and its exchanges used from FromDate to ToDate,
-        // and the points it has now.
+        // Per member (by name and card number): the points its orders earned and its exchanges used from FromDate to ToDate
+        // (by the order's or the exchange's date), and the points it has now.
         internal static DataTable PointsSummary(object[][] criterion)
         {
             object from = Common.GetCriterionValue(criterion, "FromDate"), to = Common.GetCriterionValue(criterion, "ToDate");
@@ -76,19 +76,19 @@ namespace ZensaVikServer
             foreach (var c in "CustomerNumber CustomerName CardNumber Mobile".Split(' ')) t.Columns.Add(c);
             foreach (var c in "EarnedPoints UsedPoints StorePoints".Split(' ')) t.Columns.Add(c, typeof(decimal));
             lock (Store.Sync)
-                foreach (var g in Rows("Point").Where(p => Within(p["CreatedDate"], from, to)).GroupBy(p => p["CustomerID"]))
+                foreach (var g in Rows("Point").Select(p => new { p, order = Rows("ReceivingOrder", "SalesOrder").FirstOrDefault(o => p["OrderID"].Equals(Id(o))) })
+                    .Where(x => Within((x.order ?? x.p)["CreatedDate"], from, to)).GroupBy(x => x.p["CustomerID"]))
                 {
                     var cs = Customers(r => g.Key.Equals(r["CustomerID"]));
                     if (cs.Rows.Count == 0 || !(cs[0].CustomerName + "").Contains(Common.GetCriterionValue(criterion, "CustomerName") + "")
                         || !(cs[0]["CardNumber"] + "").Contains(Common.GetCriterionValue(criterion, "CardNumber") + "")) continue;
                     var c = cs[0];
                     decimal earned = 0, used = 0;
-                    foreach (var p in g)
+                    foreach (var x in g)
                     {
-                        var order = Rows("ReceivingOrder", "SalesOrder").FirstOrDefault(o => p["OrderID"].Equals(Id(o)));
-                        decimal per = Num(p["MoneyPer1Point"]);
-                        if (order != null && per > 0) earned += Math.Floor(Num(order["SubTotal"]) / per);
-                        else if ("PointUsing".Equals(p["OrderType"])) used -= per;
+                        decimal per = Num(x.p["MoneyPer1Point"]);
+                        if (x.order != null && per > 0) earned += Math.Floor(Num(x.order["SubTotal"]) / per);
+                        else if ("PointUsing".Equals(x.p["OrderType"])) used -= per;
                     }
                     t.Rows.Add(c.CustomerNumber, c.CustomerName, c["CardNumber"], c["Mobile"], earned, used, c.StorePoints);
                 }

@@ -86,7 +86,8 @@ namespace ZensaVik.UI.Business
         protected override bool IsDataChanged()
         {
             _PointUsingBindingSource.EndEdit();
-            return ZensaVik.DataEntity.Common.HasChangesReally(_PointUsingMode.PointUsingDT);
+            // The mode looks the member's points up again when the saved exchange comes back.
+            return ZensaVik.DataEntity.Common.HasChangesReally(_PointUsingMode.PointUsingDT, "StorePoints");
         }
     }
 }
