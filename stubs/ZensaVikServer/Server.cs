@@ -43,11 +43,13 @@ namespace ZensaVikServer
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Description.Behaviors.Add(new Faults());
             host.Open();
+            SmsPlatform.Start(port);
         }
 
         public static void Stop()
         {
             host.Close();
+            SmsPlatform.Stop();
         }
 
         // Mono answers every exception of an operation, a FaultException too, with an "InternalServiceFault"; this sends a
