@@ -125,14 +125,11 @@ namespace ZensaVik.UI.Client
         // 新建会员: issue "Customers, member cards and recharge"
         private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderListForm()); }
-        // 取货列表: issue "Transfers, pickup and rework"
-        private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 门店送出: issue "Transfers, pickup and rework"
-        private void _BranchSentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 工厂送出: issue "Transfers, pickup and rework"
-        private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 门店接收: issue "Transfers, pickup and rework"
-        private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliverOrderListForm()); }
+        // A transfer screen is opened with the status its items are at (店面寄存 for 门店送出, ...) and moves them to the next.
+        private void _BranchSentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("Jicun")); }
+        private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("FactoryReceived")); }
+        private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("FactorySentOut")); }
         private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UserListForm()); }
         private void _Unit_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UnitForm()); }
         private void _Brand_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BrandForm()); }
@@ -172,17 +169,15 @@ namespace ZensaVik.UI.Client
         // 个人业绩统计: issue "Reports and printing"
         private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliveryRemindForm()); }
-        // 门店返厂: issue "Transfers, pickup and rework"
+        // 门店返厂 (hidden): no screen in the first commit
         private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 会员卡消费记录表: issue "Reports and printing"
         private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 取货: issue "Transfers, pickup and rework"
-        private void _NewDeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _NewDeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliverOrderDocForm(Guid.NewGuid(), DocEditMode.New)); }
         private void _BadEffect_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BadEffectForm()); }
         // 营业记录: issue "Reports and printing"
         private void _SalesRecordDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 工厂接收: issue "Transfers, pickup and rework"
-        private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("BranchSentOut")); }
         // 物品款式: issue "Basic data screens"
         private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Reason_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReasonForm()); }
@@ -198,7 +193,7 @@ namespace ZensaVik.UI.Client
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
-        // 物品交接: issue "Transfers, pickup and rework"
+        // 物品交接 (hidden): no screen in the first commit
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 分店营业汇总表: issue "Reports and printing"
         private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -210,8 +205,7 @@ namespace ZensaVik.UI.Client
         // 结帐明细报表: issue "Reports and printing"
         private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
-        // 移交记录: issue "Transfers, pickup and rework"
-        private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusOrderListForm()); }
         private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingDividingForm()); }
         // 员工: issue "Basic data screens"
         private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
@@ -253,8 +247,7 @@ namespace ZensaVik.UI.Client
         // 服务小票: issue "Reports and printing"
         private void _ReceivingItembarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
-        // 返工记录: issue "Transfers, pickup and rework"
-        private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairedListForm()); }
         // 短信模板: issue "Messages and SMS"
         private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 充值单: issue "Reports and printing"

@@ -764,7 +764,7 @@ namespace ZensaVik.UI.Business
                     DialogResult result = XtraMessageBox.Show("是否打印交接单？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     if (result == DialogResult.Yes)
                     {
-                        ZensaVik.Report.Business.BusinessReportPrint reportPrint = new Report.Business.BusinessReportPrint();
+                        ZensaVik.Report.Business.BusinessReportPrint reportPrint = new ZensaVik.Report.Business.BusinessReportPrint();
                         reportPrint.PrintStatusOrderReport(StatusOrderDataSet);
                     }
 
