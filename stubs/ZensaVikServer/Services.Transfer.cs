@@ -10,10 +10,13 @@ namespace ZensaVikServer
 {
     public static partial class ReceivingOrderService
     {
-        // The items at that status (of the order's branch / deliver branch when given), with their order's member.
+        // The items at that status (of the order's branch / deliver branch when given), with their order's member;
+        // without SealNumber, which the transfer screen adds for its own use.
         public static DataTable GetBusinessOrder(Guid? branchId, Guid? deliverBranchID, string status)
         {
-            return Items((i, o) => status == i["Status"] as string && (branchId == null || branchId.Equals(o["BranchID"])) && (deliverBranchID == null || deliverBranchID.Equals(o["DeliverBranchID"])));
+            var t = Items((i, o) => status == i["Status"] as string && (branchId == null || branchId.Equals(o["BranchID"])) && (deliverBranchID == null || deliverBranchID.Equals(o["DeliverBranchID"])));
+            t.Columns.Remove("SealNumber");
+            return t;
         }
 
         // Each item takes the status and stage columns sent; the status must be the next one after the item's.
@@ -40,7 +43,9 @@ namespace ZensaVikServer
         internal static void KeepStatus(DataRow item)
         {
             var t = Set.ReceivingItemStatus;
-            t.LoadDataRow(t.Columns.Cast<DataColumn>().Select(c => item[c.ColumnName]).ToArray(), true);
+            var values = t.Columns.Cast<DataColumn>().Select(c => item[c.ColumnName]).ToArray();
+            var s = t.Select().FirstOrDefault(r => item["ReceivingItemID"].Equals(r["ReceivingItemID"]));
+            if (s == null) t.Rows.Add(values); else s.ItemArray = values;
             Set.AcceptChanges();
             Store.Save();
         }
@@ -123,7 +128,6 @@ namespace ZensaVikServer
                     i["Status"] = "Signed";
                     i["Status_Signed_Date"] = o.DeliverDate;
                     i["Status_Signed_CustomerID"] = o["CustomerID"];
-                    i["DeliverQty"] = d["Qty"];
                     ReceivingOrderService.KeepStatus(i);
                 }
                 return deliverDS;
@@ -140,7 +144,7 @@ namespace ZensaVikServer
                 {
                     var i = Items.ReceivingItem.Rows.Find(d["ReceivingItemID"]);
                     i["Status"] = ready;
-                    i["Status_Signed_Date"] = i["Status_Signed_CustomerID"] = i["DeliverQty"] = DBNull.Value;
+                    i["Status_Signed_Date"] = i["Status_Signed_CustomerID"] = DBNull.Value;
                     ReceivingOrderService.KeepStatus(i);
                 }
                 Transfer.Drop(Set, "DeliverOrderID", deliverOrderID);

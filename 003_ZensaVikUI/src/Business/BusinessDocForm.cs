@@ -555,6 +555,9 @@ namespace ZensaVik.UI.Business
         {
             _SaveAndNew_BarButtonItem.Visibility = BarItemVisibility.Never;
             _Print_BarButtonItem.Visibility = BarItemVisibility.Never;
+            // Under Mono a BindingSource given a DataView replaces the view's RowFilter with its own Filter.
+            _NeedToHandleBindingSource.Filter = "Selected = false";
+            _BusinessBindingSource.Filter = "Selected = true";
 
             _FromUserLookUpEdit.DataBind(null);
             _ToUserLookUpEdit.DataBind(null);
