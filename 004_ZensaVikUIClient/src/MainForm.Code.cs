@@ -9,7 +9,6 @@ using ZensaVik.UI.Business;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
 using ZensaVik.UI.Permission;
-using ZensaVik.UI.Report;
 
 namespace ZensaVik.UI.Client
 {
@@ -141,8 +140,7 @@ namespace ZensaVik.UI.Client
         private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchListForm()); }
         private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
-        // 会员卡记录: issue "Customers, member cards and recharge"
-        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CardListForm()); }
         private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderDocForm(Guid.NewGuid(), DocEditMode.New, null)); }
         private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GrantForm()); }
         private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReceivingItemDetailForm(ListEditMode.Report)); }
@@ -162,7 +160,7 @@ namespace ZensaVik.UI.Client
         private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReturnedCustomerRateForm(ListEditMode.Report)); }
         private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.PersonalPerformanceForm(ListEditMode.Report)); }
-        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliveryRemindForm()); }
+        private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.DeliveryRemindForm()); }
         // 门店返厂 (hidden): no screen in the first commit
         private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.RechargeAndPayForm(ListEditMode.Report)); }
@@ -182,7 +180,7 @@ namespace ZensaVik.UI.Client
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 已发送短信: issue "Messages and SMS"
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsAtBranchForm()); }
+        private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
         // 物品交接 (hidden): no screen in the first commit
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
