@@ -11,7 +11,8 @@ namespace ZensaVik.UI.Business
 {
     /// <summary>
     /// The lists of pickups, transfer records and reworks: a grid of the columns ("Field 标题,...") beside the search
-    /// edits of the search fields (same form), which give Criterion; the list binds its look-ups and searches on load.
+    /// edits of the search fields (same form), which give Criterion; the list binds its look-ups and searches on load,
+    /// and shows 打印 only when it prints.
     /// </summary>
     public class BusinessListForm : ListForm
     {
@@ -36,11 +37,14 @@ namespace ZensaVik.UI.Business
                 layout.Root.Items.Add(new LayoutControlItem { Text = _SearchFields[i].Split(' ')[1], Control = searchEdits[i] });
             _RightGroupPanel.Controls.Add(layout);
             _SearchSimpleButton.SetBounds(80, 180, 100, 30);
-            _ListSplitContainer.SplitterDistance = 700;
             ClientSize = new System.Drawing.Size(960, 520);
             Text = text;
             Load += delegate
             {
+                _ListSplitContainer.FixedPanel = FixedPanel.Panel2;
+                _ListSplitContainer.SplitterDistance = _ListSplitContainer.Width - 240;
+                if (GetType().GetMethod("Print", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).DeclaringType == typeof(ListForm))
+                    _Print_BarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 foreach (BaseEdit edit in searchEdits)
                     if (edit is LookUpEditEx) ((LookUpEditEx)edit).DataBind();
                 Search();
