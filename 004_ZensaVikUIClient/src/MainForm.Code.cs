@@ -123,14 +123,11 @@ namespace ZensaVik.UI.Client
         // 新建会员: issue "Customers, member cards and recharge"
         private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderListForm()); }
-        // 取货列表: issue "Transfers, pickup and rework"
-        private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 门店送出: issue "Transfers, pickup and rework"
-        private void _BranchSentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 工厂送出: issue "Transfers, pickup and rework"
-        private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 门店接收: issue "Transfers, pickup and rework"
-        private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliverOrderListForm()); }
+        // A transfer screen is opened with the status its items are at (店面寄存 for 门店送出, ...) and moves them to the next.
+        private void _BranchSentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("Jicun")); }
+        private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("FactoryReceived")); }
+        private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("FactorySentOut")); }
         private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UserListForm()); }
         private void _Unit_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UnitForm()); }
         private void _Brand_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BrandForm()); }
@@ -163,15 +160,13 @@ namespace ZensaVik.UI.Client
         private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReturnedCustomerRateForm(ListEditMode.Report)); }
         private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.PersonalPerformanceForm(ListEditMode.Report)); }
         private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.DeliveryRemindForm()); }
-        // 门店返厂: issue "Transfers, pickup and rework"
+        // 门店返厂 (hidden): no screen in the first commit
         private void _MendianFCBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RechargeAndPayBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.RechargeAndPayForm(ListEditMode.Report)); }
-        // 取货: issue "Transfers, pickup and rework"
-        private void _NewDeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _NewDeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliverOrderDocForm(Guid.NewGuid(), DocEditMode.New)); }
         private void _BadEffect_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BadEffectForm()); }
         private void _SalesRecordDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesRecordDetailForm(ListEditMode.Report)); }
-        // 工厂接收: issue "Transfers, pickup and rework"
-        private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _FactoryReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BusinessDocForm("BranchSentOut")); }
         private void _Specification_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SpecificationForm()); }
         private void _Reason_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReasonForm()); }
         private void _NewPointUsingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PointUsingDocForm(Guid.Empty, DocEditMode.New)); }
@@ -183,7 +178,7 @@ namespace ZensaVik.UI.Client
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
-        // 物品交接: issue "Transfers, pickup and rework"
+        // 物品交接 (hidden): no screen in the first commit
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesSummaryForm(ListEditMode.Report)); }
         private void _BackupDatabaseBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new BackupDatabaseForm().ShowDialog(this); }); }
@@ -193,8 +188,7 @@ namespace ZensaVik.UI.Client
         // 结帐明细报表: issue "Reports and printing" (PaymentDetailForm builds once CardNumberButtonEdit does)
         private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
-        // 移交记录: issue "Transfers, pickup and rework"
-        private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusOrderListForm()); }
         private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingDividingForm()); }
         private void EmployeebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EmployeeForm()); }
         private void _EmployeePerformanceBrButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.EmployeePerformanceDetailForm(ListEditMode.Report)); }
@@ -227,8 +221,7 @@ namespace ZensaVik.UI.Client
         private void _BarCodeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignBarCode(); }); }
         private void _ReceivingItembarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRecevingItemReciectReport(); }); }
         private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
-        // 返工记录: issue "Transfers, pickup and rework"
-        private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairedListForm()); }
         private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new MessageMouldListForm()); }
         private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeReport(); }); }
         private void _eceivingServiceOrderbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingServiceOrder2XtraReport(); }); }

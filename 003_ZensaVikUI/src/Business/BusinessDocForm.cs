@@ -555,6 +555,9 @@ namespace ZensaVik.UI.Business
         {
             _SaveAndNew_BarButtonItem.Visibility = BarItemVisibility.Never;
             _Print_BarButtonItem.Visibility = BarItemVisibility.Never;
+            // Under Mono a BindingSource given a DataView replaces the view's RowFilter with its own Filter.
+            _NeedToHandleBindingSource.Filter = "Selected = false";
+            _BusinessBindingSource.Filter = "Selected = true";
 
             _FromUserLookUpEdit.DataBind(null);
             _ToUserLookUpEdit.DataBind(null);
@@ -764,7 +767,7 @@ namespace ZensaVik.UI.Business
                     DialogResult result = XtraMessageBox.Show("是否打印交接单？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     if (result == DialogResult.Yes)
                     {
-                        ZensaVik.Report.Business.BusinessReportPrint reportPrint = new Report.Business.BusinessReportPrint();
+                        ZensaVik.Report.Business.BusinessReportPrint reportPrint = new ZensaVik.Report.Business.BusinessReportPrint();
                         reportPrint.PrintStatusOrderReport(StatusOrderDataSet);
                     }
 
