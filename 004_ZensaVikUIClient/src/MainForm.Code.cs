@@ -233,22 +233,16 @@ namespace ZensaVik.UI.Client
         private void _MaterialLocationTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderReportForm(true)); }
         // 销售列表: issue "Sales orders and sales goods"
         private void _SalesOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 销售开单: issue "Sales orders and sales goods"
-        private void _SalesOrderOpenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 商品信息: issue "Sales orders and sales goods"
-        private void _SalesGoodsNamebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 商品入库: issue "Sales orders and sales goods"
+        private void _SalesOrderOpenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.New)); }
+        private void _SalesGoodsNamebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SalesGoodsDocForm(Guid.NewGuid(), DocEditMode.New)); }
+        // 商品入库, 商品出库, 商品进出明细, 商品库存表: the first commit has no screen for them (the ribbon hides them).
         private void _SalesGoodsEnteringbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 商品出库: issue "Sales orders and sales goods"
         private void _SalesGoodsOutbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 商品进出明细: issue "Sales orders and sales goods"
         private void _SalesGoodsInOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 商品库存表: issue "Sales orders and sales goods"
         private void _SalesGoodsTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _GoodsCategoryNameBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsCategoryForm()); }
         private void _LocationbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.MaterialLocationForm()); }
-        // 商品信息: issue "Sales orders and sales goods"
-        private void _SalesGoodsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SalesGoodsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SalesGoodsDocForm(Guid.NewGuid(), DocEditMode.New)); }
         private void _MaterialsbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.GoodsMaterialForm()); }
         // 条码设计: issue "Reports and printing"
         private void _BarCodeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }

@@ -483,10 +483,10 @@ namespace ZensaVik.UI.Business
                     RegisterEventHandler();
                 }
             }
-            // Only changes to price or discount trigger a recalculation here. Qty is not in this
-            // list, so a quantity change alone does not update LineTotal through this handler.
+            // A change to price, discount or quantity recalculates the line and the totals.
             if (e.Column == tblSalesOrderItem.OriginalPriceColumn
-                || e.Column == tblSalesOrderItem.DiscountColumn)
+                || e.Column == tblSalesOrderItem.DiscountColumn
+                || e.Column == tblSalesOrderItem.QtyColumn)
             {
                 UnRegisterEventHandler();
                 try
