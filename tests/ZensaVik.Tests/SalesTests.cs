@@ -278,9 +278,13 @@ namespace ZensaVik.Tests
             var member = Member(0.85m, 0);
             var mode = new SalesOrderMode();
             mode.NewSaleOrderRow();
+            mode.HeaderRow.MaterialLocationID = 7;
+            mode.HeaderRow.MaterialLocationName = "一号仓";
             var line = mode.SalesOrderDs.SalesItem.NewSalesItemRow();
             line.SalesGoodsID = goods.SalesGoodsID;
             Assert.Equal(new object[] { 1m, 33.33m, 1m, 33.33m }, new object[] { line.Qty, line.OriginalPrice, line.Discount, line.LineTotal });
+            // No sales goods enter stock, so the warehouse holds none and the line is marked.
+            Assert.Equal(new object[] { 7, 0m, "数量不足。" }, new object[] { line.MaterialLocationID, line.StockQty, line.GetColumnError("MaterialLocationName") });
             line.Qty = 3;
             Assert.Equal(99.99m, mode.HeaderRow.SubTotal);
             mode.HeaderRow.Mobile = member.Mobile;
