@@ -131,8 +131,7 @@ namespace ZensaVik.UI.Client
         private void _FactorySentOutBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 门店接收: issue "Transfers, pickup and rework"
         private void _BranchReceivedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 用户管理: issue "Users, branches, permissions and settings"
-        private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _User_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UserListForm()); }
         private void _Unit_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new UnitForm()); }
         private void _Brand_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BrandForm()); }
         private void _ServiceType_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ServiceTypeForm()); }
@@ -141,29 +140,24 @@ namespace ZensaVik.UI.Client
         private void _GoodsFlaw_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsFlawForm()); }
         private void _Location_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new LocationForm()); }
         private void _CustomerLevel_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerLevelForm()); }
-        // 分店: issue "Users, branches, permissions and settings"
-        private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Branch_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchListForm()); }
         private void _Goods_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsForm()); }
         private void _Attachment_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new AttachmentForm()); }
         private void _Card_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CardListForm()); }
         private void _NewReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderDocForm(Guid.NewGuid(), DocEditMode.New, null)); }
-        // 授权: issue "Users, branches, permissions and settings"
-        private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Grant_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GrantForm()); }
         private void _ReceivingItemDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReceivingItemDetailForm(ListEditMode.Report)); }
         private void _SalesSummaryByDateBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesSummaryByDateForm(ListEditMode.Report)); }
         // 收取衣物单汇总 (hidden): no screen in the first commit
         private void _ReceivingOrderSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 营业汇总报表(按月) (hidden): no screen in the first commit
         private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 分店配置: issue "Users, branches, permissions and settings"
-        private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 事件活动: issue "Messages and SMS"
-        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 未发送短信: issue "Messages and SMS"
+        private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchDocForm(Context.BranchID, DocEditMode.Edit)); }
+        private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EventListForm()); }
+        // 未发送短信 (MessageListForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
         private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
-        // 系统配置: issue "Users, branches, permissions and settings"
-        private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new SysConfigForm().ShowDialog(this); }); }
         // 会员充值: issue "Customers, member cards and recharge"
         private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReturnedCustomerRateForm(ListEditMode.Report)); }
@@ -188,7 +182,7 @@ namespace ZensaVik.UI.Client
         private void _PointsDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         // 积分汇总报表: issue "Points exchange"
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 已发送短信: issue "Messages and SMS"
+        // 已发送短信 (MessageListIsSentForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
         private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
@@ -196,8 +190,7 @@ namespace ZensaVik.UI.Client
         private void _GoodsExchangebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _SalesSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.SalesSummaryForm(ListEditMode.Report)); }
         private void _BackupDatabaseBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new BackupDatabaseForm().ShowDialog(this); }); }
-        // 门店结帐: issue "Users, branches, permissions and settings"
-        private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new ClosingAccountForm().ShowDialog(this); }); }
         private void _ConditionBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ConditionForm()); }
         private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PresentedForm()); }
         // 结帐明细报表: issue "Reports and printing" (PaymentDetailForm builds once CardNumberButtonEdit does)
@@ -239,8 +232,7 @@ namespace ZensaVik.UI.Client
         private void _StatusTypeBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusTypeForm()); }
         // 返工记录: issue "Transfers, pickup and rework"
         private void _RepairedBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 短信模板: issue "Messages and SMS"
-        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void MessageMouldBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new MessageMouldListForm()); }
         private void _RechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeReport(); }); }
         private void _eceivingServiceOrderbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingServiceOrder2XtraReport(); }); }
         private void _SalesOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerSalesOrderReport(); }); }
@@ -250,10 +242,8 @@ namespace ZensaVik.UI.Client
         private void _StatusOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerStatusOrderReport(); }); }
         private void _ReceivingProcedureOrder_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReceivingProcedureOrderXtraReport(); }); }
         private void _ReturnedCustomerRate_barButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReturnedCustomerRateXtraReport(); }); }
-        // 短信平台: issue "Messages and SMS"
-        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
-        // 恢复数据库: issue "Users, branches, permissions and settings"
-        private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SMSPlatformbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SMSPlatformListForm()); }
+        private void _RecordDataBasebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new RestoreDatabaseForm().ShowDialog(this); }); }
         private void DeliveryOrderRecieptbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerDeliveryOrderReciept(); }); }
         private void _PrintRechargebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerRechargeRecieptReport(); }); }
         private void _RebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new Report.DesignReport().DesignerReimburseRecieptReport(); }); }
