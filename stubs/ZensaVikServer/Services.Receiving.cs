@@ -253,12 +253,14 @@ namespace ZensaVikServer
             Store.Update(ServiceTable);
         }
 
-        // Criteria: Remind (only items in the shop), FromDueDate/ToDueDate, and any column of the item (BranchID, ...).
+        // Criteria: Remind (only items in the shop), FromDate/ToDate (received), FromDueDate/ToDueDate, and any column of
+        // the item (BranchID, ...).
         public static DataTable GetReceivingItemDetail(object[][] criterion)
         {
             var columns = Set.ReceivingItem.Columns;
-            return Items((i, o) => (Common.GetCriterionValue(criterion, "Remind") == null || InShop(i))
-                && CustomerService.Within(i["DueDate"], Common.GetCriterionValue(criterion, "FromDueDate"), Common.GetCriterionValue(criterion, "ToDueDate"))
+            Func<string, object> get = key => Common.GetCriterionValue(criterion, key);
+            return Items((i, o) => (get("Remind") == null || InShop(i)) && CustomerService.Within(i["ReceivedDate"], get("FromDate"), get("ToDate"))
+                && CustomerService.Within(i["DueDate"], get("FromDueDate"), get("ToDueDate"))
                 && criterion.All(c => !columns.Contains(c[0] + "") || c[1] + "" == "" || i[c[0] + ""].ToString() == c[1].ToString()));
         }
 
