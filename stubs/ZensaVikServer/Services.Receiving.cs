@@ -314,6 +314,24 @@ namespace ZensaVikServer
         }
     }
 
+    public static partial class CustomerService
+    {
+        // The member's receiving orders: the last one's day, how many, and what they came to.
+        public static DataTable GetCustomerConsume(Guid customerId)
+        {
+            var t = new DataTable("Consume");
+            t.Columns.Add("LastConsumeDate", typeof(DateTime));
+            t.Columns.Add("ConsumeTimes", typeof(decimal));
+            t.Columns.Add("SubTotal", typeof(decimal));
+            lock (Store.Sync)
+            {
+                var orders = Store.Get<ReceivingOrderDataSet>().ReceivingOrder.Select().Where(o => customerId.Equals(o["CustomerID"])).ToList();
+                t.Rows.Add(orders.Count == 0 ? (object)DBNull.Value : orders.Max(o => (DateTime)o["ReceivedDate"]), orders.Count, orders.Sum(o => o["SubTotal"] is DBNull ? 0 : (decimal)o["SubTotal"]));
+            }
+            return t;
+        }
+    }
+
     public static partial class PictureService
     {
         public static byte[] GetPictureData(string picName)
