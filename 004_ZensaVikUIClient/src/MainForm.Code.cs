@@ -208,8 +208,7 @@ namespace ZensaVik.UI.Client
         private void OutgoingOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderDocForm("OutgoingOrder", 0, DocEditMode.New)); }
         private void MaterialLocateDetialbarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderReportForm(false)); }
         private void _MaterialLocationTotalBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new GoodsMaterial.EnteringOrderReportForm(true)); }
-        // 销售列表: issue "Sales orders and sales goods"
-        private void _SalesOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _SalesOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SalesOrderListForm()); }
         private void _SalesOrderOpenBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.New)); }
         private void _SalesGoodsNamebarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new SalesGoodsDocForm(Guid.NewGuid(), DocEditMode.New)); }
         // 商品入库, 商品出库, 商品进出明细, 商品库存表: the first commit has no screen for them (the ribbon hides them).

@@ -214,13 +214,22 @@ namespace ZensaVik.Tests
             var head = Field<SalesOrderMode>(form, "_SalesOrderMode").HeaderRow;
             Close(form);
 
-            var found = new SalesOrderMode().Search(new[] { new object[] { "PhoneNumber", member.Mobile }, new object[] { "FromDate", DateTime.Now.ToString("yyyy-MM-dd") } });
-            Assert.Equal(head.SalesOrderNumber, found.Rows.Cast<DataRow>().Single()["SalesOrderNumber"]);
-            Assert.Equal(150m, found.Rows[0]["UnPayAmount"]);
-
-            using (form = new SalesOrderDocForm(head.SalesOrderID, DocEditMode.Edit))
+            // 销售列表 as its ribbon button opens it: the order found by the member's mobile, then 修改.
+            using (var list = new SalesOrderListForm())
             {
-                form.Show();
+                list.Show();
+                Field<TextEdit>(list, "_Phone_TextEdit").EditValue = member.Mobile;
+                Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                var rows = (DataTable)Field<BindingSource>(list, "_SalesOrderBindingSource").DataSource;
+                Assert.Equal(head.SalesOrderNumber, rows.Rows.Cast<DataRow>().Single()["SalesOrderNumber"]);
+                Assert.Equal(150m, rows.Rows[0]["UnPayAmount"]);
+                var grid = Field<DataGridView>(Field<object>(list, "gridControlEx1"), "Grid");
+                Assert.Equal(head.SalesOrderNumber, grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "SalesOrderNumber").FormattedValue);
+                Field<BarButtonItem>(list, "_Edit_BarButtonItem").PerformClick();
+                form = Application.OpenForms.OfType<SalesOrderDocForm>().Single();
+            }
+            using (form)
+            {
                 var ds = Field<SalesOrderMode>(form, "_SalesOrderMode").SalesOrderDs;
                 Assert.Equal(new object[] { goods.SalesGoodsName, 3m, 150m }, new object[] { ds.SalesItem[0].SalesGoodsName, ds.SalesItem[0].Qty, ds.SalesItem[0].LineTotal });
                 Assert.Equal("SalesOrder", ds.Point[0].OrderType);

@@ -161,6 +161,9 @@ namespace ZensaVik.UI.Business
             // Each search replaces the grid's data with a fresh table instead of merging into the
             // old one.
             _SalesOrderBindingSource.DataSource = dt;
+            // Under Mono the grid bound before shows empty cells for the new table, so it is bound again.
+            gridControlEx1.DataSource = null;
+            gridControlEx1.DataSource = _SalesOrderBindingSource;
            
         }
 
