@@ -253,12 +253,14 @@ namespace ZensaVikServer
             Store.Update(ServiceTable);
         }
 
-        // Criteria: Remind (only items in the shop), FromDueDate/ToDueDate, and any column of the item (BranchID, ...).
+        // Criteria: Remind (only items in the shop), FromDate/ToDate (received), FromDueDate/ToDueDate, and any column of
+        // the item (BranchID, ...).
         public static DataTable GetReceivingItemDetail(object[][] criterion)
         {
             var columns = Set.ReceivingItem.Columns;
-            return Items((i, o) => (Common.GetCriterionValue(criterion, "Remind") == null || InShop(i))
-                && CustomerService.Within(i["DueDate"], Common.GetCriterionValue(criterion, "FromDueDate"), Common.GetCriterionValue(criterion, "ToDueDate"))
+            Func<string, object> get = key => Common.GetCriterionValue(criterion, key);
+            return Items((i, o) => (get("Remind") == null || InShop(i)) && CustomerService.Within(i["ReceivedDate"], get("FromDate"), get("ToDate"))
+                && CustomerService.Within(i["DueDate"], get("FromDueDate"), get("ToDueDate"))
                 && criterion.All(c => !columns.Contains(c[0] + "") || c[1] + "" == "" || i[c[0] + ""].ToString() == c[1].ToString()));
         }
 
@@ -309,6 +311,24 @@ namespace ZensaVikServer
                 return Store.Get<CustomerDataSet>().Recharge.Select().Where(r => customerId.Equals(r["CustomerID"]) && !((DateTime?)(r["RechargedDate"] as DateTime?) > orderDate)).Sum(r => Num(r["Value"]) * (r["IsFlag"] is DBNull ? 1 : Convert.ToInt32(r["IsFlag"])))
                     - Store.Get<PaymentDataSet>().Payment.Select().Where(p => orders.Contains(p["OrderID"]) && !false.Equals(p["IsFlag"]) && !((p["CreatedDate"] as DateTime?) > orderDate)).Sum(p => Num(p["Amount_MemberCard"]));
             }
+        }
+    }
+
+    public static partial class CustomerService
+    {
+        // The member's receiving orders: the last one's day, how many, and what they came to.
+        public static DataTable GetCustomerConsume(Guid customerId)
+        {
+            var t = new DataTable("Consume");
+            t.Columns.Add("LastConsumeDate", typeof(DateTime));
+            t.Columns.Add("ConsumeTimes", typeof(decimal));
+            t.Columns.Add("SubTotal", typeof(decimal));
+            lock (Store.Sync)
+            {
+                var orders = Store.Get<ReceivingOrderDataSet>().ReceivingOrder.Select().Where(o => customerId.Equals(o["CustomerID"])).ToList();
+                t.Rows.Add(orders.Count == 0 ? (object)DBNull.Value : orders.Max(o => (DateTime)o["ReceivedDate"]), orders.Count, orders.Sum(o => o["SubTotal"] is DBNull ? 0 : (decimal)o["SubTotal"]));
+            }
+            return t;
         }
     }
 
