@@ -161,21 +161,6 @@ namespace ZensaVikServer
         public static DataTable Search(object[][] criterion) { return Store.Search(Store.Get<RepairedDataSet>().Repaired, criterion); }
     }
 
-    public static partial class MessageMouldService
-    {
-        // The content of the mould with that code, or "" (no mould, no message).
-        public static string GetMessageMouldContentByCode(string mouldCode)
-        {
-            lock (Store.Sync) return Store.Get<MessageMouldDataSet>().MessageMould.Select().Where(m => mouldCode == m["MouldCode"] as string).Select(m => m["Content"] as string).FirstOrDefault() ?? "";
-        }
-    }
-
-    public static partial class MessageService
-    {
-        // Queues the messages sent.
-        public static void Update(MessageDataSet.MessageDataTable UpdateTable) { Store.Update(UpdateTable); }
-    }
-
     static class Transfer
     {
         // Deletes the rows of every table of the stored set whose key column holds id, and saves.
