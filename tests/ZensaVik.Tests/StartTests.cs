@@ -32,7 +32,7 @@ namespace ZensaVik.Tests
             var timer = new Timer { Interval = 300 };
             timer.Tick += delegate
             {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != login && f.Visible);
+                var box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != login && f.Visible && f.Modal);
                 if (box != null) { caption = box.Text; box.Close(); }
             };
             login.Shown += delegate
