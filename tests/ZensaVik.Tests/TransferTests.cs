@@ -162,7 +162,10 @@ namespace ZensaVik.Tests
             lock (Store.Sync)
             {
                 var moulds = Store.Get<MessageMouldDataSet>().MessageMould;
-                if (moulds.Select("MouldCode = 'BranchReceived'").Length == 0) moulds.Rows.Add(1, "BranchReceived", "{顾客}，您的物品{物品条码}已到{门店}。");
+                // Other test classes share the server and may have stored this mould with other words.
+                const string words = "{顾客}，您的物品{物品条码}已到{门店}。";
+                var stored = moulds.Select("MouldCode = 'BranchReceived'");
+                if (stored.Length == 0) moulds.Rows.Add(1, "BranchReceived", words); else foreach (var m in stored) m["Content"] = words;
                 moulds.AcceptChanges();
             }
             MainForm main = Start();
