@@ -64,22 +64,43 @@ namespace ZensaVik.UI.Client
 
         private void _CustomerButtonEdit1_KeyDown(object sender, KeyEventArgs e)
         {
-            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+            if (e.KeyCode == Keys.Enter) FindCustomer((Control)sender);
         }
 
         private void _CustomerButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+            FindCustomer((Control)sender);
         }
 
         private void _CustomerButtonEdit2_KeyDown(object sender, KeyEventArgs e)
         {
-            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+            if (e.KeyCode == Keys.Enter) FindCustomer((Control)sender);
         }
 
         private void _CustomerButtonEdit2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Finding a member by card number or mobile: issue "Customers, member cards and recharge"
+            FindCustomer((Control)sender);
+        }
+
+        /// <summary>
+        /// 会员查询: opens the member whose card number, or else mobile, is typed in the box.
+        /// </summary>
+        private void FindCustomer(Control box)
+        {
+            string text = box.Text.Trim();
+            if (text == "") return;
+            CustomerDataSet.CustomerDataTable table;
+            using (Info.CustomerWS.CustomerServiceClient client = new Info.CustomerWS.CustomerServiceClient())
+            {
+                table = client.GetCustomerByCardNumber(text);
+                if (table.Rows.Count == 0) table = client.GetDataByMobile(text);
+            }
+            if (table.Rows.Count == 0)
+            {
+                XtraMessageBox.Show("没有相应的会员信息！", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            Open(() => new CustomerDocForm(table[0].CustomerID, DocEditMode.Edit));
         }
 
         /// <summary>
@@ -117,11 +138,9 @@ namespace ZensaVik.UI.Client
         }
 
 
-        // 会员资料: issue "Customers, member cards and recharge"
-        private void _Customer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Customer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerListForm()); }
         private void _CustomerRechargeDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.CustomerRechargeDetailForm(ListEditMode.Report)); }
-        // 新建会员: issue "Customers, member cards and recharge"
-        private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _NewCustomer_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerDocForm(Guid.NewGuid(), DocEditMode.New)); }
         private void _ReceivingOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingOrderListForm()); }
         private void _DeliverOrder_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new DeliverOrderListForm()); }
         // A transfer screen is opened with the status its items are at (店面寄存 for 门店送出, ...) and moves them to the next.
@@ -151,12 +170,11 @@ namespace ZensaVik.UI.Client
         private void __SalesSummaryByMonthBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _Configuration_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new BranchDocForm(Context.BranchID, DocEditMode.Edit)); }
         private void _Event_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new EventListForm()); }
-        // 未发送短信 (MessageListForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
-        private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _Message_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new MessageListForm()); }
         private void _Machine_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { if (_MachineForm == null) _MachineForm = new MessageSendMachineForm(); _MachineForm.ShowDialog(this); }); }
         private void _SysConfig_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new SysConfigForm().ShowDialog(this); }); }
-        // 会员充值: issue "Customers, member cards and recharge"
-        private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        // 会员充值 opens the fuller of the two recharge screens (CustomerRechargeForm stays unreached).
+        private void _CustomerRecharge_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new CustomerRecharge2Form()); }
         private void _ReturnedCustomerBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.ReturnedCustomerRateForm(ListEditMode.Report)); }
         private void __PersonalPerformanceBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.PersonalPerformanceForm(ListEditMode.Report)); }
         private void _DeliveryItemRemindBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.DeliveryRemindForm()); }
@@ -174,8 +192,7 @@ namespace ZensaVik.UI.Client
         // 积分明细报表 (hidden): no screen in the first commit
         private void _PointsDetailBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
         private void _PointsSummaryBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PointUsingListForm(ListEditMode.Report)); }
-        // 已发送短信 (MessageListIsSentForm, issue "Messages and SMS"): its member field CustomerButtonEdit is not built yet
-        private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _IsSentMessage_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new MessageListIsSentForm()); }
         private void _ReceivingItemDetail2BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.GoodsAtBranchForm()); }
         private void _ReportAnchor_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReportAnchorDesignerForm()); }
         // 物品交接 (hidden): no screen in the first commit
@@ -185,8 +202,7 @@ namespace ZensaVik.UI.Client
         private void _ClosingAccountBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Run(delegate { new ClosingAccountForm().ShowDialog(this); }); }
         private void _ConditionBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ConditionForm()); }
         private void _Presented_BarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new PresentedForm()); }
-        // 结帐明细报表: issue "Reports and printing" (PaymentDetailForm builds once CardNumberButtonEdit does)
-        private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { }
+        private void _PaymentBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new Report.PaymentDetailForm(ListEditMode.Report)); }
         private void _RepairPartBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new RepairPartForm()); }
         private void _StatusOrderBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new StatusOrderListForm()); }
         private void ReceivingDividingBarButtonItem_ItemClick(object sender, ItemClickEventArgs e) { Open(() => new ReceivingDividingForm()); }

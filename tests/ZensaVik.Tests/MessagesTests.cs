@@ -11,6 +11,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Xunit;
 using ZensaVik.DataEntity;
+using ZensaVik.UI.Client;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
 using ZensaVikServer;
@@ -199,25 +200,38 @@ namespace ZensaVik.Tests
             return MessageService.Search(new[] { new object[] { "Unsend", sent } });
         }
 
+        // The messages 未发送短信 or 已发送短信 lists when the main window opens it.
+        static DataTable Listed(MainForm main, string button)
+        {
+            Members.Click(main, button);
+            Form list = main.MdiChildren.Last();
+            var table = (DataTable)Field<BindingSource>(list, "_MessageBindingSource").DataSource;
+            list.Close();
+            return table;
+        }
+
         [Fact]
         public void Two_members_written_to_are_unsent_then_the_send_machine_sends_both_through_the_GSM_modem()
         {
             Member("张三", "13900000001");
             Member("李四", "13900000002");
             Guid a = Write("13900000001", "您的皮具已护理完毕。"), b = Write("13900000002", "会员日活动通知。");
-            DataTable unsent = Search(false);
-            Assert.Equal("张三", unsent.Select().Single(r => a.Equals(r["MessageID"]))["CustomerName"]);
-            Assert.Equal("M13900000002", unsent.Select().Single(r => b.Equals(r["MessageID"]))["CustomerNumber"]);
-            int before = ModemLines().Length;
+            using (MainForm main = Members.Start())
+            {
+                DataTable unsent = Listed(main, "_Message_BarButtonItem");
+                Assert.Equal("张三", unsent.Select().Single(r => a.Equals(r["MessageID"]))["CustomerName"]);
+                Assert.Equal("M13900000002", unsent.Select().Single(r => b.Equals(r["MessageID"]))["CustomerNumber"]);
+                int before = ModemLines().Length;
 
-            SendByMachine("SMSCat");
+                SendByMachine("SMSCat");
 
-            string[] sentByModem = ModemLines().Skip(before).Select(l => l.Substring(l.IndexOf('\t') + 1)).ToArray();
-            Assert.Contains("13900000001\t您的皮具已护理完毕。", sentByModem);
-            Assert.Contains("13900000002\t会员日活动通知。", sentByModem);
-            DataTable sent = Search(true);
-            Assert.True(new[] { a, b }.All(id => sent.Select().Any(r => id.Equals(r["MessageID"]) && r["SentDate"] is DateTime)));
-            Assert.Empty(Search(false).Select().Where(r => a.Equals(r["MessageID"]) || b.Equals(r["MessageID"])));
+                string[] sentByModem = ModemLines().Skip(before).Select(l => l.Substring(l.IndexOf('\t') + 1)).ToArray();
+                Assert.Contains("13900000001\t您的皮具已护理完毕。", sentByModem);
+                Assert.Contains("13900000002\t会员日活动通知。", sentByModem);
+                DataTable sent = Listed(main, "_IsSentMessage_BarButtonItem");
+                Assert.True(new[] { a, b }.All(id => sent.Select().Any(r => id.Equals(r["MessageID"]) && r["SentDate"] is DateTime)));
+                Assert.Empty(Listed(main, "_Message_BarButtonItem").Select().Where(r => a.Equals(r["MessageID"]) || b.Equals(r["MessageID"])));
+            }
         }
 
         [Fact]

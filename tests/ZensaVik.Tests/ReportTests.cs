@@ -254,17 +254,18 @@ namespace ZensaVik.Tests
         [Fact]
         public void The_payment_detail_lists_the_valid_payments_and_a_voided_one_drops_out()
         {
-            using (var client = new PaymentServiceClient())
+            Main(main =>
             {
-                object[][] criteria = { new object[] { "FromDate", From }, new object[] { "ToDate", To }, new object[] { "BranchID", Branch }, new object[] { "IsFlag", true } };
-                var t = client.GetPaymentDetail(criteria);
+                Form form;
+                var t = Search(main, "_PaymentBarButtonItem", out form);
                 Assert.Equal(new object[] { "R16-0", "R16-1" }, Column(t, "ReceivingOrderNumber"));
-                client.UpdateIsFlagByPaymentID((Guid)t.Rows[0]["PaymentID"]);
-                Assert.Equal(new object[] { "R16-1" }, Column(client.GetPaymentDetail(criteria), "ReceivingOrderNumber"));
+                using (var client = new PaymentServiceClient()) client.UpdateIsFlagByPaymentID((Guid)t.Rows[0]["PaymentID"]);
+                Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+                Assert.Equal(new object[] { "R16-1" }, Column(Field<DataTable>(form, "table1"), "ReceivingOrderNumber"));
                 var p = new PaymentDataSet();
                 p.Payment.Rows.Add(t.Rows[0].ItemArray);
                 Store.Update(p);
-            }
+            });
         }
 
         [Fact]
