@@ -273,10 +273,7 @@ namespace ZensaVik.Tests
         {
             Main(main =>
             {
-                // The designer opens against the branch's label printer, set in 分店配置.
-                var b = Store.Pick<BranchDataSet>("BranchID", Context.BranchID);
-                b.Branch[0].LabelPrinterName = "Label";
-                Store.Update(b);
+                // The designer opens against the branch's label printer, which the seed's branch has as a new branch has it: empty.
                 var texts = Run(() => Field<BarButtonItem>(main, "_BarCodeBarButtonItem").PerformClick());
                 Assert.Equal("设计文档，不存在！打开系统默认报表。", texts[0]);
                 Assert.StartsWith("Report designer - BarCodeXtraReport", texts[1]);
