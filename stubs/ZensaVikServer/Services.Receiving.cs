@@ -69,7 +69,8 @@ namespace ZensaVikServer
         }
 
         // Keeps the order with its items, services, pictures and point: items take the order's dates, member and branch
-        // and get a status row when new; an item's services are the ones sent; a member not yet stored is added.
+        // and get a status row when new; an item's services are the ones sent; a member not yet stored is added, and the
+        // order takes its number.
         public static ReceivingOrderDataSet Update(out string message, ReceivingOrderDataSet receivingDS)
         {
             message = "";
@@ -105,6 +106,7 @@ namespace ZensaVikServer
                     c.CreatedDate = DateTime.Now;
                     customers.AddCustomerRow(c);
                     customers.AcceptChanges();
+                    o.CustomerNumber = c.CustomerNumber;
                 }
                 Store.Update(receivingDS);
                 return GetReceivingOrderSet(o.ReceivingOrderID);

@@ -109,7 +109,8 @@ namespace ZensaVik.Tests
             return Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        // A received order of a new member with one item (店面寄存) of the bar code, kept by the server.
+        // A received order of a walk-in customer (an unknown mobile: no customer number yet, as ReceivingOrderMode leaves it)
+        // with one item (店面寄存) of the bar code, kept by the server.
         static ReceivingOrderDataSet Receive(string code, decimal subTotal)
         {
             var ds = new ReceivingOrderDataSet();
@@ -118,7 +119,6 @@ namespace ZensaVik.Tests
             o.ReceivingOrderNumber = "R" + code;
             o.ReceivedDate = o.DueDate = DateTime.Now;
             o.CustomerID = Guid.NewGuid();
-            o.CustomerNumber = "C" + code;
             o.CustomerName = "顾客" + code;
             o.Mobile = "13900000000";
             o.BranchID = o.DeliverBranchID = new Guid("5d1a3c4c-c1a8-4dfc-b494-815530cc8ce5");
