@@ -161,12 +161,12 @@ namespace ZensaVik.Tests
         [Fact]
         public void The_member_list_writes_a_message_to_the_member_found()
         {
-            Guid id = Members.Member("短信", "13900000501", Members.Level("短信级", 1, 0));
+            Guid id = Members.Member("短信", "13900000551", Members.Level("短信级", 1, 0));
             using (var main = Members.Start())
             {
                 Members.Click(main, "_Customer_BarButtonItem");
                 var list = main.MdiChildren.OfType<CustomerListForm>().Last();
-                Found(list, "_Phone_TextEdit", "13900000501");
+                Found(list, "_Phone_TextEdit", "13900000551");
                 Form written = null;
                 Members.Answering(() => Members.Click(list, "_SendMassagebarButtonItem"), (Action<Form>)(f => { written = f; f.Close(); }));
                 Assert.Equal(id, Members.Field<MessageMode>(Assert.IsType<MessageDocForm>(written), "_MessageMode").HeaderRow.CustomerID);
