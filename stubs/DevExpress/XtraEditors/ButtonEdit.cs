@@ -63,9 +63,16 @@ namespace DevExpress.XtraEditors
             var c = CreatePopupControl();
             drop = new ToolStripDropDown { Padding = Padding.Empty };
             drop.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = c.Size, Margin = Padding.Empty, Padding = Padding.Empty });
-            drop.Closed += (s, e) => { var d = drop; drop = null; BeginInvoke((Action)d.Dispose); };
+            drop.Closed += (s, e) => { var d = drop; drop = null; ReleaseKeyboard(d); BeginInvoke((Action)d.Dispose); };
             drop.Show(this, new Point(0, Height));
             c.Focus();
+        }
+        // Mono's WinForms gives a shown drop-down the keyboard and takes it back only when a click or key dismisses it, not
+        // when it is closed from code; a disposed drop-down left holding it breaks the next click.
+        static void ReleaseKeyboard(ToolStrip strip)
+        {
+            var capture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            if (capture != null && capture.GetValue(null, null) == strip) capture.SetValue(null, null, null);
         }
         protected override void Dispose(bool disposing) { ClosePopup(); base.Dispose(disposing); }
         internal void ClosePopup() { if (drop != null) drop.Close(); }
