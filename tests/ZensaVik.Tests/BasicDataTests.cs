@@ -136,12 +136,16 @@ namespace ZensaVik.Tests
             var form = new BadEffectSelectedForm();
             var list = Field<CheckedListBoxControl>(form, "_BadEffect_CheckedListBoxControl");
             string[] ticked = null;
+            bool shown = false;
             Run(() => form.ShowDialog("B1-褪色"), f =>
             {
                 ticked = list.Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Description).ToArray();
                 list.Items.Cast<CheckedListBoxItem>().First(i => i.Description == "B2-开裂").CheckState = CheckState.Checked;
-                Field<SimpleButton>(form, "_OKSimpleButton").PerformClick();
+                var ok = Field<SimpleButton>(form, "_OKSimpleButton");
+                shown = form.ClientRectangle.Contains(ok.Bounds);
+                ok.PerformClick();
             });
+            Assert.True(shown, "the picker's OK button lies inside the dialog");
             Assert.Equal(new[] { "B1-褪色" }, ticked);
             Assert.Equal("B1-褪色,B2-开裂", form.BadEffectText);
         }

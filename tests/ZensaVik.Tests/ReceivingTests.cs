@@ -129,14 +129,18 @@ namespace ZensaVik.Tests
                 Pump(100);
                 view.SetRowCellValue(view.FocusedRowHandle, view.Columns["GoodsID"], lines[i]);
                 Guid service = lines[i + 1];
+                bool shown = false;
                 Modal(() => Call(doc, "_ServiceTypeNameButtonEdit_ButtonClick", null, null), f =>
                 {
                     var list = Field<CheckedListBoxControl>(f, "_ServiceType_CheckedListBoxControl");
                     for (int k = 0; k < list.Items.Count; k++)
                         list.SetItemChecked(k, ((DataRow)((DevExpress.XtraEditors.Controls.CheckedListBoxItem)list.Items[k]).Value)["ServiceTypeID"].Equals(service));
-                    Field<Button>(f, "_OKSimpleButton").PerformClick();
+                    var ok = Field<Button>(f, "_OKSimpleButton");
+                    shown = f.ClientRectangle.Contains(ok.Bounds);
+                    ok.PerformClick();
                     return true;
                 });
+                Assert.True(shown, "the service dialog's OK button lies inside the dialog");
             }
             var discount = Field<TextEdit>(doc, "textEdit10");
             discount.Focus();

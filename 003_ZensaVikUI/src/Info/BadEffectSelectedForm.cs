@@ -18,13 +18,14 @@ namespace ZensaVik.UI.Info
 
         public BadEffectSelectedForm()
         {
+            // The size comes first: the anchored buttons keep their distances to the edges of the size they are placed in.
+            this.ClientSize = new Size(756, 517);
             this._BadEffect_CheckedListBoxControl.CheckOnClick = true;
             this._BadEffect_CheckedListBoxControl.Size = new Size(755, 450);
             this._BadEffect_CheckedListBoxControl.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this._OKSimpleButton.Location = new Point(534, 469);
             this._CancelSimpleButton.Location = new Point(640, 469);
             this._OKSimpleButton.Anchor = this._CancelSimpleButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.ClientSize = new Size(756, 517);
             this.Controls.Add(this._BadEffect_CheckedListBoxControl);
             this.AcceptButton = this._OKSimpleButton;
             this.CancelButton = this._CancelSimpleButton;

@@ -25,6 +25,8 @@ namespace ZensaVik.UI.Info
         private void InitializeComponent()
         {
             this._ServiceType_CheckedListBoxControl = new DevExpress.XtraEditors.CheckedListBoxControl();
+            // The size comes first: the anchored controls keep their distances to the edges of the size they are placed in.
+            this.ClientSize = new System.Drawing.Size(420, 375);
             this._ServiceType_CheckedListBoxControl.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this._ServiceType_CheckedListBoxControl.CheckOnClick = true;
             this._ServiceType_CheckedListBoxControl.Location = new System.Drawing.Point(0, 0);
@@ -35,7 +37,6 @@ namespace ZensaVik.UI.Info
             this._CancelSimpleButton.Location = new System.Drawing.Point(330, 340);
             this.AcceptButton = this._OKSimpleButton;
             this.CancelButton = this._CancelSimpleButton;
-            this.ClientSize = new System.Drawing.Size(420, 375);
             this.Controls.Add(this._ServiceType_CheckedListBoxControl);
             this.Name = "ServiceTypeSelectedForm";
             this.Text = "服务类型选择";
