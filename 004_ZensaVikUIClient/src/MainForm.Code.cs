@@ -35,12 +35,13 @@ namespace ZensaVik.UI.Client
             _UserStatus_BarStaticItem.Caption = "用户：" + Context.UserName;
             Context.ApplicationTitle = Text;
             if (!string.IsNullOrEmpty(Context.SkinName)) LookAndFeel.SkinName = Context.SkinName;
-            // A transfer step is open to the users holding its Move right, the transfer records to any of them.
-            _BranchSentOutBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchSentOut").Authentication();
-            _FactoryReceivedBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "FactoryReceived").Authentication();
-            _FactorySentOutBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "FactorySentOut").Authentication();
-            _BranchReceivedBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchReceived").Authentication();
-            _StatusOrderBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchSentOut or FactoryReceived or FactorySentOut or BranchReceived").Authentication();
+            // A transfer step is open to the users holding the Move right of the status it moves items from (the right
+            // BusinessDocForm demands), the transfer records to any of them.
+            _BranchSentOutBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "Jicun").Authentication();
+            _FactoryReceivedBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "BranchSentOut").Authentication();
+            _FactorySentOutBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "FactoryReceived").Authentication();
+            _BranchReceivedBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "FactorySentOut").Authentication();
+            _StatusOrderBarButtonItem.Enabled = new PrincipalPermissionEx("Move", "Jicun or BranchSentOut or FactoryReceived or FactorySentOut").Authentication();
         }
 
         private void MainForm_MdiChildActivate(object sender, EventArgs e)

@@ -68,12 +68,12 @@ namespace ZensaVik.Tests
             return texts;
         }
 
-        // Logs in as the seed administrator and shows the main window, as Program.Main does.
-        static void LogIn()
+        // Logs in (as the seed administrator unless told) and shows the main window, as Program.Main does.
+        static void LogIn(string number = "admin", string password = "admin")
         {
             var login = new LoginForm();
-            Field<Control>(login, "_UserNumberTextEdit").Text = "admin";
-            Field<Control>(login, "_PasswordTextEdit").Text = "admin";
+            Field<Control>(login, "_UserNumberTextEdit").Text = number;
+            Field<Control>(login, "_PasswordTextEdit").Text = password;
             Call(login, "OK");
         }
 
@@ -269,6 +269,34 @@ namespace ZensaVik.Tests
                 Assert.Equal(Item(code).ReceivingItemID, Store.Get<RepairedDataSet>().Repaired.Select().Single(r => code.Equals(r["BarCode"]))["ReceivingItemID"]);
             }
             finally { Close(main); }
+        }
+
+        [Fact]
+        public void A_user_granted_the_move_from_the_shop_opens_门店送出_and_the_records_and_no_other_step()
+        {
+            // A user of a role granted, as 授权 stores it, the move of items at 店面寄存 and the transfer records.
+            Guid role = Guid.NewGuid(), user = Guid.NewGuid();
+            string number = "m" + Code();
+            var p = new PermissionDataSet();
+            p.Role.AddRoleRow(role, "移交" + number);
+            p.UserInRole.AddUserInRoleRow(Guid.NewGuid(), user, role);
+            p.RolePermission.AddRolePermissionRow(Guid.NewGuid(), role, "Move", "Jicun", true);
+            p.RolePermission.AddRolePermissionRow(Guid.NewGuid(), role, "StatusOrder", "List", true);
+            Store.Update(p);
+            var u = new UserDataSet();
+            u.User.AddUserRow(user, number, number, "p", true, new Guid("5d1a3c4c-c1a8-4dfc-b494-815530cc8ce5"));
+            Store.Update(u);
+            LogIn(number, "p");
+            var main = new MainForm();
+            main.Show();
+            try
+            {
+                Assert.Equal(new[] { true, false, false, false, true }, new[] { "_BranchSentOutBarButtonItem", "_FactoryReceivedBarButtonItem", "_FactorySentOutBarButtonItem", "_BranchReceivedBarButtonItem", "_StatusOrderBarButtonItem" }
+                    .Select(b => Field<BarButtonItem>(main, b).Enabled));
+                Assert.Equal("Jicun", Click<BusinessDocForm>(main, "_BranchSentOutBarButtonItem")._Status);
+                Click<StatusOrderListForm>(main, "_StatusOrderBarButtonItem");
+            }
+            finally { Close(main); LogIn(); }
         }
 
         [Fact]
