@@ -100,7 +100,7 @@ namespace ZensaVik.Report.Business
     {
         public XRLabel _CustomerCorporationNameXrLabel;
         public DeliveryOrderXtraReport() : this("取物品单") { }
-        protected DeliveryOrderXtraReport(string title) : base(title, "", "DeliverOrder.DeliverOrderNumber 单号,DeliverOrder.DeliverDate 日期,DeliverOrder.CustomerName 顾客,DeliverOrder.Mobile 手机,DeliverOrder.ReceivingOrderNumber 收件单号", "DeliverItem:Number 序号,BarCode 条码,GoodsName 物品,ServiceTypeName 服务,Qty 数量") { }
+        protected DeliveryOrderXtraReport(string title) : base(title, "", "DeliverOrder.DeliverOrderNumber 单号,DeliverOrder.DeliverDate 日期,DeliverOrder.CustomerName 顾客,DeliverOrder.Mobile 手机,DeliverOrder.ReceivingOrderNumber 收件单号", "DeliverItem:Number 序号,BarCode 条码,GoodsName 物品,ServiceTypeChildName 服务,Qty 数量") { }
     }
 
     // 送货（提货）单小票

@@ -129,6 +129,7 @@ namespace ZensaVik.Tests
             i.ReceivingOrderID = o.ReceivingOrderID;
             i.BarCode = code;
             i.GoodsName = "皮鞋";
+            i.ServiceTypeChildName = "护理";
             i.Qty = 1;
             i.Status = "Jicun";
             ds.ReceivingItem.AddReceivingItemRow(i);
@@ -237,6 +238,7 @@ namespace ZensaVik.Tests
                 var receipt = Application.OpenForms.Cast<Form>().Last(f => f.Text.EndsWith("DeliveryOrderRecieptXtraReport"));
                 Assert.Contains(ds.DeliverOrder[0].DeliverOrderNumber, receipt.Controls[0].Text);
                 Assert.Contains(code, receipt.Controls[0].Text);
+                Assert.Contains(" | 护理 | 1", receipt.Controls[0].Text);
                 Assert.Equal(new[] { "保存成功" }, Boxes(() => save.PerformClick()));
                 // The item is delivered and its order no longer unfinished.
                 Assert.Equal("Signed", Item(code).Status);

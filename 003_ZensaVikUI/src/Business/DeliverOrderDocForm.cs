@@ -52,7 +52,7 @@ namespace ZensaVik.UI.Business
             _MainPanel.Controls.Add(layout);
             GridView view = new GridView();
             view.OptionsBehavior.Editable = false;
-            string[] columns = { "BarCode 条码", "GoodsName 物品", "BrandName 品牌", "GoodsColorName 颜色", "ServiceTypeName 服务", "LocationName 存放柜号", "FlawText 瑕疵", "Qty 数量" };
+            string[] columns = { "BarCode 条码", "GoodsName 物品", "BrandName 品牌", "GoodsColorName 颜色", "ServiceTypeChildName 服务", "LocationName 存放柜号", "FlawText 瑕疵", "Qty 数量" };
             foreach (string column in columns)
             {
                 string[] c = column.Split(' ');
