@@ -48,19 +48,13 @@ namespace ZensaVik.Tests
             object kept = system.GetValue(null);
             new SMSMode(0, "", "");
             system.SetValue(null, kept);
-            // The SMS centre number the modem is given, as 系统配置 sets it; taken away again after each test.
+            // The SMS centre number the modem is given, as 系统配置 sets it; emptied again after each test, as the seed has it.
             SysConfigService.UpdateConfigValue("MessageNumber", "+8613800000000");
         }
 
         public void Dispose()
         {
-            lock (Store.Sync)
-            {
-                DataTable config = Store.Set("SysConfig").Tables[0];
-                config.Rows.Find("MessageNumber").Delete();
-                config.AcceptChanges();
-                Store.Save();
-            }
+            SysConfigService.UpdateConfigValue("MessageNumber", "");
         }
 
         static T Field<T>(object o, string name)
