@@ -234,11 +234,12 @@ namespace ZensaVik.Tests
             Field<Control>(backup, "_TargetPathButtonEdit").Text = file;
             Assert.Equal(new[] { "备份成功！" }, Boxes(() => Call(backup, "OK")));
             Assert.True(File.Exists(file));
+            object kept = new ZensaVik.UI.Info.SysConfigWS.SysConfigServiceClient().GetConfigValue("MessageNumber");
             new ZensaVik.UI.Info.SysConfigWS.SysConfigServiceClient().UpdateConfigValue("MessageNumber", "10086");
             var restore = new RestoreDatabaseForm();
             Field<Control>(restore, "_SourcePathButtonEdit").Text = file;
             Assert.Equal(new[] { "恢复成功！" }, Boxes(() => Call(restore, "OK")));
-            Assert.Null(new ZensaVik.UI.Info.SysConfigWS.SysConfigServiceClient().GetConfigValue("MessageNumber"));
+            Assert.Equal(kept, new ZensaVik.UI.Info.SysConfigWS.SysConfigServiceClient().GetConfigValue("MessageNumber"));
             Field<Control>(restore, "_SourcePathButtonEdit").Text = file + ".none";
             Assert.Equal(new[] { "恢复失败！请检查输入的路径是否是服务器上有效的备份文件。" }, Boxes(() => Call(restore, "OK")));
             File.Delete(file);
