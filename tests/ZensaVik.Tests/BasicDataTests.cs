@@ -16,6 +16,7 @@ using ZensaVik.UI.ControlEx;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
 using ZensaVikServer;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -26,16 +27,6 @@ namespace ZensaVik.Tests
         static BasicDataTests()
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
         }
 
         // The login as LoginForm's OK does it, then the main window.

@@ -17,7 +17,7 @@ using ZensaVikServer;
 namespace ZensaVik.Tests
 {
     // What the member tests share: the login as the program does it, the members and levels they start from, the
-    // dialogs they answer and the screens' private fields.
+    // dialogs they answer and the screens' private fields (Field, which every test class reads them with).
     static class Members
     {
         static Members()

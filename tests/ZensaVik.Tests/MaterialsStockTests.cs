@@ -12,6 +12,7 @@ using ZensaVik.UI.GoodsMaterial.GoodsMaterialWS;
 using ZensaVik.UI.GoodsMaterial.MaterialLocationWS;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -30,15 +31,6 @@ namespace ZensaVik.Tests
             Context.UserID = user.UserID;
             Context.UserNumber = user.UserNumber;
             Context.UserName = user.UserName;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (var t = o.GetType(); ; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
         }
 
         // A material (in a unit) and a warehouse saved through the basic data services.

@@ -15,6 +15,7 @@ using ZensaVik.UI.Client;
 using ZensaVik.UI.Info;
 using ZensaVik.UI.Main;
 using ZensaVikServer;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -55,16 +56,6 @@ namespace ZensaVik.Tests
         public void Dispose()
         {
             SysConfigService.UpdateConfigValue("MessageNumber", "");
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
         }
 
         static IEnumerable<Control> All(Control c)

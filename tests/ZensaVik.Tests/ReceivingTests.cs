@@ -12,6 +12,7 @@ using ZensaVik.UI.Business;
 using ZensaVik.UI.Business.ReceivingOrderWS;
 using ZensaVik.UI.Client;
 using ZensaVik.UI.Info.CustomerWS;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -27,16 +28,6 @@ namespace ZensaVik.Tests
         static MainForm main;
         Guid shoes = Guid.NewGuid(), bag = Guid.NewGuid(), cleaning = Guid.NewGuid(), dyeing = Guid.NewGuid(), member = Guid.NewGuid();
         string mobile = "139" + DateTime.Now.Ticks % 100000000;
-
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
-        }
 
         static void Call(object o, string name, params object[] args)
         {

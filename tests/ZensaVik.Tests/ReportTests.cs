@@ -13,6 +13,7 @@ using ZensaVik.Report.Business;
 using ZensaVik.UI.Business.PaymentWS;
 using ZensaVik.UI.Client;
 using ZensaVikServer;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -74,16 +75,6 @@ namespace ZensaVik.Tests
             var row = t.NewRow();
             Set(row, values);
             t.Rows.Add(row);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
         }
 
         // Logs in as LoginForm's OK does and runs the main window until the test is done.

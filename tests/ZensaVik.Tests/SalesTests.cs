@@ -16,6 +16,7 @@ using ZensaVik.UI.Info.CustomerLevelWS;
 using ZensaVik.UI.Info.CustomerWS;
 using ZensaVik.UI.Info.SalesGoodsWS;
 using ZensaVik.UI.Main;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -35,15 +36,6 @@ namespace ZensaVik.Tests
             Context.UserNumber = user.UserNumber;
             Context.UserName = user.UserName;
             Context.BranchID = user.BranchID;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (var t = o.GetType(); ; t = t.BaseType)
-            {
-                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
         }
 
         static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 6); }

@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using Xunit;
 using ZensaVik.DataEntity;
 using ZensaVik.UI.Client;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -16,11 +17,6 @@ namespace ZensaVik.Tests
         {
             // As Program.Main: no WinForms synchronization context (see there).
             WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy).GetValue(form);
         }
 
         // Shows the login dialog as the program does, types the number and password and presses OK; a message box

@@ -14,6 +14,7 @@ using ZensaVik.UI.Business.PaymentWS;
 using ZensaVik.UI.Business.ReceivingOrderWS;
 using ZensaVik.UI.Client;
 using ZensaVikServer;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -21,20 +22,13 @@ namespace ZensaVik.Tests
     [Collection("Server")]
     public class TransferTests
     {
+        // The seed's head branch 总店, the administrator's.
+        static readonly Guid HeadBranch = new Guid("5d1a3c4c-c1a8-4dfc-b494-815530cc8ce5");
         static readonly string[] Steps = { "Jicun", "BranchSentOut", "FactoryReceived", "FactorySentOut", "BranchReceived" };
 
         static TransferTests()
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
         }
 
         static object Call(object o, string name, params object[] args)
@@ -121,7 +115,7 @@ namespace ZensaVik.Tests
             o.CustomerID = Guid.NewGuid();
             o.CustomerName = "顾客" + code;
             o.Mobile = "13900000000";
-            o.BranchID = o.DeliverBranchID = new Guid("5d1a3c4c-c1a8-4dfc-b494-815530cc8ce5");
+            o.BranchID = o.DeliverBranchID = HeadBranch;
             o.SubTotal = subTotal;
             ds.ReceivingOrder.AddReceivingOrderRow(o);
             var i = ds.ReceivingItem.NewReceivingItemRow();
@@ -286,7 +280,7 @@ namespace ZensaVik.Tests
             p.RolePermission.AddRolePermissionRow(Guid.NewGuid(), role, "StatusOrder", "List", true);
             Store.Update(p);
             var u = new UserDataSet();
-            u.User.AddUserRow(user, number, number, "p", true, new Guid("5d1a3c4c-c1a8-4dfc-b494-815530cc8ce5"));
+            u.User.AddUserRow(user, number, number, "p", true, HeadBranch);
             Store.Update(u);
             LogIn(number, "p");
             var main = new MainForm();

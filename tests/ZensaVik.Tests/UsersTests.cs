@@ -15,6 +15,7 @@ using ZensaVik.UI.Info;
 using ZensaVik.UI.Info.ReportAnchorWS;
 using ZensaVik.UI.Main;
 using ZensaVik.UI.Permission;
+using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
@@ -25,16 +26,6 @@ namespace ZensaVik.Tests
         static UsersTests()
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
         }
 
         static object Call(object o, string method, params object[] args)
