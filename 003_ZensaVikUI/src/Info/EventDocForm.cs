@@ -21,6 +21,7 @@ namespace ZensaVik.UI.Info
             Text = "事件活动";
             _EventBindingSource.DataSource = (docEditMode == DocEditMode.New ? _EventMode.NewEventDataSet() : _EventMode.GetEventDataSet(eventID)).Event;
             _MainPanel.Dock = DockStyle.Fill;
+            _DetailXtraTabControl.Visible = false;
             InfoScreen.Field(_MainPanel, 0, "活动名称：", new TextEdit(), _EventBindingSource, "EventName");
             InfoScreen.Field(_MainPanel, 1, "活动日期：", new DateEdit(), _EventBindingSource, "EventDate");
             InfoScreen.Field(_MainPanel, 2, "短信内容：", new MemoEdit { Height = 100 }, _EventBindingSource, "Content");

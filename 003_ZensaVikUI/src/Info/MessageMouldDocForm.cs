@@ -36,6 +36,7 @@ namespace ZensaVik.UI.Info
                 }
             _MessageMouldBindingSource.DataSource = _MessageMouldDS.MessageMould;
             _MainPanel.Dock = DockStyle.Fill;
+            _DetailXtraTabControl.Visible = false;
             InfoScreen.Field(_MainPanel, 0, "模板代码：", new TextEdit(), _MessageMouldBindingSource, "MouldCode");
             InfoScreen.Field(_MainPanel, 1, "短信内容：", new MemoEdit { Height = 100 }, _MessageMouldBindingSource, "Content");
         }
