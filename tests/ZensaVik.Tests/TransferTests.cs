@@ -245,6 +245,32 @@ namespace ZensaVik.Tests
         }
 
         [Fact]
+        public void An_unpaid_order_typed_by_its_number_and_paid_on_the_pickup_screen_keeps_one_line_an_item()
+        {
+            string code = Code();
+            Receive(code, 45);
+            foreach (string step in Steps.Skip(1)) Move(code, step);
+            MainForm main = Start();
+            try
+            {
+                var form = Click<DeliverOrderDocForm>(main, "_NewDeliverOrder_BarButtonItem");
+                var ds = Field<DeliverOrderMode>(form, "_DeliverOrderMode").DeliverOrderDS;
+                // 收件单号 typed: its editor writes the number into the header row.
+                var header = Field<BindingSource>(form, "_DeliverOrderBindingSource");
+                ((DataRowView)header.Current)["ReceivingOrderNumber"] = "R" + code;
+                header.EndEdit();
+                Assert.Equal(45m, ds.DeliverOrder[0].UnPaidAmount);
+                Assert.Empty(Boxes(() => Call(form, "Pay")));
+                Assert.Equal(code, ((DeliverOrderDataSet.DeliverItemRow)Assert.Single(ds.DeliverItem.Rows)).BarCode);
+                Assert.Equal(45m, ds.DeliverOrder[0].PaidAmount);
+                Assert.Equal(0m, ds.DeliverOrder[0].UnPaidAmount);
+                Assert.Equal(new[] { "保存成功" }, Boxes(() => Field<BarButtonItem>(form, "_Save_BarButtonItem").PerformClick()));
+                Assert.Single(Store.Get<DeliverOrderDataSet>().DeliverItem.Select(), d => code.Equals(d["BarCode"]));
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
         public void A_rework_is_recorded_by_bar_code_and_a_wrong_bar_code_is_refused_with_its_message()
         {
             string code = Code();

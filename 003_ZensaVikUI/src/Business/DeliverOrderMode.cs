@@ -465,11 +465,12 @@ namespace ZensaVik.UI.Business
         }
 
         /// <summary>
-        /// Registering twice without unregistering would run the handler twice per change. Calls
-        /// are paired with UnRegisterEventHandler for that reason.
+        /// The handler is removed before it is added, so it is never registered twice (the import
+        /// that the handler runs registers it again itself).
         /// </summary>
         private void RegisterEventHandler()
         {
+            this.UnRegisterEventHandler();
             this.DeliverOrderDS.DeliverOrder.ColumnChanged += new DataColumnChangeEventHandler(DeliverOrder_ColumnChanged);
         }
 

@@ -100,12 +100,14 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() { return new RepositoryItemPictureEdit(); }
         public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
         public DXPopupMenu Menu { get; } = new DXPopupMenu();
-        public Image Image { get { return pic.Image; } set { EditValue = value; } }
+        // The editor keeps its image: disposing the editor disposes its picture box, which lets go of the image.
+        Image image;
+        public Image Image { get { return image; } set { EditValue = value; } }
         protected override void RefreshDisplay()
         {
             if (pic == null) return;
             pic.SizeMode = Properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
-            pic.Image = RepositoryItemPictureEdit.ToImage(EditValue);
+            pic.Image = image = RepositoryItemPictureEdit.ToImage(EditValue);
         }
     }
 
