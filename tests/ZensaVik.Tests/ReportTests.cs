@@ -93,7 +93,7 @@ namespace ZensaVik.Tests
             }
         }
 
-        // Runs the action; then the texts of the message boxes it showed (closed by a timer meanwhile) and of the windows
+        // Runs the action; then the texts of the message boxes it showed (closed by a timer meanwhile, as is another dialog, by its title) and of the windows
         // it left open (a preview or designer: its text box), which are closed.
         static List<string> Run(Action action)
         {
@@ -106,6 +106,7 @@ namespace ZensaVik.Tests
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null) { texts.Add((string)text.GetValue(f)); f.Close(); }
+                    else if (f.Modal) { texts.Add(f.Text); f.Close(); }
                 }
             };
             timer.Start();
@@ -163,6 +164,20 @@ namespace ZensaVik.Tests
                 Assert.Equal(new object[] { "R16-0", "R16-1", "R16-2" }, Column(orders, "ReceivingOrderNumber"));
                 Assert.Equal(new object[] { 100.0, 50.0, 0.0 }, Column(orders, "PaidAmount"));
                 Assert.Equal(new object[] { 1.0, 2.0, 1.0 }, Column(orders, "Qty"));
+            });
+        }
+
+        [Fact]
+        public void A_list_prints_its_grid_as_a_preview_of_the_listed_rows()
+        {
+            Main(main =>
+            {
+                Form form;
+                Search(main, "_SalesSummaryByDateBarButtonItem", out form);
+                string page = Print(form);
+                Assert.Contains("营业额结算表\n日期 | 现金流水 | 现金消费 | 现金充卡 | ", page);
+                Assert.Contains(" | 100 | 100 | 0 | ", page);
+                Assert.Contains(" | 520 | 20 | 500 | 0 | 0 | 0 | 30 | 50 | ", page);
             });
         }
 

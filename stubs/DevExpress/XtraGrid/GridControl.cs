@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
@@ -11,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
 namespace DevExpress.XtraGrid
 {
     public class GridControl : Control, ISupportInitialize
@@ -62,23 +62,9 @@ namespace DevExpress.XtraGrid
         public void ShowPrintPreview()
         {
             var v = main as GridView; if (v == null) return;
-            var cols = v.VisibleColumns; int row = 0;
-            var doc = new PrintDocument();
-            doc.BeginPrint += (s, e) => row = 0;
-            doc.PrintPage += (s, e) =>
-            {
-                var b = e.MarginBounds; float y = b.Top, lh = Font.Height + 6, total = Math.Max(1, cols.Sum(c => c.Width));
-                Action<Func<int, string>, Font> line = (text, font) =>
-                {
-                    float x = b.Left;
-                    for (int i = 0; i < cols.Count; i++) { float w = b.Width * cols[i].Width / total; e.Graphics.DrawString(text(i), font, Brushes.Black, new RectangleF(x, y, w, lh)); x += w; }
-                    y += lh;
-                };
-                using (var bold = new Font(Font, FontStyle.Bold)) line(i => cols[i].Caption, bold);
-                for (; row < v.RowCount && y + lh <= b.Bottom; row++) line(i => cols[i].GetDisplayText(v.GetRowCellValue(row, cols[i])), Font);
-                e.HasMorePages = row < v.RowCount;
-            };
-            using (var d = new PrintPreviewDialog { Document = doc }) d.ShowDialog(FindForm());
+            var cols = v.VisibleColumns;
+            var lines = new[] { string.Join(" | ", cols.Select(c => c.Caption)) }.Concat(Enumerable.Range(0, v.RowCount).Select(r => string.Join(" | ", cols.Select(c => c.GetDisplayText(v.GetRowCellValue(r, c))))));
+            TextPage.ShowPreview(FindForm()?.Text ?? Name, string.Join(Environment.NewLine, lines));
         }
     }
 }
