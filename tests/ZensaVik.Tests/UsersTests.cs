@@ -216,6 +216,34 @@ namespace ZensaVik.Tests
                 Assert.Equal(150m, Field<BaseEdit>(config, "_MinConsumeAmountTextEdit").EditValue);
         }
 
+        // 系统配置's 短信发送方式 and 打印单据: each group's second radio button chosen and saved shows chosen when the screen opens again.
+        [Fact]
+        public void The_send_and_print_types_are_chosen_by_their_radio_buttons_and_kept()
+        {
+            Assert.True(LogIn("admin", "admin"));
+            string[] groups = { "_MessageSendTyperadioGroup", "_PrintRadioGroup" };
+            var client = new ZensaVik.UI.Info.SysConfigWS.SysConfigServiceClient();
+            object sendType = client.GetConfigValue("MessageSendType"), printType = client.GetConfigValue("PrintType");
+            try
+            {
+                using (var config = Shown(new SysConfigForm()))
+                {
+                    foreach (var g in groups) Call(Field<RadioGroup>(config, g).Controls.Cast<RadioButton>().Last(), "OnClick", EventArgs.Empty);
+                    Call(config, "OK");
+                }
+                Assert.True(LogIn("admin", "admin"));
+                Assert.Equal(new[] { "SMSPlatform", "Reciept" }, new[] { Context.MessageSendType, Context.PrintType });
+                using (var config = Shown(new SysConfigForm()))
+                    Assert.Equal(new[] { "短信平台", "小票" }, groups.Select(g => Field<RadioGroup>(config, g).Controls.Cast<RadioButton>().Single(b => b.Checked).Text));
+            }
+            finally
+            {
+                client.UpdateConfigValue("MessageSendType", sendType);
+                client.UpdateConfigValue("PrintType", printType);
+                LogIn("admin", "admin");
+            }
+        }
+
         [Fact]
         public void A_restored_backup_takes_back_a_later_change()
         {

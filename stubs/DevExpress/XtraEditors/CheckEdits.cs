@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
         protected override void RefreshDisplay()
         {
             var items = Properties.Items;
-            if (Controls.Count != items.Count)
+            if (!Controls.Cast<Control>().Select(c => c.Tag).SequenceEqual(items))
             {
                 Controls.Clear();
                 foreach (var item in items)
@@ -179,6 +179,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemRadioGroup : RepositoryItem
     {
+        public RepositoryItemRadioGroup() { Items.Changed += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
         protected override string FormatValue(object value) { var i = Items.FirstOrDefault(x => Equals(x.Value, value)); return i != null ? i.Description : base.FormatValue(value); }

@@ -55,6 +55,11 @@ namespace DevExpress.XtraEditors.Controls
     }
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
     {
+        internal event System.EventHandler Changed;
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
+        protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); Changed?.Invoke(this, System.EventArgs.Empty); }
+        protected override void SetItem(int index, RadioGroupItem item) { base.SetItem(index, item); Changed?.Invoke(this, System.EventArgs.Empty); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, System.EventArgs.Empty); }
+        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, System.EventArgs.Empty); }
     }
 }
