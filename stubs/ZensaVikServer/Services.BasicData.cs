@@ -165,6 +165,9 @@ namespace ZensaVikServer
         public static StatusTypeDataSet.StatusTypeDataTable GetStatusType() { return BasicData.All<StatusTypeDataSet.StatusTypeDataTable>(); }
         public static StatusTypeDataSet.StatusTypeDataTable Update(StatusTypeDataSet.StatusTypeDataTable t) { return BasicData.Save(t, null, "StatusTypeName"); }
 
+        // The name of the status type of that code.
+        internal static object Name(object code) { return Store.Get<StatusTypeDataSet>().StatusType.Select().Where(s => code.Equals(s["StatusTypeCode"])).Select(s => s["StatusTypeName"]).FirstOrDefault(); }
+
         // The first visible status type stored after the given one, or "" (the stored order is the order of the work).
         public static string GetNextMinVisibleStatusType(string currentType) { return Visible(currentType, 1); }
 

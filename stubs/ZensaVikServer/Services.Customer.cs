@@ -1,6 +1,6 @@
 // Stand-in for the shop's server: members, their recharges and member cards (area "Customers, member cards and
 // recharge"). A member's balance is what its recharges (IsFlag -1 for a returned card) add up to less what member-card
-// payments of its orders took; its points are what its Point rows earned less level-ups; levels rise by LevelUpPoints.
+// payments of its orders took, plus what refunds of its orders put back on the card; its points are what its Point rows earned less level-ups; levels rise by LevelUpPoints.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -68,9 +68,7 @@ namespace ZensaVikServer
 
         public static decimal GetCustomerBalanceMoney(Guid customerId)
         {
-            lock (Store.Sync)
-                return Set.Recharge.Select().Where(r => customerId.Equals(r["CustomerID"])).Sum(r => Num(r["Value"]) * (r["IsFlag"] is DBNull ? 1 : (int)r["IsFlag"]))
-                    - Payments(customerId).Sum(p => Num(p["Amount_MemberCard"]));
+            return PaymentService.GetBalance(customerId, DateTime.MaxValue);
         }
 
         public static DataTable GetCustomerBalance(Guid customerId)

@@ -37,7 +37,13 @@ namespace ZensaVikServer
         static void Amounts(DataRow r)
         {
             r["PaidAmount"] = Paid(r["ReceivingOrderID"]);
-            r["UnPaidAmount"] = Num(r["SubTotal"]) - Num(r["PaidAmount"]);
+            r["UnPaidAmount"] = UnPaid(r);
+        }
+
+        // What is left to pay on a receiving or sales order: its total less what was paid.
+        internal static decimal UnPaid(DataRow o)
+        {
+            return Num(o["SubTotal"]) - Paid(o[o.Table.TableName + "ID"]);
         }
 
         // Items (as a plain table) with their order's member, mobile and number, passing the filter on item and order.
@@ -304,14 +310,17 @@ namespace ZensaVikServer
             return t;
         }
 
-        // The member's balance as it stood at orderDate: recharges then less member-card payments then.
+        // The member's balance as it stood at orderDate: recharges then less member-card payments then, plus refunds to
+        // the member card then.
         public static decimal GetBalance(Guid customerId, DateTime orderDate)
         {
             lock (Store.Sync)
             {
-                var orders = new HashSet<object>(Store.Get<ReceivingOrderDataSet>().ReceivingOrder.Select().Concat(Store.Get<SalesOrderDataSet>().SalesOrder.Select()).Where(o => customerId.Equals(o["CustomerID"])).Select(o => o[o.Table.TableName + "ID"]));
+                var mine = Store.Get<ReceivingOrderDataSet>().ReceivingOrder.Select().Concat(Store.Get<SalesOrderDataSet>().SalesOrder.Select()).Where(o => customerId.Equals(o["CustomerID"])).ToList();
+                var orders = new HashSet<object>(mine.Select(o => o[o.Table.TableName + "ID"]));
                 return Store.Get<CustomerDataSet>().Recharge.Select().Where(r => customerId.Equals(r["CustomerID"]) && !((DateTime?)(r["RechargedDate"] as DateTime?) > orderDate)).Sum(r => Num(r["Value"]) * (r["IsFlag"] is DBNull ? 1 : Convert.ToInt32(r["IsFlag"])))
-                    - Store.Get<PaymentDataSet>().Payment.Select().Where(p => orders.Contains(p["OrderID"]) && !false.Equals(p["IsFlag"]) && !((p["CreatedDate"] as DateTime?) > orderDate)).Sum(p => Num(p["Amount_MemberCard"]));
+                    - Store.Get<PaymentDataSet>().Payment.Select().Where(p => orders.Contains(p["OrderID"]) && !false.Equals(p["IsFlag"]) && !((p["CreatedDate"] as DateTime?) > orderDate)).Sum(p => Num(p["Amount_MemberCard"]))
+                    + mine.Where(o => true.Equals(o["IsReimburse"]) && "MemberCard".Equals(o["ReimburseType"]) && !((o["ReimburseDate"] as DateTime?) > orderDate)).Sum(o => Num(o["ReimburseAmount"]));
             }
         }
     }

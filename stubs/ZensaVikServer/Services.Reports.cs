@@ -20,17 +20,17 @@ namespace ZensaVikServer
         public static List<ReportOrder> All()
         {
             DataTableCollection r = Store.Set("ReceivingOrderDataSet").Tables, s = Store.Set("SalesOrderDataSet").Tables;
-            return r["ReceivingOrder"].Select().Select(o => New(o, "ReceivingOrder", "ReceivingOrderNumber", "ReceivedDate", "UnPaidAmount", r["ReceivingItem"]))
-                .Concat(s["SalesOrder"].Select().Select(o => New(o, "SalesOrder", "SalesOrderNumber", "SalesDate", "UnPayAmount", s["SalesItem"]))).ToList();
+            return r["ReceivingOrder"].Select().Select(o => New(o, "ReceivingOrder", "ReceivingOrderNumber", "ReceivedDate", r["ReceivingItem"]))
+                .Concat(s["SalesOrder"].Select().Select(o => New(o, "SalesOrder", "SalesOrderNumber", "SalesDate", s["SalesItem"]))).ToList();
         }
 
-        static ReportOrder New(DataRow o, string type, string number, string date, string unPaid, DataTable items)
+        static ReportOrder New(DataRow o, string type, string number, string date, DataTable items)
         {
             var id = o[type + "ID"];
             return new ReportOrder
             {
                 Row = o, Type = type, Number = o[number] as string, Date = o[date] as DateTime? ?? DateTime.MinValue, ID = id, BranchID = o["BranchID"], CustomerID = o["CustomerID"],
-                UserID = o["CreatedUserID"], SubTotal = Reports.Num(o["SubTotal"]), UnPaid = Reports.Num(o[unPaid]), Qty = items.Select().Where(i => id.Equals(i[type + "ID"])).Sum(i => Reports.Num(i["Qty"]))
+                UserID = o["CreatedUserID"], SubTotal = Reports.Num(o["SubTotal"]), UnPaid = ReceivingOrderService.UnPaid(o), Qty = items.Select().Where(i => id.Equals(i[type + "ID"])).Sum(i => Reports.Num(i["Qty"]))
             };
         }
     }
@@ -309,10 +309,11 @@ namespace ZensaVikServer
             {
                 var ds = Store.Set("ReceivingOrderDataSet").Tables;
                 var orders = ReportOrder.All();
+                var items = Store.Rows(ds["ReceivingItem"]);
                 var t = Reports.Plain(Store.Rows(ds["ReceivingService"], s => Reports.Is(s["EmployeeID"], Reports.Arg(criterion, "EmployeeID"))));
                 foreach (DataRow s in t.Select())
                 {
-                    var i = ds["ReceivingItem"].Rows.Find(s["ReceivingItemID"]);
+                    var i = items.Rows.Find(s["ReceivingItemID"]);
                     var o = orders.FirstOrDefault(x => i != null && x.ID.Equals(i["ReceivingOrderID"]));
                     if (s["DividingDate"] is DBNull && o != null) s["DividingDate"] = o.Date;
                     foreach (var c in new[] { "BarCode", "BrandName", "GoodsName" }) if (s[c] is DBNull && i != null) s[c] = i[c];

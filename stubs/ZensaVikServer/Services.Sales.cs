@@ -15,7 +15,7 @@ namespace ZensaVikServer
         static void Amounts(DataRow o)
         {
             o["PayAmount"] = ReceivingOrderService.Paid(o["SalesOrderID"]);
-            o["UnPayAmount"] = (o["SubTotal"] as decimal? ?? 0) - (decimal)o["PayAmount"];
+            o["UnPayAmount"] = ReceivingOrderService.UnPaid(o);
         }
 
         public static string GetNextSalesOrderNumber()

@@ -39,9 +39,10 @@ namespace ZensaVikServer
             }
         }
 
-        // Writes the item's status columns to its status row and saves.
+        // Gives the item its status's name, writes its status columns to its status row and saves.
         internal static void KeepStatus(DataRow item)
         {
+            item["StatusTypeName"] = StatusTypeService.Name(item["Status"]) ?? DBNull.Value;
             var t = Set.ReceivingItemStatus;
             var values = t.Columns.Cast<DataColumn>().Select(c => item[c.ColumnName]).ToArray();
             var s = t.Select().FirstOrDefault(r => item["ReceivingItemID"].Equals(r["ReceivingItemID"]));
@@ -83,10 +84,9 @@ namespace ZensaVikServer
             {
                 var t = Store.Search(Set.StatusOrder, criterion);
                 foreach (var c in "StatusTypeName FromUserName ToUserName FromBranchName Qty".Split(' ')) t.Columns.Add(c);
-                var types = Store.Get<StatusTypeDataSet>().StatusType.Select();
                 foreach (DataRow r in t.Rows)
                 {
-                    r["StatusTypeName"] = types.Where(s => r["StatusType"].Equals(s["StatusTypeCode"])).Select(s => s["StatusTypeName"]).FirstOrDefault();
+                    r["StatusTypeName"] = StatusTypeService.Name(r["StatusType"]);
                     r["FromUserName"] = Store.Get<UserDataSet>().User.Rows.Find(r["FromUserID"])?["UserName"];
                     r["ToUserName"] = Store.Get<UserDataSet>().User.Rows.Find(r["ToUserID"])?["UserName"];
                     r["FromBranchName"] = Store.Get<BranchDataSet>().Branch.Rows.Find(r["FromBranchID"])?["BranchName"];

@@ -126,6 +126,22 @@ namespace ZensaVik.Tests
         }
 
         [Fact]
+        public void The_seeds_warehouse_is_offered_by_the_warehouse_picker_and_takes_a_material_into_stock()
+        {
+            int location, material = Material(out location), seeded;
+            using (var pick = new MaterialLocationSelectForm())
+            {
+                pick.Show();
+                var warehouses = (DataTable)Field<BindingSource>(pick, "_MaterialLocationbindingSource").DataSource;
+                seeded = (int)warehouses.Select("MaterialLocationName = '总店仓库'").Single()["MaterialLocationID"];
+            }
+            EnteringOrderMode mode;
+            Assert.Equal("保存成功！", Order("EnteringOrder", material, seeded, 4, out mode));
+            var stock = Report(true, material).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 4m, "总店仓库" }, new[] { stock["Qty"], stock["MaterialLocationName"] });
+        }
+
+        [Fact]
         public void A_line_without_a_warehouse_is_refused_with_its_message_and_nothing_is_kept()
         {
             int location, material = Material(out location);

@@ -244,6 +244,8 @@ namespace ZensaVik.Tests
             Assert.Equal("MemberCard", kept.HeaderRow.ReimburseType);
             Assert.Equal(72m, kept.HeaderRow.ReimburseAmount);
             Assert.True(Field<CheckEdit>(doc, "_IsReimburseCheckEdit").Checked);
+            // The refund went onto the member card: the 100 it held and the 72 paid in cash.
+            using (var c = new CustomerServiceClient()) Assert.Equal(172m, c.GetCustomerBalanceMoney(member));
             doc.Close();
             list.Close();
         }

@@ -36,7 +36,7 @@ namespace ZensaVik.Tests
             Add(b.Branch, "BranchID", Branch, "BranchNumber", "R16", "BranchName", "报表店");
             Store.Update(b);
             var c = new CustomerDataSet();
-            Guid c1 = Guid.NewGuid(), c2 = Guid.NewGuid(), employee = Guid.NewGuid();
+            Guid c1 = Guid.NewGuid(), c2 = Guid.NewGuid(), employee = Guid.NewGuid(), goods = Guid.NewGuid(), brand = Guid.NewGuid();
             Add(c.Customer, "CustomerID", c1, "CustomerNumber", "K1", "CustomerName", "王五", "CardNumber", "R16-1", "Mobile", "139", "RegisterBranchID", Branch, "CreatedDate", new DateTime(2020, 3, 5));
             Add(c.Customer, "CustomerID", c2, "CustomerNumber", "K2", "CustomerName", "赵六", "RegisterBranchID", Branch, "CreatedDate", new DateTime(2020, 3, 10));
             Add(c.Recharge, "RechargeID", Guid.NewGuid(), "CustomerID", c1, "RechargeNumber", "C16", "Amount", 500m, "PresentedAmount", 50m, "Value", 550m, "PaymentType", "现金", "IsFlag", 1,
@@ -45,18 +45,25 @@ namespace ZensaVik.Tests
             var e = new EmployeeDataSet();
             Add(e.Employee, "EmployeeID", employee, "EmployeeName", "小李");
             Store.Update(e);
+            var g = new GoodsDataSet();
+            Add(g.Goods, "GoodsID", goods, "GoodsName", "报表皮包");
+            Store.Update(g);
+            var br = new BrandDataSet();
+            Add(br.Brand, "BrandID", brand, "BrandName", "报表牌");
+            Store.Update(br);
             var r = new ReceivingOrderDataSet();
             var p = new PaymentDataSet();
-            var orders = new[] { Tuple.Create(c1, 5, 100m, 0m), Tuple.Create(c1, 10, 80m, 30m), Tuple.Create(c2, 10, 50m, 50m) };
+            var orders = new[] { Tuple.Create(c1, 5, 100m), Tuple.Create(c1, 10, 80m), Tuple.Create(c2, 10, 50m) };
             string[] services = { "清洗", "上色", "清洗", "清洗" };
             decimal[] lines = { 100, 60, 20, 50 };
             int[] itemOrder = { 0, 1, 1, 2 };
             var ids = orders.Select(o => Guid.NewGuid()).ToArray();
             for (int i = 0; i < 3; i++)
                 Add(r.ReceivingOrder, "ReceivingOrderID", ids[i], "ReceivingOrderNumber", "R16-" + i, "CustomerID", orders[i].Item1, "BranchID", Branch, "ReceivedDate", new DateTime(2020, 3, orders[i].Item2),
-                    "DueDate", new DateTime(2020, 3, 20), "SubTotal", orders[i].Item3, "UnPaidAmount", orders[i].Item4, "CreatedUserID", user);
+                    "DueDate", new DateTime(2020, 3, 20), "SubTotal", orders[i].Item3, "CreatedUserID", user);
             for (int i = 0; i < 4; i++)
                 Add(r.ReceivingItem, "ReceivingItemID", Guid.NewGuid(), "ReceivingOrderID", ids[itemOrder[i]], "BarCode", "B16" + i, "ServiceTypeChildName", services[i], "Qty", 1m, "LineTotal", lines[i]);
+            Set(r.ReceivingItem[1], "GoodsID", goods, "BrandID", brand);
             Add(r.ReceivingService, "ReceivingServiceID", Guid.NewGuid(), "ReceivingItemID", r.ReceivingItem[1].ReceivingItemID, "EmployeeID", employee, "UnitPrice", 60m, "DeductAmount", 6m);
             Store.Update(r);
             Add(p.Payment, "PaymentID", Guid.NewGuid(), "OrderID", ids[0], "OrderType", "ReceivingOrder", "Amount", 100m, "Amount_Cash", 100m, "IsFlag", true, "CreatedDate", new DateTime(2020, 3, 5));
@@ -162,6 +169,7 @@ namespace ZensaVik.Tests
                 var orders = Search(main, "_SalesRecordDetailBarButtonItem", out form);
                 Assert.Equal(new object[] { "R16-0", "R16-1", "R16-2" }, Column(orders, "ReceivingOrderNumber"));
                 Assert.Equal(new object[] { 100.0, 50.0, 0.0 }, Column(orders, "PaidAmount"));
+                Assert.Equal(new object[] { 0.0, 30.0, 50.0 }, Column(orders, "UnPaidAmount"));
                 Assert.Equal(new object[] { 1.0, 2.0, 1.0 }, Column(orders, "Qty"));
             });
         }
@@ -234,7 +242,7 @@ namespace ZensaVik.Tests
             {
                 Form form;
                 var services = Search(main, "_EmployeePerformanceBrButtonItem", out form).Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { "小李", "B161", new DateTime(2020, 3, 10), 6m }, new[] { "EmployeeName", "BarCode", "DividingDate", "DeductAmount" }.Select(c => services[c]));
+                Assert.Equal(new object[] { "小李", "B161", "报表皮包", "报表牌", new DateTime(2020, 3, 10), 6m }, new[] { "EmployeeName", "BarCode", "GoodsName", "BrandName", "DividingDate", "DeductAmount" }.Select(c => services[c]));
                 var sums = Search(main, "_ServiceTypeSummaryBarButtonItem", out form);
                 Assert.Equal(new object[] { "上色", "清洗" }, Column(sums, "ServiceTypeName"));
                 Assert.Equal(new object[] { 1.0, 3.0 }, Column(sums, "Qty"));

@@ -192,6 +192,9 @@ namespace ZensaVik.Tests
                     }
                     Assert.Contains(Store.Get<MessageDataSet>().Message.Select(), m => item.ReceivingItemID.Equals(m["SourceID"]) && m["Content"].Equals("顾客" + code + "，您的物品" + code + "已到总店。"));
                 }
+                // 店铺接收物品明细 shows where each item is now.
+                var at = (DataTable)Field<BindingSource>(Click<ZensaVik.UI.Report.GoodsAtBranchForm>(main, "_ReceivingItemDetail2BarButtonItem"), "_GoodsBindingSource").DataSource;
+                Assert.All(codes, code => Assert.Equal("门店接收", at.Select().Single(r => code.Equals(r["BarCode"]))["StatusTypeName"]));
                 var records = Click<StatusOrderListForm>(main, "_StatusOrderBarButtonItem");
                 var rows = Field<BindingSource>(records, "_ListBindingSource").List.Cast<DataRowView>().OrderBy(r => r["StatusOrderNumber"]).ToList();
                 Assert.Equal(new[] { "门店送出", "工厂接收", "工厂送出", "门店接收" }, rows.Skip(rows.Count - 4).Select(r => r["StatusTypeName"]));
