@@ -49,7 +49,8 @@ namespace DevExpress.XtraEditors
         }
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            // Hosted in the drop-down the calendar draws with the drop-down's (menu) font; given it, it also takes its size.
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = System.Drawing.SystemFonts.MenuFont };
             if (EditValue is DateTime) cal.SetDate((DateTime)EditValue);
             cal.DateSelected += (s, e) => AcceptPopup(e.Start.Date);
             cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) AcceptPopup(cal.SelectionStart.Date); else if (e.KeyCode == Keys.Escape) ClosePopup(); };
