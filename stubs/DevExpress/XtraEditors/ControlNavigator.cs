@@ -9,8 +9,9 @@ namespace DevExpress.XtraEditors
 
     public class NavigatorButton
     {
+        // The buttons keep the default font: the navigator's appearance font (up to 15pt in the designers) does not fit them.
         internal readonly Button Control;
-        internal NavigatorButton(NavigatorButtonType type, string text) { ButtonType = type; Control = new Button { Text = text, Width = 26, Height = 22, Margin = new Padding(1), TabStop = false }; }
+        internal NavigatorButton(NavigatorButtonType type, string text) { ButtonType = type; Control = new Button { Text = text, Width = 26, Height = 22, Margin = new Padding(1), TabStop = false, Font = SystemFonts.DefaultFont }; }
         public NavigatorButtonType ButtonType { get; }
         public object Tag { get; set; }
         public bool Enabled { get { return Control.Enabled; } set { Control.Enabled = value; } }
