@@ -1,6 +1,7 @@
 // Stand-in for the shop's server: members, their recharges and member cards (area "Customers, member cards and
 // recharge"). A member's balance is what its recharges (IsFlag -1 for a returned card) add up to less what member-card
-// payments of its orders took, plus what refunds of its orders put back on the card; its points are what its Point rows earned less level-ups; levels rise by LevelUpPoints.
+// payments of its orders took, plus what refunds of its orders put back on the card; its points are what its Point rows
+// earned less level-ups; levels rise by LevelUpPoints.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -100,8 +100,8 @@ namespace ZensaVik.Tests
             }
         }
 
-        // Runs the action; then the texts of the message boxes it showed (closed by a timer meanwhile, as is another dialog, by its title) and of the windows
-        // it left open (a preview or designer: its text box), which are closed.
+        // Runs the action; then the texts of the message boxes it showed (closed by a timer meanwhile, as is another dialog,
+        // by its title) and of the windows it left open (a preview or designer: its text box), which are closed.
         static List<string> Run(Action action)
         {
             var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());

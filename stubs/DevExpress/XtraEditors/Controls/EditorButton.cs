@@ -14,13 +14,19 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    // A list of an editor's parts that tells the editor when it changes, so the editor shows the parts it now holds.
+    public class ChangingCollection<T> : Collection<T>
     {
         internal event EventHandler Changed;
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void SetItem(int index, T item) { base.SetItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class EditorButtonCollection : ChangingCollection<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
 
     public class ButtonPressedEventArgs : EventArgs
