@@ -138,7 +138,9 @@ namespace ZensaVikServer
             r["Cash"] = pay("Amount_Cash") + recharge(1, true, "Amount") - reimburse("Cash") - recharge(-1, true, "Amount");
             r["Credit"] = pay("Amount_Credit") + recharge(1, false, "Amount") - Num(r["CreditTransferReimburse"]) - recharge(-1, false, "Amount");
             r["SubAmount"] = r["JournalAmount"] = Num(r["Cash"]) + Num(r["Credit"]);
-            r["MemberBalanceAmount"] = recharge(1, null, "Value") - pay("Amount_MemberCard");
+            // As a member's balance (PaymentService.GetBalance): recharged less returned cards and member-card payments,
+            // plus what refunds put back on the card.
+            r["MemberBalanceAmount"] = recharge(1, null, "Value") - recharge(-1, null, "Value") - pay("Amount_MemberCard") + reimburse("MemberCard");
             r["NewMemberCount"] = members.Count;
             r["ValidMemberCount"] = members.Count(c => c["CardNumber"] + "" != "");
             return r;

@@ -58,22 +58,6 @@ namespace ZensaVik.Tests
             SysConfigService.UpdateConfigValue("MessageNumber", "");
         }
 
-        static IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
-        // Types the value into the editor bound to the column, as a user leaving the field would.
-        static void Enter(Control form, string column, object value)
-        {
-            BaseEdit e = All(form).OfType<BaseEdit>().First(c => c.DataBindings.Count > 0 && c.DataBindings[0].BindingMemberInfo.BindingField == column);
-            // Only a field the user can click is typed in: the form's topmost control where it sits holds it.
-            Control top = form.GetChildAtPoint(form.PointToClient(e.PointToScreen(new System.Drawing.Point(2, 2))), GetChildAtPointSkip.Invisible);
-            Assert.True(top == e || top != null && top.Contains(e), column + " is covered by " + top);
-            e.EditValue = value;
-            e.DataBindings[0].WriteValue();
-        }
-
         // Runs the action, answering each message box it shows with its default button; returns their captions.
         static List<string> Answering(Action action)
         {

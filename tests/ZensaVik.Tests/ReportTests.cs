@@ -64,6 +64,7 @@ namespace ZensaVik.Tests
             for (int i = 0; i < 4; i++)
                 Add(r.ReceivingItem, "ReceivingItemID", Guid.NewGuid(), "ReceivingOrderID", ids[itemOrder[i]], "BarCode", "B16" + i, "ServiceTypeChildName", services[i], "Qty", 1m, "LineTotal", lines[i]);
             Set(r.ReceivingItem[1], "GoodsID", goods, "BrandID", brand);
+            Set(r.ReceivingOrder[1], "IsReimburse", true, "ReimburseType", "MemberCard", "ReimburseAmount", 30m, "ReimburseDate", new DateTime(2020, 3, 10, 11, 0, 0));
             Add(r.ReceivingService, "ReceivingServiceID", Guid.NewGuid(), "ReceivingItemID", r.ReceivingItem[1].ReceivingItemID, "EmployeeID", employee, "UnitPrice", 60m, "DeductAmount", 6m);
             Store.Update(r);
             Add(p.Payment, "PaymentID", Guid.NewGuid(), "OrderID", ids[0], "OrderType", "ReceivingOrder", "Amount", 100m, "Amount_Cash", 100m, "IsFlag", true, "CreatedDate", new DateTime(2020, 3, 5));
@@ -167,6 +168,8 @@ namespace ZensaVik.Tests
                 Assert.Equal(new object[] { 100.0, 620.0 }, Column(days, "SubTotal"));
                 var branch = Search(main, "_SalesSummaryBarButtonItem", out form).Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "报表店", 150m, 500m, 50m, 30m, 2, 80m }, new[] { "BranchName", "Amount", "RechargeAmount", "PresentedAmount", "Amount_MemberCard", "NewMemberCount", "DebtAmount" }.Select(c => branch[c]));
+                // The 550 recharged, less the 30 paid by member card, plus the 30 refunded onto the card.
+                Assert.Equal(550m, branch["MemberBalanceAmount"]);
                 var orders = Search(main, "_SalesRecordDetailBarButtonItem", out form);
                 Assert.Equal(new object[] { "R16-0", "R16-1", "R16-2" }, Column(orders, "ReceivingOrderNumber"));
                 Assert.Equal(new object[] { 100.0, 50.0, 0.0 }, Column(orders, "PaidAmount"));

@@ -149,6 +149,19 @@ namespace ZensaVik.Tests
             using (var client = new ReceivingOrderServiceClient()) client.UpdateStatus(t);
         }
 
+        // A payment in cash of the order, as the pay dialog stores it.
+        static void Pay(Guid order, decimal amount)
+        {
+            var paid = new PaymentDataSet();
+            var payment = paid.Payment.NewPaymentRow();
+            payment.PaymentID = Guid.NewGuid();
+            payment.OrderID = order;
+            payment.IsFlag = true;
+            payment.Amount = payment.Amount_Cash = amount;
+            paid.Payment.AddPaymentRow(payment);
+            using (var client = new PaymentServiceClient()) client.Update(paid);
+        }
+
         [Fact]
         public void Two_received_items_go_through_the_four_transfer_steps_and_are_found_in_the_transfer_records()
         {
@@ -209,14 +222,7 @@ namespace ZensaVik.Tests
             string code = Code();
             var order = Receive(code, 80);
             foreach (string step in Steps.Skip(1)) Move(code, step);
-            var paid = new PaymentDataSet();
-            var payment = paid.Payment.NewPaymentRow();
-            payment.PaymentID = Guid.NewGuid();
-            payment.OrderID = order.ReceivingOrder[0].ReceivingOrderID;
-            payment.IsFlag = true;
-            payment.Amount = payment.Amount_Cash = 30;
-            paid.Payment.AddPaymentRow(payment);
-            using (var client = new PaymentServiceClient()) client.Update(paid);
+            Pay(order.ReceivingOrder[0].ReceivingOrderID, 30);
             MainForm main = Start();
             try
             {
@@ -269,6 +275,29 @@ namespace ZensaVik.Tests
                 Assert.Equal(0m, ds.DeliverOrder[0].UnPaidAmount);
                 Assert.Equal(new[] { "保存成功" }, Boxes(() => Field<BarButtonItem>(form, "_Save_BarButtonItem").PerformClick()));
                 Assert.Single(Store.Get<DeliverOrderDataSet>().DeliverItem.Select(), d => code.Equals(d["BarCode"]));
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void After_a_refused_save_the_pickup_screen_shows_the_next_order_typed_by_its_number()
+        {
+            string first = Code(), second = Code();
+            Receive(first, 45);
+            Guid order = Receive(second, 30).ReceivingOrder[0].ReceivingOrderID;
+            foreach (string step in Steps.Skip(1)) Move(second, step);
+            Pay(order, 30);
+            MainForm main = Start();
+            try
+            {
+                var form = Click<DeliverOrderDocForm>(main, "_NewDeliverOrder_BarButtonItem");
+                Func<string, string> shown = column => All(form).OfType<TextEdit>().Single(e => e.DataBindings.Count > 0 && e.DataBindings[0].BindingMemberInfo.BindingField == column).Text;
+                Enter(form, "ReceivingOrderNumber", "R" + first);
+                Assert.Equal("顾客" + first, shown("CustomerName"));
+                Assert.Equal(new[] { "要求输入需要取走的物品。" }, Boxes(() => Field<BarButtonItem>(form, "_Save_BarButtonItem").PerformClick()));
+                Enter(form, "ReceivingOrderNumber", "R" + second);
+                Assert.Equal(new[] { "顾客" + second, "30", "0" }, new[] { "CustomerName", "PaidAmount", "UnPaidAmount" }.Select(shown));
+                Assert.Equal(second, ((DeliverOrderDataSet.DeliverItemRow)Assert.Single(Field<DeliverOrderMode>(form, "_DeliverOrderMode").DeliverOrderDS.DeliverItem.Rows)).BarCode);
             }
             finally { Close(main); }
         }

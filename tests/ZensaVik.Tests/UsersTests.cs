@@ -62,11 +62,6 @@ namespace ZensaVik.Tests
             foreach (Binding b in edit.DataBindings) b.WriteValue();
         }
 
-        static IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
         static T Shown<T>(T form) where T : Form
         {
             form.Show();

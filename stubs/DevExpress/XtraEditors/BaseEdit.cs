@@ -1,5 +1,7 @@
 // Stands in for the DevExpress control library: the editor base with a bindable EditValue.
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
@@ -10,7 +12,11 @@ namespace DevExpress.XtraEditors
     public class BaseEdit : Control
     {
         RepositoryItem props; object value;
-        public BaseEdit() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); SetProperties(CreateProperties()); Size = new Size(100, 20); }
+        public BaseEdit()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true); SetProperties(CreateProperties()); Size = new Size(100, 20);
+            DataBindings.CollectionChanged += delegate { WatchBoundRows(); };
+        }
         protected virtual RepositoryItem CreateProperties() { return new RepositoryItem(); }
         internal void SetProperties(RepositoryItem p)
         {
@@ -18,7 +24,32 @@ namespace DevExpress.XtraEditors
             props = p; p.PropertiesChanged += PropsChanged; p.Appearance.Changed += PropsChanged;
             PropsChanged(p, EventArgs.Empty);
         }
-        protected override void Dispose(bool disposing) { props.PropertiesChanged -= PropsChanged; props.Appearance.Changed -= PropsChanged; base.Dispose(disposing); }
+        protected override void Dispose(bool disposing)
+        {
+            props.PropertiesChanged -= PropsChanged; props.Appearance.Changed -= PropsChanged;
+            foreach (var m in watched) m.ListChanged -= BoundRowChanged;
+            base.Dispose(disposing);
+        }
+        // Mono's CurrencyManager stops passing a change of its current row on to the bindings once that row's edit has
+        // been ended (BindingSource.EndEdit, as a screen's ValidateData does), so the editor reads its bound value back
+        // itself when the row changes, as the bindings do under .NET.
+        readonly List<CurrencyManager> watched = new List<CurrencyManager>();
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); WatchBoundRows(); }
+        void WatchBoundRows()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                var m = b.BindingManagerBase as CurrencyManager;
+                if (m == null || watched.Contains(m)) continue;
+                watched.Add(m); m.ListChanged += BoundRowChanged;
+            }
+        }
+        void BoundRowChanged(object sender, ListChangedEventArgs e)
+        {
+            var m = (CurrencyManager)sender;
+            if (e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != m.Position) return;
+            foreach (Binding b in DataBindings) if (b.BindingManagerBase == m) b.ReadValue();
+        }
         void PropsChanged(object sender, EventArgs e) { props.Appearance.ApplyTo(this); RefreshDisplay(); }
         public RepositoryItem Properties { get { return props; } }
         public IStyleController StyleController { get; set; }
