@@ -41,10 +41,16 @@ namespace ZensaVik.Tests
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
+        // The editor bound to the column.
+        internal static BaseEdit Bound(Control form, string column)
+        {
+            return All(form).OfType<BaseEdit>().First(c => c.DataBindings.Count > 0 && c.DataBindings[0].BindingMemberInfo.BindingField == column);
+        }
+
         // Types the value into the editor bound to the column, as a user leaving the field would.
         internal static void Enter(Control form, string column, object value)
         {
-            BaseEdit e = All(form).OfType<BaseEdit>().First(c => c.DataBindings.Count > 0 && c.DataBindings[0].BindingMemberInfo.BindingField == column);
+            BaseEdit e = Bound(form, column);
             // Only a field the user can click is typed in: the form's topmost control where it sits holds it.
             Control top = form.GetChildAtPoint(form.PointToClient(e.PointToScreen(new System.Drawing.Point(2, 2))), GetChildAtPointSkip.Invisible);
             Assert.True(top == e || top != null && top.Contains(e), column + " is covered by " + top);

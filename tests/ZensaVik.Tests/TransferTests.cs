@@ -291,12 +291,11 @@ namespace ZensaVik.Tests
             try
             {
                 var form = Click<DeliverOrderDocForm>(main, "_NewDeliverOrder_BarButtonItem");
-                Func<string, string> shown = column => All(form).OfType<TextEdit>().Single(e => e.DataBindings.Count > 0 && e.DataBindings[0].BindingMemberInfo.BindingField == column).Text;
                 Enter(form, "ReceivingOrderNumber", "R" + first);
-                Assert.Equal("顾客" + first, shown("CustomerName"));
+                Assert.Equal("顾客" + first, Bound(form, "CustomerName").Text);
                 Assert.Equal(new[] { "要求输入需要取走的物品。" }, Boxes(() => Field<BarButtonItem>(form, "_Save_BarButtonItem").PerformClick()));
                 Enter(form, "ReceivingOrderNumber", "R" + second);
-                Assert.Equal(new[] { "顾客" + second, "30", "0" }, new[] { "CustomerName", "PaidAmount", "UnPaidAmount" }.Select(shown));
+                Assert.Equal(new[] { "顾客" + second, "30", "0" }, new[] { "CustomerName", "PaidAmount", "UnPaidAmount" }.Select(c => Bound(form, c).Text));
                 Assert.Equal(second, ((DeliverOrderDataSet.DeliverItemRow)Assert.Single(Field<DeliverOrderMode>(form, "_DeliverOrderMode").DeliverOrderDS.DeliverItem.Rows)).BarCode);
             }
             finally { Close(main); }
