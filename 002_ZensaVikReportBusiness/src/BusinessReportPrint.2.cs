@@ -209,12 +209,12 @@ namespace ZensaVik.Report.Business
                 DataRow dr = ReturnedRate.Rows[0];
                 decimal returnCustomerCount = Convert.ToDecimal(dr["ReturnCustomerCount"]);
                 decimal customerCount = Convert.ToDecimal(dr["CustomerCount"]);
-                // Both ratios divide by the summary's totals, so CustomerCount and SubTotal must
-                // be non-zero; decimal division by zero throws DivideByZeroException.
-                decimal returnedRate = returnCustomerCount / customerCount;
+                // Both ratios divide by the summary's totals; a zero CustomerCount or SubTotal
+                // shows its ratio as zero.
+                decimal returnedRate = customerCount == 0 ? 0 : returnCustomerCount / customerCount;
                 decimal returnedSubTotal = Convert.ToDecimal(dr["ReturnCustomerSubTotal"]);
                 decimal subTotal = Convert.ToDecimal(dr["SubTotal"]);
-                decimal salesRate = returnedSubTotal / subTotal;
+                decimal salesRate = subTotal == 0 ? 0 : returnedSubTotal / subTotal;
                 report._ReturnedCustomerCountCell.Text = returnCustomerCount.ToString("g0");
                 report._CustomerCountCell.Text = customerCount.ToString("g0");
                 report._ReturnedCustomerRateCell.Text = returnedRate.ToString("P2");
@@ -617,9 +617,9 @@ namespace ZensaVik.Report.Business
             // the one chosen item.
             ReceivingProcedureOrderDataSet ds = new ReceivingProcedureOrderDataSet();
             ReceivingProcedureOrderXtraReport report = new ReceivingProcedureOrderXtraReport();
-            // The layout path used here is named after the data set class, not the report class,
-            // so it is a different file from the one the designer method opens.
-            string reportFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\ReceivingProcedureOrderDataSet.repx");
+            // The layout path used here is named after the report class, so it is the same file
+            // the designer method opens.
+            string reportFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\ReceivingProcedureOrderXtraReport.repx");
             //判断模板是否存在，先load模板
             if (File.Exists(reportFile))
             {
