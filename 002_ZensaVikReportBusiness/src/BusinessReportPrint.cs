@@ -212,16 +212,15 @@ namespace ZensaVik.Report.Business
                 DataRow drow = ReturnedRate.Rows[0];
                 decimal count1 = Convert.ToDecimal(drow["ReturnCustomerCount"]);
                 decimal count2 = Convert.ToDecimal(drow["CustomerCount"]);
-                // Decimal division throws DivideByZeroException when CustomerCount is zero, so the
-                // summary row must carry a non-zero count. For example, 30 returning customers out
+                // A CustomerCount of zero gives a rate of 0. For example, 30 returning customers out
                 // of 120 give 0.25, which P2 shows as 25.00%.
-                decimal rate1 = count1 / count2;
+                decimal rate1 = count2 == 0 ? 0 : count1 / count2;
 
                 decimal count5 = Convert.ToDecimal(drow["ReturnCustomerSubTotal"]);
                 decimal count6 = Convert.ToDecimal(drow["SubTotal"]);
-                // The same rule applies to SubTotal, which must be non-zero. For example, 4,500
+                // The same rule applies to SubTotal, where zero gives a rate of 0. For example, 4,500
                 // out of 18,000 gives 0.25, shown as 25.00%.
-                decimal rate2 = count5 / count6;
+                decimal rate2 = count6 == 0 ? 0 : count5 / count6;
 
                 
                 report._ReturnedCustomerCountCell.Text = count1.ToString("g0");
@@ -482,10 +481,9 @@ namespace ZensaVik.Report.Business
                 if (row["Qty"] != DBNull.Value)
                 {
                     QtyTotal += Convert.ToInt32(row["Qty"]);
-                    // Convert.ToInt32 rounds LineTotal to a whole number before it is added, with
-                    // ties going to the even neighbour. So 12.5 adds 12 and 13.5 adds 14. The sum
+                    // LineTotal is added as a decimal, so its fractional amount is kept. The sum
                     // is then printed with C2.
-                    SumTotal += Convert.ToInt32(row["LineTotal"]);
+                    SumTotal += Convert.ToDecimal(row["LineTotal"]);
                 }
 
                 row.EndEdit();
