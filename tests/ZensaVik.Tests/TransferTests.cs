@@ -217,6 +217,30 @@ namespace ZensaVik.Tests
         }
 
         [Fact]
+        public void An_item_handed_over_is_not_handed_over_again_by_the_next_save_of_the_same_screen()
+        {
+            string[] codes = { Code(), Code() };
+            foreach (string code in codes) Receive(code, 0);
+            MainForm main = Start();
+            try
+            {
+                var form = Click<BusinessDocForm>(main, "_BranchSentOutBarButtonItem");
+                foreach (string code in codes)
+                {
+                    Scan(form, code);
+                    Assert.Equal(code, Assert.Single(Field<BindingSource>(form, "_BusinessBindingSource").List.Cast<DataRowView>())["BarCode"]);
+                    Field<BaseEdit>(form, "_FromUserLookUpEdit").EditValue = Field<BaseEdit>(form, "_ToUserLookUpEdit").EditValue = Context.UserID;
+                    Assert.Equal(new[] { "保存成功", "是否打印交接单？" }, Boxes(() => Field<BarButtonItem>(form, "_Save_BarButtonItem").PerformClick()));
+                }
+                Boxes(() => form.Close());
+                var items = codes.Select(code => Item(code).ReceivingItemID).ToList();
+                lock (Store.Sync)
+                    Assert.All(items, id => Assert.Single(Store.Get<StatusOrderDataSet>().StatusOrderDetail.Select(), d => id.Equals(d["ReceivingItemID"])));
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
         public void An_item_back_at_the_branch_is_picked_up_with_payment_and_a_receipt_and_is_found_in_the_pickup_list()
         {
             string code = Code();

@@ -753,16 +753,20 @@ namespace ZensaVik.UI.Business
                     using (ReceivingOrderServiceClient proxy = new ReceivingOrderServiceClient())
                     {
                         // Item statuses are saved first and the status order second, in separate
-                        // service calls. "Saved" is shown before the status order call has run.
+                        // service calls. "Saved" is shown only after the status order call has run.
                         proxy.UpdateStatus(receivingItemStatusTable);
-
-                        XtraMessageBox.Show("保存成功", this.Text);
                     }
                     string message;
                     using (StatusOrderServiceClient statusOrderProxy = new StatusOrderServiceClient())
                     {
                         StatusOrderDataSet = statusOrderProxy.Update(out message, StatusOrderDataSet);
                     }
+                    if (!string.IsNullOrEmpty(message))
+                    {
+                        XtraMessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return false;
+                    }
+                    XtraMessageBox.Show("保存成功", this.Text);
 
                     DialogResult result = XtraMessageBox.Show("是否打印交接单？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
                     if (result == DialogResult.Yes)
@@ -771,10 +775,14 @@ namespace ZensaVik.UI.Business
                         reportPrint.PrintStatusOrderReport(StatusOrderDataSet);
                     }
 
-                    // Both grids are unbound after a save. BusinessTable still holds the rows, so
-                    // the next pick rebuilds both views from it.
+                    // Both grids are unbound after a save. The saved rows are removed from
+                    // BusinessTable, so the next pick rebuilds both views from the rest.
                     _BusinessBindingSource.DataSource = null;
                     _NeedToHandleBindingSource.DataSource = null;
+                    foreach (DataRow savedRow in BusinessTable.Select("Selected = true"))
+                    {
+                        BusinessTable.Rows.Remove(savedRow);
+                    }
                     //发短信
 
                     MessageDataSet.MessageDataTable MessageTable = new MessageDataSet.MessageDataTable();
@@ -819,6 +827,11 @@ namespace ZensaVik.UI.Business
                 {
                     Cursor.Current = Cursors.Default;
                 }
+            }
+            else
+            {
+                Cursor.Current = Cursors.Default;
+                return false;
             }
             return true;
         }
@@ -944,7 +957,7 @@ namespace ZensaVik.UI.Business
         {
             if (e.KeyCode == Keys.Enter)
             {
-                string barCode = _BarCodeTextEdit.EditValue.ToString();
+                string barCode = _BarCodeTextEdit.EditValue + "";
                 // Single quotes are doubled so that a bar code containing an apostrophe still
                 // forms a valid filter expression.
                 DataRow[] Rows = BusinessTable.Select("BarCode='" + barCode.Replace("'", "''") + "'");
