@@ -138,12 +138,12 @@ namespace ZensaVik.UI.Business
             }
 
             ReceivingOrderDataSet.ReceivingOrderDataTable dt = ds.ReceivingOrder;
-            ReceivingOrderDataSet.ReceivingOrderRow dr = dt[0];
 
-            // The check comes after dt[0] has already been read, so an order without a header row
-            // throws before reaching it.
+            // The header row is read only after the check, so an order without a header row
+            // imports nothing.
             if (dt.Rows.Count > 0)
             {
+                ReceivingOrderDataSet.ReceivingOrderRow dr = dt[0];
                 this.DeliverOrderDS.DeliverItem.Clear();
 
                 this.HeaderRow.ReceivingOrderID = dr.ReceivingOrderID;
@@ -363,11 +363,17 @@ namespace ZensaVik.UI.Business
 
                     string maxStatus = "";
 
-                    // Unlike the import by order, this path always asks the server for the status,
-                    // even for franchisees.
-                    using (StatusTypeServiceClient client = new StatusTypeServiceClient())
+                    // As in the import by order, franchisees filter by a fixed status value.
+                    if (Context.IsFranchisee)
                     {
-                        maxStatus = client.GetPreviousMaxVisibleStatusType("Signed");
+                        maxStatus = "Jicun";
+                    }
+                    else
+                    {
+                        using (StatusTypeServiceClient client = new StatusTypeServiceClient())
+                        {
+                            maxStatus = client.GetPreviousMaxVisibleStatusType("Signed");
+                        }
                     }
 
                     foreach (DataRow sourceItemRow in ds.ReceivingItem.Select("Status = '" + maxStatus + "'"))
