@@ -86,6 +86,8 @@ namespace ZensaVik.UI.Business
         public void Update()
         {
             HeaderRow.ModifiedUserID = Context.UserID;
+            HeaderRow.ModifiedUserName = Context.UserName;
+            HeaderRow.ModifiedDate = DateTime.Now;
             // EndEdit commits any pending edit on the header row. Without it, a value still being
             // edited in a bound control would not be sent.
             HeaderRow.EndEdit();

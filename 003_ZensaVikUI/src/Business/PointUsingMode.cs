@@ -94,6 +94,8 @@ namespace ZensaVik.UI.Business
             // EndEdit commits pending edits, so the table sent to the service carries the current
             // values.
             HeaderRow.ModifiedUserID = Context.UserID;
+            HeaderRow.ModifiedUserName = Context.UserName;
+            HeaderRow.ModifiedDate = DateTime.Now;
             HeaderRow.EndEdit();
             PointUsingDataSet.PointUsingDataTable tempDT;
             using (PointUsingServiceClient client = new PointUsingServiceClient())

@@ -163,6 +163,8 @@ namespace ZensaVik.UI.Business
             UnRegisterEventHandler();
 
             HeaderRow.ModifiedUserID = Context.UserID;
+            HeaderRow.ModifiedUserName = Context.UserName;
+            HeaderRow.ModifiedDate = DateTime.Now;
             string message = "";
 
             // The number reserved when the order was created is fetched again only for unsaved

@@ -101,9 +101,9 @@ namespace ZensaVik.UI.Info
         /// </summary>
         public string Update()
         {
-            // Only the modifying user is stamped here; ModifiedDate keeps the value already on the
-            // row.
             HeaderRow.ModifiedUserID = Context.UserID;
+            HeaderRow.ModifiedUserName = Context.UserName;
+            HeaderRow.ModifiedDate = DateTime.Now;
             // Only rows not yet saved are renumbered, and the number is taken at save time. A
             // saved record keeps its number on every later save.
             if (HeaderRow.RowState == DataRowState.Added)
