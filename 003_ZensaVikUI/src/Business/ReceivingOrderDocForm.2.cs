@@ -342,8 +342,8 @@ namespace ZensaVik.UI.Business
 
             // Every change first locks all three fields and clears them, then unlocks only the
             // field for the chosen type. A value from an earlier type is therefore never kept. A
-            // null EditValue throws at ToString.
-            switch (this._DeliveryTypeLookUpEdit.EditValue.ToString())
+            // null EditValue matches no case and leaves all three fields locked.
+            switch (Convert.ToString(this._DeliveryTypeLookUpEdit.EditValue))
             {
                 case "TakeMyself":
                     this._DeliverBranchIDLookUpEdit.Properties.ReadOnly = false;
