@@ -106,10 +106,14 @@ namespace ZensaVik.UI.Business
             }
             else
             {
-            // Current must be a DataRowView of a ReceivingItem row, so a grid row has to be
-            // focused before this runs.
-            ReceivingOrderDataSet.ReceivingItemRow ReceivingItemRow = (_ReceivingItemBindingSource.Current as DataRowView).Row as ReceivingOrderDataSet.ReceivingItemRow;
-            
+            // The focused item is printed; with no item row nothing is printed.
+            DataRowView _CurrentItemView = _ReceivingItemBindingSource.Current as DataRowView;
+            ReceivingOrderDataSet.ReceivingItemRow ReceivingItemRow = (_CurrentItemView == null ? null : _CurrentItemView.Row as ReceivingOrderDataSet.ReceivingItemRow);
+            if (ReceivingItemRow == null)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
                 Guid _ReceivingItemID = ReceivingItemRow.ReceivingItemID;
                 ReceivingOrderDataSet.ReceivingPictureDataTable dtPic = null;
@@ -274,12 +278,12 @@ namespace ZensaVik.UI.Business
                 string _ServiceTypeChildName = "";
 
 
-                // The item's services are fully replaced by the new selection. Rows.Remove
-                // detaches the old rows from the table instead of marking them deleted.
+                // The item's services are fully replaced by the new selection. The old rows are
+                // marked deleted so the removal is saved.
                 DataRow[] drs = _ReceivingOrderMode.ReceivingOrderDS.ReceivingService.Select("ReceivingItemID='" + _CurrentReceivingItemRow.ReceivingItemID + "'");
                 for (int i = 0; i < drs.Length; i++)
                 {
-                    _ReceivingOrderMode.ReceivingOrderDS.ReceivingService.Rows.Remove(drs[i]);
+                    drs[i].Delete();
                 }
 
                 foreach (DataRow r in f.ServiceTable.Rows)
