@@ -261,6 +261,12 @@ namespace ZensaVik.UI.Business
 
             watcher.Changed += new System.IO.FileSystemEventHandler(watcher_Changed);
             watcher.EnableRaisingEvents = true;
+            this.FormClosed += delegate
+            {
+                watcher.EnableRaisingEvents = false;
+                watcher.Changed -= new System.IO.FileSystemEventHandler(watcher_Changed);
+                watcher.Dispose();
+            };
         }
 
         /// <summary>
