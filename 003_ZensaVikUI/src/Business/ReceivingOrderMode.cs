@@ -202,7 +202,7 @@ namespace ZensaVik.UI.Business
                 {
                     // In manual mode the first item with no barcode, or with one the server
                     // already knows, stops the save. The message is returned before EndEdit and
-                    // before any data is sent. Event handlers stay unregistered on this path.
+                    // before any data is sent. Event handlers are registered again before returning.
                     foreach (ReceivingOrderDataSet.ReceivingItemRow row in ReceivingOrderDS.ReceivingItem)
                     {
                         ReceivingOrderServiceClient client = new ReceivingOrderServiceClient();
@@ -211,12 +211,14 @@ namespace ZensaVik.UI.Business
                             if (row.IsBarCodeNull())
                             {
                                 message = "物品条码不能为空！";
+                                RegisterEventHandler();
                                 return message;
                             }
                             bool existBarCode = client.ExistBarCode(row.BarCode);
                             if (existBarCode)
                             {
                                 message = "物品条码" + row.BarCode + "已经使用，不能重复填写。";
+                                RegisterEventHandler();
                                 return message;
                             }
                         }
