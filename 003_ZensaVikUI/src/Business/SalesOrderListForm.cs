@@ -239,7 +239,7 @@ namespace ZensaVik.UI.Business
         {
             // DayOfWeek counts Sunday as 0, so the week starts on Sunday. On a Wednesday (3) this
             // goes back three days.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(-((int)DateTime.Now.DayOfWeek));
+            _FromDateEdit.EditValue = DateTime.Now.Date.AddDays(-((int)DateTime.Now.DayOfWeek));
             _ToDateEdit.EditValue = DateTime.Now;
             Search();
         }
