@@ -363,8 +363,15 @@ namespace ZensaVik.Tests
             }
             var form = new SalesPayForm(id, member);
             string[] refusals = new string[2];
+            object[] shares = null;
             form.Shown += delegate
             {
+                // The card's 100 does not cover the 200 left, so the dialog opens with the rest in cash; cash handed
+                // over is charged only up to what the card leaves, the rest is change.
+                Func<object[]> amounts = () => new[] { "_ChargeMemberCardTextEdit", "_CrashTextEdit", "_ChargeCashTextEdit", "_ChangeTextEdit" }.Select(e => Field<TextEdit>(form, e).EditValue).ToArray();
+                shares = amounts();
+                Field<TextEdit>(form, "_CrashTextEdit").EditValue = 150m;
+                shares = shares.Concat(amounts()).ToArray();
                 Field<RadioGroup>(form, "_PaymentTypeRadioGroup").EditValue = "CreditCard";
                 Field<TextEdit>(form, "_ChargeCreditTextEdit").EditValue = 250m;
                 refusals[0] = Modal(() => Field<SimpleButton>(form, "_OkSimpleButton").PerformClick());
@@ -374,6 +381,7 @@ namespace ZensaVik.Tests
                 form.Close();
             };
             form.ShowDialog();
+            Assert.Equal(new object[] { 100m, 100m, 100m, 0m, 100m, 150m, 100m, 50m }, shares);
             Assert.Equal(new[] { "输入付费金额不能大于未付金额.", "会员卡余额不足." }, refusals);
         }
     }

@@ -71,6 +71,7 @@ namespace ZensaVik.UI.Business
             {
                 _PaymentTypeRadioGroup.EditValue = "Union";
                 _ChargeMemberCardTextEdit.EditValue = balanceAmount;
+                _CrashTextEdit.EditValue = unPaidAmount - balanceAmount;
                 _ChargeCashTextEdit.EditValue = unPaidAmount - balanceAmount;
             }
             else
@@ -352,6 +353,11 @@ namespace ZensaVik.UI.Business
             this.Close();
         }
 
+        private static decimal AmountOf(TextEdit textEdit)
+        {
+            return Convert.ToDecimal((textEdit.EditValue + "" == "") ? 0 : textEdit.EditValue);
+        }
+
         public string GetSelectedPayType()
         {
             // Load always sets a payment type, so EditValue is not null once the form is shown.
@@ -428,8 +434,8 @@ namespace ZensaVik.UI.Business
 
         /// <summary>
         /// This works like CalcCharge, but here the cash charged follows the cash received. It
-        /// equals the cash received when that is below the unpaid amount, and it equals the unpaid
-        /// amount otherwise.
+        /// equals the cash received when that is below the part of the unpaid amount not covered by
+        /// the other methods, and it equals that part otherwise.
         /// </summary>
         private void _CrashTextEdit_EditValueChanged(object sender, EventArgs e)
         {
@@ -458,7 +464,8 @@ namespace ZensaVik.UI.Business
                 }
                 // For example, with 150 unpaid, receiving 100 charges 100, and receiving 200
                 // charges 150 with 50 in change.
-                if (shiShouCrashAmount < unPaidAmount)
+                decimal cashDue = Math.Max(0m, unPaidAmount - AmountOf(_ChargeMemberCardTextEdit) - AmountOf(_ChargeCreditTextEdit) - AmountOf(_ChargeCouponTextEdit) - AmountOf(_ChargePointTextEdit) - AmountOf(_MoLing_TextEdit));
+                if (shiShouCrashAmount < cashDue)
                 {
                     if (chargeCrashAmount < shiShouCrashAmount)
                     {
@@ -468,8 +475,8 @@ namespace ZensaVik.UI.Business
                 }
                 else
                 {
-                    chargeCrashAmount = unPaidAmount;
-                    _ChargeCashTextEdit.EditValue = unPaidAmount;
+                    chargeCrashAmount = cashDue;
+                    _ChargeCashTextEdit.EditValue = cashDue;
                 }
                 decimal chargeMemberCardAmount = Convert.ToDecimal((_ChargeMemberCardTextEdit.EditValue + "" == "") ? 0 : _ChargeMemberCardTextEdit.EditValue);//会员卡付款
                 if (chargeMemberCardAmount < 0)
