@@ -41,8 +41,11 @@ namespace ZensaVik.UI.Business
 
         protected override void Delete()
         {
-            StatusOrderMode.Delete((Guid)CurrentRow["StatusOrderID"]);
-            CurrentRow.Delete();
+            string message = StatusOrderMode.Delete((Guid)CurrentRow["StatusOrderID"]);
+            if (message == "")
+                CurrentRow.Delete();
+            else
+                XtraMessageBox.Show(message, this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
         }
     }
 }

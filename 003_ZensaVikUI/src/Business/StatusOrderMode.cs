@@ -57,11 +57,11 @@ namespace ZensaVik.UI.Business
         /// <summary>
         /// 删除
         /// </summary>
-        public static void Delete(Guid StatusOrderID)
+        public static string Delete(Guid StatusOrderID)
         {
             using (StatusOrderServiceClient service = new StatusOrderServiceClient())
             {
-                service.Delete(StatusOrderID);
+                return service.Delete(StatusOrderID);
             }
         }
     }

@@ -78,10 +78,15 @@ namespace ZensaVik.UI.Info
                     return;
                 }
             }
-            // The server delete runs first. If it throws, the grid row stays. On success
-            // drv.Delete removes the row from the bound table, so the grid updates without a new
-            // search.
-            CustomerMode.Delete(id);
+            // The server delete runs first. If it throws or returns a message, the grid row stays.
+            // On success drv.Delete removes the row from the bound table, so the grid updates
+            // without a new search.
+            string message = CustomerMode.Delete(id);
+            if (message != "")
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             drv.Delete();
         }
 

@@ -161,11 +161,11 @@ namespace ZensaVik.UI.Info
         /// 删除
         /// </summary>
         /// <param name="customerID"></param>
-        public static void Delete(Guid customerID)
+        public static string Delete(Guid customerID)
         {
             using (ZensaVik.UI.Info.CustomerWS.CustomerServiceClient p = new ZensaVik.UI.Info.CustomerWS.CustomerServiceClient())
             {
-                p.Delete(customerID);
+                return p.Delete(customerID);
             }
         }
 

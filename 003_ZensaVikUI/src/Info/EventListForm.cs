@@ -47,7 +47,9 @@ namespace ZensaVik.UI.Info
 
         protected override void Delete()
         {
-            EventMode.Delete((Guid)CurrentRow["EventID"]);
+            string message = EventMode.Delete((Guid)CurrentRow["EventID"]);
+            if (message != "")
+                XtraMessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             Search();
         }
 

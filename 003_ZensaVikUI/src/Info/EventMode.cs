@@ -74,11 +74,11 @@ namespace ZensaVik.UI.Info{
             }
         }
 
-        public static void Delete(Guid EventID)
+        public static string Delete(Guid EventID)
         {
             using (EventServiceClient service = new EventServiceClient())
             {
-                service.Delete(EventID);
+                return service.Delete(EventID);
             }
         }
 
