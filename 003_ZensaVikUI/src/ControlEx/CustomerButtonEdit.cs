@@ -28,8 +28,8 @@ namespace ZensaVik.UI.ControlEx
         }
 
         /// <summary>
-        /// Must be called before the buttons are clicked, because OnClickButton throws for any
-        /// button other than these two.
+        /// Must be called before the buttons are clicked, because OnClickButton handles only
+        /// these two buttons itself and passes any other button to the base editor.
         /// </summary>
         public void CreateButton()
         {
@@ -160,7 +160,7 @@ namespace ZensaVik.UI.ControlEx
             }
             else
             {
-                throw new Exception("没有匹配的if分支。");
+                base.OnClickButton(buttonInfo);
             }
 
             // Runs for both buttons: focus leaves and returns so the changed value leaves the

@@ -126,10 +126,9 @@ namespace ZensaVik.UI.ControlEx
                 }
             }
             else {
-                throw new Exception("没有匹配的if分支。");
+                base.OnClickButton(buttonInfo);
             }
-            // Runs after both buttons, so the value is committed whatever was chosen; the
-            // unmatched branch throws first and leaves the wait cursor on.
+            // Runs after every button, so the value is committed whatever was chosen.
             SendKeys.Send("{TAB}");
             SendKeys.Send("+{TAB}");
             Cursor.Current = Cursors.Default;

@@ -172,8 +172,8 @@ namespace ZensaVik.UI.ControlEx
             }
             else
             {
-                // Only the two buttons made in CreateButton are expected. Any other button throws.
-                throw new Exception("没有匹配的if分支。");
+                // Any button other than the two made in CreateButton goes to the base editor.
+                base.OnClickButton(buttonInfo);
             }
             // Queues Tab and then Shift+Tab, so focus leaves this editor and comes back. This runs
             // for both buttons, even when nothing was chosen or read.

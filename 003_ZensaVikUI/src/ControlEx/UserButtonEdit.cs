@@ -77,8 +77,8 @@ namespace ZensaVik.UI.ControlEx{
             }else if (buttonInfo.Button == _ReadCard_EditoButton){
                 DevExpress.XtraEditors.XtraMessageBox.Show("该功能还在调试当中。");
             }else{
-                // Only the two buttons added in CreateButton are expected here.
-                throw new Exception("没有匹配的if分支。");
+                // Any button other than the two added in CreateButton goes to the base editor.
+                base.OnClickButton(buttonInfo);
             }
         }
 
