@@ -111,9 +111,9 @@ namespace ZensaVik.UI.ControlEx
                         // Only a card with status "Normal" is accepted; any other status is
                         // reported as a lost card and leaves the value unchanged.
                         if (state == "Normal") {
-                            // Sets base.EditValue, so CustomerNumber is not refreshed for a card
-                            // read and the shown text stays the old number.
-                            base.EditValue = customerID;
+                            // Sets EditValue, which refreshes CustomerNumber and the shown text
+                            // for a card read.
+                            this.EditValue = customerID;
                         }
                         else {
                             XtraMessageBox.Show("此会员卡已挂失！", "提醒", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -140,7 +140,7 @@ namespace ZensaVik.UI.ControlEx
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.Control && e.KeyCode==Keys.Delete) {
-                base.EditValue = null;
+                this.EditValue = null;
                 e.Handled = true;//不弹出文本框中右键菜单    
             }
             base.OnKeyDown(e);
