@@ -90,6 +90,10 @@ namespace ZensaVik.UI.ControlEx
                 pictureEdit1.EditValue = _PictureMode.GetThumbnailData(primaryRows[0]["PicName"].ToString());
 
             }
+            else
+            {
+                pictureEdit1.EditValue = null;
+            }
 
         }
 
