@@ -8,10 +8,11 @@ namespace ZensaVik.UI.ControlEx
     {
         public override void DataBind()
         {
-            // Binding happens on a new, separate OrderTypeLookUpEdit instance, not on this item's
-            // Properties.
+            // Binding happens on a new, separate OrderTypeLookUpEdit instance, whose settings are
+            // then copied into this item.
             OrderTypeLookUpEdit edit = new OrderTypeLookUpEdit();
             edit.DataBind();
+            this.Assign(edit.Properties);
         }
     }
 }

@@ -10,9 +10,10 @@ namespace ZensaVik.UI.ControlEx
         /// </summary>
         public override void DataBind()
         {
-            // Binds a separate editor that is discarded when this method returns.
+            // Binds a separate editor and copies its settings into this item.
             OrderTypeLookUpEdit o = new OrderTypeLookUpEdit();
             o.DataBind();
+            this.Assign(o.Properties);
         }
     }
 }

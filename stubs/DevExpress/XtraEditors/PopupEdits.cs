@@ -111,6 +111,11 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public SearchMode SearchMode { get; set; }
         public int AutoSearchColumnIndex { get; set; }
+        public void Assign(RepositoryItemLookUpEdit item)
+        {
+            DataSource = item.DataSource; DisplayMember = item.DisplayMember; ValueMember = item.ValueMember;
+            Columns.Clear(); foreach (var c in item.Columns) Columns.Add(c);
+        }
         internal IList List { get { return source == null ? new object[0] : ListBindingHelper.GetList(source, null) as IList ?? new object[0]; } }
         internal object GetValue(object item, string member)
         {
