@@ -275,6 +275,9 @@ namespace ZensaVik.Tests
                 CustomerMode.StopCard("Stop", id);
                 using (var client = new CustomerServiceClient()) Assert.Equal(0, client.GetCustomerByCardNumber("R401").Rows.Count);
                 Assert.False(CustomerMode.ExistedCardNumber("R401"));
+                // Read again, the returned card finds no member, and the one read before is not kept.
+                button.PerformClick();
+                Assert.Null(button.CustomerID);
             }
             finally
             {

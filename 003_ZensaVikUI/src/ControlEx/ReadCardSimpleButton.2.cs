@@ -33,8 +33,10 @@ namespace ZensaVik.UI.ControlEx
             }
             #endregion
 
-            // With no match, CustomerID and CustomerName keep the values from any earlier read, so
-            // a failed lookup leaves the previous customer in place.
+            // With no match, CustomerID and CustomerName are cleared, so a failed lookup leaves no
+            // customer in place.
+            CustomerID = null;
+            CustomerName = null;
             if (tblResult.Rows.Count > 0)
             {
                 CustomerID = (Guid)tblResult.Rows[0]["CustomerID"];

@@ -50,8 +50,7 @@ namespace ZensaVik.UI.ControlEx
 
         /// <summary>
         /// The card is read and the customer looked up before base.OnClick, so Click handlers see
-        /// the new values. When no customer matches, CustomerID and CustomerName keep their earlier
-        /// values.
+        /// the new values. When no customer matches, CustomerID and CustomerName are cleared.
         /// </summary>
         protected override void OnClick(EventArgs e)
         {
@@ -66,6 +65,8 @@ namespace ZensaVik.UI.ControlEx
                 customerDT = customerSC.GetCustomerByCardNumber(CustomerCardNumber);
             }
 
+            CustomerID = null;
+            CustomerName = null;
             if (customerDT.Rows.Count > 0)
             {
                 CustomerID = (Guid)customerDT.Rows[0]["CustomerID"];
