@@ -100,8 +100,8 @@ namespace ZensaVik.UI.ControlEx
             _Browse_DXMenuItem.Image = ZensaVik.UI.Properties.Resources.Pic_See_16x16;
             Menu.Items.Add(_Browse_DXMenuItem);
 
-            // Photo and edit items are added only when the box is editable. ReadOnly is read once
-            // here, so changing it later leaves the menu as built.
+            // Photo and edit items are added only when the box is editable here. Their handlers
+            // check ReadOnly again when clicked, since it may be set after construction.
             if (!Properties.ReadOnly)
             {
                 _TakePhone_DXMenuItem = new DXMenuItem("拍照");
@@ -140,7 +140,7 @@ namespace ZensaVik.UI.ControlEx
         /// <param name="e"></param>
         void TakePhoto_Click(object sender, EventArgs e)
         {
-            if (TakePhoto != null)
+            if (TakePhoto != null && !Properties.ReadOnly)
             {
                 TakePhoto(sender, e);
             }
@@ -148,6 +148,7 @@ namespace ZensaVik.UI.ControlEx
 
         private void ModifyPicture(object sender, EventArgs e)
         {
+            if (Properties.ReadOnly) return;
             ModifyPicture();
             // Raised after Paint closes and Image has been reloaded.
             if (PhotoModified != null)
