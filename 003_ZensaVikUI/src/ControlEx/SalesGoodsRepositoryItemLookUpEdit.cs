@@ -45,7 +45,10 @@ namespace ZensaVik.UI.ControlEx
                 mSalesGoodsDocForm.ShowDialog();
                 // ShowDialog blocks until the form closes, so this reload runs after the save and
                 // the new item appears in the list.
-                DataBind();
+                if (Properties.DisplayMember == "SalesGoodsNumber")
+                    DataBindNumber();
+                else
+                    DataBind();
                 //--往前往后切换一次，提交编辑
                 SendKeys.Send("{TAB}");
                 SendKeys.Send("+{TAB}");
