@@ -24,9 +24,9 @@ namespace ZensaVik.UI.ControlEx
             {
                 mStatusTypeDataTable = mStatusTypeServiceClient.GetStatusType();
             }
-            // Select returns a DataRow array rather than the table, so the list shows only rows
+            // A filtered view of the table, so the list shows only rows
             // whose Visible value reads 'true', ordered by StatusTypeID.
-            Properties.DataSource = mStatusTypeDataTable.Select("Visible = 'true'", "StatusTypeID ASC");
+            Properties.DataSource = new DataView(mStatusTypeDataTable, "Visible = 'true'", "StatusTypeID ASC", DataViewRowState.CurrentRows);
             Properties.DisplayMember = "StatusTypeName";
             // Bound values are the status code, not the ID.
             Properties.ValueMember = "StatusTypeCode";
