@@ -95,7 +95,7 @@ namespace ZensaVik.UI.ControlEx
                 XtraMessageBox.Show("该功能还在调试当中。");
             }
             else {
-                throw new Exception("没有匹配的if分支。");
+                base.OnClickButton(buttonInfo);
             }
         }
 
@@ -108,6 +108,7 @@ namespace ZensaVik.UI.ControlEx
             // is refreshed only when it is next drawn.
             if (e.Control && e.KeyCode==Keys.Delete) {
                 base.EditValue = null;
+                this.UserName = "";
                 e.Handled = true;//不弹出文本框中右键菜单    
             }
             base.OnKeyDown(e);
