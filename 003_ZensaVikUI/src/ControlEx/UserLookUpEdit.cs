@@ -32,9 +32,9 @@ namespace ZensaVik.UI.ControlEx
                     dt = client.GetUserRowSource();   
                 }
             }
-            // Select returns a DataRow array, not the table, so the designer row is excluded from
+            // A filtered view of the table is bound, so the designer row is excluded from
             // the list shown.
-            this.Properties.DataSource = ((DataTable)dt).Select("UserNumber <> 'designer'");
+            this.Properties.DataSource = new DataView((DataTable)dt, "UserNumber <> 'designer'", "", DataViewRowState.CurrentRows);
             this.Properties.DisplayMember = "UserName";
             this.Properties.ValueMember = "UserID";
             // Columns are added only on the first bind, so calling DataBind again does not
