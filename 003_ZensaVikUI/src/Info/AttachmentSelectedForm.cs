@@ -96,14 +96,14 @@ namespace ZensaVik.UI.Info
             }
             if ((attachmentText ?? "") != "")
             {
-                // Pieces are compared untrimmed and against AttachmentName only, so "A, B" ticks
-                // only "A".
+                // Pieces are compared untrimmed against AttachmentName or the number-name text,
+                // so "A, B" ticks only "A".
                 string[] strArray = attachmentText.Split(new char[] { ',' });
                 foreach (string str in strArray)
                 {
                     foreach (DataRow row in attachment.Rows)
                     {
-                        if (str == row["AttachmentName"].ToString())
+                        if ((str == row["AttachmentName"].ToString()) || (str == (row["AttachmentNumber"].ToString() + "-" + row["AttachmentName"].ToString())))
                         {
                             row["Selected"] = true;
                             row.EndEdit();
