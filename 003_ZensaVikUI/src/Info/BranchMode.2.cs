@@ -70,7 +70,7 @@ namespace ZensaVik.UI.Info
             BranchDataSet StockDS=new BranchDataSet();
             using (BranchWS.BranchServiceClient client = new BranchWS.BranchServiceClient())
             {
-                StockDS = client.GetBranchByBranchID(Context.BranchID);
+                StockDS = client.GetBranchByBranchID(branchId);
             }
             return StockDS.Branch;
         }

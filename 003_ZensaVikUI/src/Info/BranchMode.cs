@@ -101,7 +101,7 @@ namespace ZensaVik.UI.Info
             BranchDataSet BranchDS = new BranchDataSet();
             using (BranchServiceClient BranchService = new BranchServiceClient())
             {
-                BranchDS = BranchService.GetBranchByBranchID(Context.BranchID);
+                BranchDS = BranchService.GetBranchByBranchID(branchId);
             }
             return BranchDS.Branch;
         }
