@@ -196,10 +196,15 @@ namespace ZensaVik.UI.Info
         protected override bool Save()
         {
             // A new member is stored before the prompt, so the card can be issued against a saved
-            // record. On this path the message returned by Update is not shown.
+            // record. A message returned by Update is shown and the prompt is skipped.
             if (_CustomerMode.HeaderRow.RowState == DataRowState.Added)
             {
-                _CustomerMode.Update();
+                string addedMessage = _CustomerMode.Update();
+                if (addedMessage != "")
+                {
+                    ShowMessage(addedMessage);
+                    return false;
+                }
                 DialogResult dlgr = XtraMessageBox.Show("保存成功，是否发放会员卡？", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                 if (dlgr == DialogResult.Yes)
                 {
@@ -215,8 +220,8 @@ namespace ZensaVik.UI.Info
                 }
                 ShowMessage(returnMessage);
             }
-            // Always reports success to the base form. Validation failures are handled earlier in
-            // ValidateData.
+            // Reports success to the base form unless a new member failed to save. Validation
+            // failures are handled earlier in ValidateData.
             return true;
         }
         /// <summary>
