@@ -316,7 +316,7 @@ namespace ZensaVik.UI.Info
             this.colAmount.FieldName = "RechargeAmount";
             this.colAmount.Name = "colAmount";
             this.colAmount.SummaryItem.DisplayFormat = "{0:C2}";
-            this.colAmount.SummaryItem.FieldName = "Value";
+            this.colAmount.SummaryItem.FieldName = "RechargeAmount";
             this.colAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colAmount.Visible = true;
             this.colAmount.VisibleIndex = 8;
