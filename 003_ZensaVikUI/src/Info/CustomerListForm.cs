@@ -256,6 +256,11 @@ namespace ZensaVik.UI.Info
         {
             Cursor.Current = Cursors.WaitCursor;
             DataRowView drv = (DataRowView)_CustomerBindingSource.Current;
+            if (drv == null)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             Guid customerID = (Guid)drv["CustomerID"];
             string customerName = drv["CustomerName"].ToString();
@@ -368,6 +373,11 @@ namespace ZensaVik.UI.Info
         {
             Cursor.Current = Cursors.WaitCursor;
             DataRowView drv = (DataRowView)_CustomerBindingSource.Current;
+            if (drv == null)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             Guid customerID = (Guid)drv["CustomerID"];
             string status = drv["Status"].ToString();
@@ -428,6 +438,7 @@ namespace ZensaVik.UI.Info
         private void _ReturnCard_BarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DataRowView drv = (DataRowView)_CustomerBindingSource.Current;
+            if (drv == null) return;
 
             Guid customerID = (Guid)drv["CustomerID"];
             string status = drv["Status"].ToString(); 
