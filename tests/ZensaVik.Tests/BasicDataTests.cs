@@ -112,7 +112,18 @@ namespace ZensaVik.Tests
                 Assert.Equal(new[] { "验证不能通过：名称必须是唯一的。" }, Save(form));
                 form.Close();
                 Assert.Single(UnitService.GetUnit().Select("UnitName = '打'"));
-                Assert.Contains("打", Cells(Open<UnitForm>(main, "_Unit_BarButtonItem")));
+                var again = Open<UnitForm>(main, "_Unit_BarButtonItem");
+                Assert.Contains("打", Cells(again));
+                // A row removed and not saved yet leaves the next appended row's editor on that new row.
+                Append(again, "副");
+                Append(again, "套");
+                Assert.Equal(new[] { "成功保存！" }, Save(again));
+                string[] before = Cells(again);
+                Grid(again).CurrentCell = Grid(again)[0, 0];
+                Field<Control>(again, "gridControlEx1").Controls.OfType<ControlNavigator>().First().Controls.OfType<Button>().First(b => b.Text == "-").PerformClick();
+                Append(again, "盒");
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1").CloseEditor();
+                Assert.Equal(before.Skip(1).Concat(new[] { "盒" }), Cells(again));
                 main.Close();
             }
         }

@@ -92,9 +92,9 @@ namespace ZensaVik.UI.Info
                 this.BrandID = new Guid(row["BrandID"].ToString());
 
                 this._BrandTable.Rows.Add(row);
-                // Count - 1 reaches the new row only because this view has no sort, so appended
-                // rows show last.
-                this.gridView1.FocusedRowHandle = this._BrandTable.Rows.Count - 1;
+                // The new row's grid handle is found from its key, so a sort or an unsaved
+                // deletion does not move the focus to another row.
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._BrandBindingSource.Find("BrandID", row["BrandID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
                 // Marks the click handled so the navigator does not append a second row of its
@@ -121,7 +121,7 @@ namespace ZensaVik.UI.Info
                 this.BrandID = new Guid(row["BrandID"].ToString());
 
                 this._BrandTable.Rows.Add(row);
-                this.gridView1.FocusedRowHandle = this._BrandTable.Rows.Count - 1;
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._BrandBindingSource.Find("BrandID", row["BrandID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
             }

@@ -76,7 +76,7 @@ namespace ZensaVik.UI.Info
                 EmployeeDataSet.EmployeeRow row = _EmployeeTable.NewEmployeeRow();
                 row["EmployeeID"] = Guid.NewGuid();
                 _EmployeeTable.Rows.Add(row);
-                gridView1.FocusedRowHandle = _EmployeeTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_EmployeeBindingSource.Find("EmployeeID", row["EmployeeID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
                 e.Handled = true;

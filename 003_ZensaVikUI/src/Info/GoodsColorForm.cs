@@ -107,9 +107,9 @@ namespace ZensaVik.UI.Info
                 _myRow["GoodsColorID"] = Guid.NewGuid();
                 GoodsColorID = new Guid(_myRow["GoodsColorID"].ToString());
                 _GoodsColorTable.Rows.Add(_myRow);
-                // The added row is last in the table, so focus it and open the first visible
+                // Find the added row's grid handle, focus it and open the first visible
                 // column.
-                gridView1.FocusedRowHandle = _GoodsColorTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_GoodsColorBindingSource.Find("GoodsColorID", _myRow["GoodsColorID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
 
@@ -136,7 +136,7 @@ namespace ZensaVik.UI.Info
                 _myRow["GoodsColorID"] = Guid.NewGuid();
                 GoodsColorID = new Guid(_myRow["GoodsColorID"].ToString());
                 _GoodsColorTable.Rows.Add(_myRow);
-                gridView1.FocusedRowHandle = _GoodsColorTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_GoodsColorBindingSource.Find("GoodsColorID", _myRow["GoodsColorID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
             }

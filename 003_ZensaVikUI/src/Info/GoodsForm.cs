@@ -107,9 +107,9 @@ namespace ZensaVik.UI.Info
                 newRow["GoodsID"] = Guid.NewGuid();
                 this.GoodsID = new Guid(newRow["GoodsID"].ToString());
                 this._GoodsTable.Rows.Add(newRow);
-                // The added row is last in the table, so Count - 1 focuses it, and the editor
+                // The added row's grid handle is found from its key and focused, and the editor
                 // opens on the first visible column.
-                this.gridView1.FocusedRowHandle = this._GoodsTable.Rows.Count - 1;
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._GoodsBindingSource.Find("GoodsID", newRow["GoodsID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
                 // Marking the click handled stops the navigator from adding a second row of its
@@ -132,7 +132,7 @@ namespace ZensaVik.UI.Info
                 newRow["GoodsID"] = Guid.NewGuid();
                 this.GoodsID = new Guid(newRow["GoodsID"].ToString());
                 this._GoodsTable.Rows.Add(newRow);
-                this.gridView1.FocusedRowHandle = this._GoodsTable.Rows.Count - 1;
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._GoodsBindingSource.Find("GoodsID", newRow["GoodsID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
             }

@@ -77,7 +77,7 @@ namespace ZensaVik.UI.Info
                 row["LocationID"] = Guid.NewGuid();
                 row["BranchID"] = Context.BranchID;
                 _LocationTable.Rows.Add(row);
-                gridView1.FocusedRowHandle = _LocationTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_LocationBindingSource.Find("LocationID", row["LocationID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
                 e.Handled = true;

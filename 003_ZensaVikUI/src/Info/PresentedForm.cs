@@ -77,7 +77,7 @@ namespace ZensaVik.UI.Info
                 PresentedDataSet.PresentedRow row = _PresentedTable.NewPresentedRow();
                 row["PresentedID"] = Guid.NewGuid();
                 _PresentedTable.Rows.Add(row);
-                gridView1.FocusedRowHandle = _PresentedTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_PresentedBindingSource.Find("PresentedID", row["PresentedID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
                 e.Handled = true;

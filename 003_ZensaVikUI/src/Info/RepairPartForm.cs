@@ -87,9 +87,8 @@ namespace ZensaVik.UI.Info
                 newRow["RepairPartID"] = Guid.NewGuid();
                 this.RepairPartID = new Guid(newRow["RepairPartID"].ToString());
                 _RepairPartTable.Rows.Add(newRow);
-                // Assumes grid row handles follow table order: with 5 rows, the new row is handle
-                // 4. Sorting or filtering the view would break this.
-                gridView1.FocusedRowHandle = _RepairPartTable.Rows.Count - 1;
+                // The new row's grid handle is found from its key, whatever the view's sort.
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_RepairPartBindingSource.Find("RepairPartID", newRow["RepairPartID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
                 // Suppresses the navigator's own Append, so only this row is added. Other buttons
@@ -112,7 +111,7 @@ namespace ZensaVik.UI.Info
                 newRow["RepairPartID"] = Guid.NewGuid();
                 this.RepairPartID = new Guid(newRow["RepairPartID"].ToString());
                 _RepairPartTable.Rows.Add(newRow);
-                gridView1.FocusedRowHandle = _RepairPartTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_RepairPartBindingSource.Find("RepairPartID", newRow["RepairPartID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
             }

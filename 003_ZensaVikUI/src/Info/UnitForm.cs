@@ -114,9 +114,9 @@ namespace ZensaVik.UI.Info
                 _NewUnitRow["UnitID"] = System.Guid.NewGuid();
                 UnitID = new Guid(_NewUnitRow["UnitID"].ToString());
                 _UnitTable.Rows.Add(_NewUnitRow);
-                // Focuses the row just appended, the last in the table, on the first visible
+                // Focuses the row just appended, found by its key, on the first visible
                 // column, and opens its editor so typing starts at once.
-                gridView1.FocusedRowHandle = _UnitTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_UnitBindingSource.Find("UnitID", _NewUnitRow["UnitID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
                 // Marking the click handled stops the navigator's own append, so only the row
@@ -142,7 +142,7 @@ namespace ZensaVik.UI.Info
                 _NewUnitRow["UnitID"] = System.Guid.NewGuid();
                 UnitID = new Guid(_NewUnitRow["UnitID"].ToString());
                 _UnitTable.Rows.Add(_NewUnitRow);
-                gridView1.FocusedRowHandle = _UnitTable.Rows.Count - 1;
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_UnitBindingSource.Find("UnitID", _NewUnitRow["UnitID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
             }

@@ -187,6 +187,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        // Rows are shown in the order of the bound list (a sort re-orders that list), so a row's handle is its list index.
+        public int GetRowHandle(int listSourceRowIndex) { return listSourceRowIndex; }
         public object GetRow(int rowHandle) { var l = List; return l != null && rowHandle >= 0 && rowHandle < l.Count ? l[rowHandle] : null; }
         public DataRow GetDataRow(int rowHandle) { var r = GetRow(rowHandle) as DataRowView; return r == null ? null : r.Row; }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
