@@ -56,14 +56,16 @@ namespace ZensaVik.UI.Info
             // A null or empty flawText leaves every row unticked.
             if ((flawText ?? "") != "")
             {
-                // Entries are matched exactly and case-sensitively against GoodsFlawName, with no
-                // trimming, so "Scratch" ticks a row but " Scratch" does not.
+                // Entries are matched exactly and case-sensitively against GoodsFlawName or
+                // GoodsFlawNumber-GoodsFlawName, with no trimming, so "Scratch" ticks a row but
+                // " Scratch" does not.
                 string[] texts = flawText.Split(',');
                 foreach (string text in texts)
                 {
                     foreach (DataRow dr in table.Rows)
                     {
-                        if (text == dr["GoodsFlawName"].ToString())
+                        if (text == dr["GoodsFlawName"].ToString()
+                            || text == dr["GoodsFlawNumber"].ToString() + "-" + dr["GoodsFlawName"].ToString())
                         {
                             dr["Selected"] = true;
                             dr.EndEdit();
