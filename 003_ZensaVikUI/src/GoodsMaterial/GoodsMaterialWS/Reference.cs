@@ -3,7 +3,6 @@ namespace ZensaVik.UI.GoodsMaterial.GoodsMaterialWS {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="GoodsMaterialWS.IGoodsMaterialService")]
     public interface IGoodsMaterialService {

@@ -2,7 +2,6 @@ namespace ZensaVik.UI.Info.GoodsWS {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "3.0.30729.5028")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="GoodsWS.IGoodsService")]
     public interface IGoodsService {
@@ -35,7 +34,6 @@ namespace ZensaVik.UI.Info.GoodsWS {
         ZensaVik.DataEntity.GoodsDataSet.GoodsDataTable UpdateGoods(ZensaVik.DataEntity.GoodsDataSet.GoodsDataTable goodsDT);
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public interface IGoodsServiceChannel : ZensaVik.UI.Info.GoodsWS.IGoodsService, System.ServiceModel.IClientChannel {
     }
