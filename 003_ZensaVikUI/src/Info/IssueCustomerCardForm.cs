@@ -87,7 +87,7 @@ namespace ZensaVik.UI.Info
                 }
                 catch
                 {
-                    throw new System.Exception();
+                    throw;
                 }
             }
         }
