@@ -157,7 +157,7 @@ namespace ZensaVik.UI.Info
 
                 // Only rows whose IsSent is true are collected; the other selected rows are
                 // skipped.
-                if (! Convert.ToBoolean(row["IsSent"]))
+                if (row["IsSent"] == DBNull.Value || ! Convert.ToBoolean(row["IsSent"]))
                 {
                     continue;
                 }
