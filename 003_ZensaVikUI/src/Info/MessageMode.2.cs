@@ -207,11 +207,10 @@ namespace ZensaVik.UI.Info
                                 }
                             }
                             catch (Exception em) {
-                                str = em.Message;
+                                sendState = em.Message;
                             }
 
-                            // A row with no mobile, or one whose send threw, still has sendState
-                            // "" here and is marked sent.
+                            // A row with no mobile still has sendState "" here and is marked sent.
                             if (sendState == "") {
                                 row.IsSent = true;
                                 row.SentDate = DateTime.Now;
@@ -268,6 +267,7 @@ namespace ZensaVik.UI.Info
                 foreach (string s in Array) {
                     //建立第二个数组，把第一个数组里的每一个数据，以|^|为分隔符再次分割，然后把每一段分割出来的值保存到新数组里
                     string[] ary = s.Split(new string[] { "|^|" }, StringSplitOptions.None);
+                    if (ary.Length < 3) continue;
                     //循环短信集合
                     foreach (MessageDataSet.MessageRow row in table) {
                         //如果手机号不为空
@@ -307,9 +307,9 @@ namespace ZensaVik.UI.Info
                         // Skips rows with no mobile and rows already submitted to the platform.
                         if (!row.IsMobileNull() && !row.IsSubmit) {
                             string url = urlPram.Replace("{电话号码}", row.Mobile);
-                            // The content goes into the URL exactly as written, without encoding,
-                            // so characters that have a meaning in a URL change the request.
-                            url = url.Replace("{短信内容}", row.Content);
+                            // The content is escaped, so characters that have a meaning in a URL
+                            // do not change the request.
+                            url = url.Replace("{短信内容}", Uri.EscapeDataString(row.Content));
                             url = url.Replace("{发送时间}", DateTime.Now.ToString());
 
                             Content = GetCon(url);
@@ -391,7 +391,7 @@ namespace ZensaVik.UI.Info
                         Content = "";
                         if (!row.IsMobileNull() && !row.IsSubmit) {
                             string url = urlPram.Replace("{电话号码}", row.Mobile);
-                            url = url.Replace("{短信内容}", row.Content);
+                            url = url.Replace("{短信内容}", Uri.EscapeDataString(row.Content));
                             url = url.Replace("{发送时间}", DateTime.Now.ToString());
 
                             resultStr = GetCon(url);
