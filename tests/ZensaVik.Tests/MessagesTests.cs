@@ -315,10 +315,9 @@ namespace ZensaVik.Tests
             // The HTTP API: the row is skipped.
             SendByMachine("SMSPlatform");
             Assert.False(Stored(id).IsSubmit || Stored(id).IsSent);
-            // The GSM modem: nothing goes to the modem, and reading the missing mobile fails, which the code counts
-            // as no error, so the row is marked sent.
+            // The GSM modem: nothing goes to the modem, reading the missing mobile fails, and the row stays unsent.
             Assert.NotEqual("", MessageMode.Send(one));
-            Assert.True(Stored(id).IsSent);
+            Assert.False(Stored(id).IsSent);
             Assert.Equal(lines, ModemLines().Length);
         }
 

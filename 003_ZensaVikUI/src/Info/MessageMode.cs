@@ -233,6 +233,7 @@ namespace ZensaVik.UI.Info
                         foreach (MessageDataSet.MessageRow r in _MessageTable)
                         {
                             string result = "";
+                            bool delivered = false;
                             try
                             {
                                 if (!string.IsNullOrEmpty(r.Mobile))
@@ -261,6 +262,7 @@ namespace ZensaVik.UI.Info
                                         // marked sent.
                                         result = _GSM_Message.SendMessage(format, r.Mobile, messagecontent);
                                     }
+                                    delivered = true;
                                 }
                             }
                             catch (Exception ex)
@@ -270,13 +272,13 @@ namespace ZensaVik.UI.Info
                                 msg = ex.Message;
                             }
                             
-                            if (result == "")
+                            if (delivered && result == "")
                             {
                                 r.IsSent = true;
                                 r.SentDate = DateTime.Now;
                                 _MessageServiceClient.SetSentFlag(r.MessageID);
                             }
-                            else
+                            else if (result != "")
                             {
                                 msg = result;
                             }
@@ -334,12 +336,13 @@ namespace ZensaVik.UI.Info
             {
                 MessageDataSet.MessageDataTable _MessageTable = _MessageServiceClient.GetNotSentMessage();
                 // Reports are split by "|;|" and fields by "|^|". Field 1 is the mobile and field
-                // 2 the status; "DELIVRD" counts as delivered. Each report needs at least three
-                // fields.
+                // 2 the status; "DELIVRD" counts as delivered. A report with fewer than three
+                // fields is skipped.
                 string[] messages = str.Split(new string[] { "|;|" }, StringSplitOptions.None);
                 foreach (string item in messages)
                 {
                     string[] messageitem = item.Split(new string[] { "|^|" }, StringSplitOptions.None);
+                    if (messageitem.Length < 3) continue;
 
                     foreach (MessageDataSet.MessageRow r in _MessageTable)
                     {
@@ -388,7 +391,7 @@ namespace ZensaVik.UI.Info
                         if (!r.IsMobileNull() && !r.IsSubmit)
                         {
                             string finalurl = url.Replace("{电话号码}", r.Mobile);
-                            finalurl = finalurl.Replace("{短信内容}", r.Content);
+                            finalurl = finalurl.Replace("{短信内容}", Uri.EscapeDataString(r.Content));
                             finalurl = finalurl.Replace("{发送时间}", DateTime.Now.ToString());
                             refstr = GetCon(finalurl);
                             // A reply containing "成功" only marks the row as handed to the service.
@@ -488,7 +491,7 @@ namespace ZensaVik.UI.Info
                         if (!r.IsMobileNull() && !r.IsSubmit)
                         {
                             string finalurl = url.Replace("{电话号码}", r.Mobile);
-                            finalurl = finalurl.Replace("{短信内容}", r.Content);
+                            finalurl = finalurl.Replace("{短信内容}", Uri.EscapeDataString(r.Content));
                             finalurl = finalurl.Replace("{发送时间}", DateTime.Now.ToString());
                             _Message = GetCon(finalurl);
                             int flag = _Message.IndexOf("成功");
