@@ -37,8 +37,14 @@ namespace ZensaVik.UI.Info
             if (!Sending)
             {
                 Sending = true;
-                SendMessage();
-                Sending = false;
+                try
+                {
+                    SendMessage();
+                }
+                finally
+                {
+                    Sending = false;
+                }
             }
         }
         MessageDataSet.MessageDataTable _MessageTable;
@@ -129,8 +135,9 @@ namespace ZensaVik.UI.Info
                                     SendError = gsm_Message.SendMessage(MessageNumber, messageRow.Mobile, s);
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                SendError = ex.Message == "" ? "error" : ex.Message;
                             }
                             if (SendError == "")
                             {
@@ -195,6 +202,7 @@ namespace ZensaVik.UI.Info
                     foreach (string s1 in SendMessage)
                     {
                         s = s1.Split(new string[] { "|^|" }, StringSplitOptions.None);
+                        if (s.Length < 3) continue;
                         foreach (MessageDataSet.MessageRow messageRow in _MessageTable)
                         {
                             if (!messageRow.IsMobileNull())
@@ -248,7 +256,7 @@ namespace ZensaVik.UI.Info
                         if ((!messageRow.IsMobileNull()) && (!messageRow.IsSubmit))
                         {
                             string url = sendUrl.Replace("{电话号码}", messageRow.Mobile);
-                            url = url.Replace("{短信内容}", messageRow.Content);
+                            url = url.Replace("{短信内容}", Uri.EscapeDataString(messageRow.Content));
                             url = url.Replace("{发送时间}", System.DateTime.Now.ToString());
                             con = GetCon(url);
                             _MessageLabelControl.Text = con;
@@ -362,7 +370,7 @@ namespace ZensaVik.UI.Info
                         if ((!messageRow.IsMobileNull()) && (!messageRow.IsSubmit))
                         {
                             string url = sendUrl.Replace("{电话号码}", messageRow.Mobile);
-                            url = url.Replace("{短信内容}", messageRow.Content);
+                            url = url.Replace("{短信内容}", Uri.EscapeDataString(messageRow.Content));
                             url = url.Replace("{发送时间}", System.DateTime.Now.ToString());
                             con = GetCon(url);
                             _MessageLabelControl.Text = con;
