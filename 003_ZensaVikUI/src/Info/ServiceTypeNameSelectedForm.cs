@@ -137,12 +137,13 @@ namespace ZensaVik.UI.Info
             //
             // set selected
             if ((serviceTypeText ?? "") != "") {
-                // Matching is exact and case-sensitive on ServiceTypeName; "A, B" yields " B",
+                // Matching is exact and case-sensitive on ServiceTypeName or "Number-Name"; "A, B" yields " B",
                 // which matches no name with that leading space.
                 string[] serviceTypes = serviceTypeText.Split(',');
                 foreach (string serviceType in serviceTypes) {
                     foreach (DataRow row in serviceTypeTable.Rows) {
-                        if (serviceType == row["ServiceTypeName"].ToString()) {
+                        if (serviceType == row["ServiceTypeName"].ToString()
+                            || serviceType == row["ServiceTypeNumber"].ToString() + "-" + row["ServiceTypeName"].ToString()) {
                             row["Selected"] = true;
                             row.EndEdit();
                             // Only the first row with that name is checked.
@@ -170,8 +171,8 @@ namespace ZensaVik.UI.Info
 
             foreach (CheckedListBoxItem item in _ServiceType_CheckedListBoxControl.Items) {
                 if (item.CheckState == CheckState.Checked) {
-                    // Output uses the "Number-Name" description, not the bare name matched on
-                    // input.
+                    // Output uses the "Number-Name" description, which input matching also
+                    // accepts.
                     serviceTypeText = serviceTypeText + item.Description + ",";
                     serviceTypeId = serviceTypeId +item.Value+ ",";
                 }
