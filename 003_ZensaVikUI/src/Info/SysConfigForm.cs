@@ -144,16 +144,28 @@ namespace ZensaVik.UI.Info
                 }
             }
 
-            //发送会员生日短信时间
-            int birthdaySednHour = Convert.ToInt32(this._BirthdaySendHour_ComboBoxEdit.EditValue);
-            //发送事件活动短信时间
-            int eventSednHour = Convert.ToInt32(this._EventSendHour_ComboBoxEdit.EditValue);
+            int birthdaySednHour;
+            int eventSednHour;
+            int messageMachinePort;
+            decimal minConsumeAmount;
+            try
+            {
+                //发送会员生日短信时间
+                birthdaySednHour = Convert.ToInt32(this._BirthdaySendHour_ComboBoxEdit.EditValue);
+                //发送事件活动短信时间
+                eventSednHour = Convert.ToInt32(this._EventSendHour_ComboBoxEdit.EditValue);
+                //短信猫Com
+                messageMachinePort = Convert.ToInt32(this._MessageMachinePort_ComboBoxEdit.EditValue);
+                //有效会员消费金额
+                minConsumeAmount = Convert.ToDecimal(this._MinConsumeAmountTextEdit.EditValue);
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("请输入有效的数字");
+                return;
+            }
             //会员生日短信内容
             string birthdayMessageConten = this._BirthdayMessageContent_MemoEdit.EditValue + "";
-            //短信猫Com
-            int messageMachinePort = Convert.ToInt32(this._MessageMachinePort_ComboBoxEdit.EditValue);
-            //有效会员消费金额
-            decimal minConsumeAmount = Convert.ToDecimal(this._MinConsumeAmountTextEdit.EditValue);
             //短信中心号码
             string messageNumber = this._MessageNumberTextEdit.Text;
             //短信发送方式
