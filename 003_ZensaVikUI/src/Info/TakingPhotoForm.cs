@@ -92,8 +92,14 @@ namespace ZensaVik.UI.Info
         {
             // get new frame
             Bitmap bitmap = (Bitmap)eventArgs.Frame.Clone();
-            // show video frame to user
-            pictureBox1.Image = bitmap;
+            // show video frame to user on the UI thread; the frame it replaces is released
+            this.BeginInvoke(new MethodInvoker(delegate
+            {
+                if (IsDisposed) { bitmap.Dispose(); return; }
+                Image old = pictureBox1.Image;
+                pictureBox1.Image = bitmap;
+                if (old != null) old.Dispose();
+            }));
         }
 
         /// <summary>
