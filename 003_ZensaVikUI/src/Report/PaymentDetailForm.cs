@@ -182,7 +182,7 @@ namespace ZensaVik.UI.Report
 
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            _FromDateEdit.EditValue = DateTime.Now;
+            _FromDateEdit.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
             _ToDateEdit.EditValue = DateTime.Now;
             this.Search();
         }
