@@ -116,7 +116,7 @@ namespace ZensaVik.UI.Report
 
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            _FromDateEdit.EditValue = DateTime.Now;
+            _FromDateEdit.EditValue = DateTime.Today;
             _ToDateEdit.EditValue = DateTime.Now;
             Search();
         }
