@@ -177,7 +177,7 @@ namespace ZensaVik.UI.Report
             this.colCredit.OptionsColumn.AllowEdit = false;
             this.colCredit.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colCredit.SummaryItem.DisplayFormat = "{0:n0}";
-            this.colCredit.SummaryItem.FieldName = "Amount_Credit";
+            this.colCredit.SummaryItem.FieldName = "Credit";
             this.colCredit.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colCredit.ToolTip = "银行卡充值 + 银行卡消费";
             this.colCredit.Visible = true;
