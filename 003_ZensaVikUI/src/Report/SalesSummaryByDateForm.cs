@@ -154,8 +154,8 @@ namespace ZensaVik.UI.Report
 
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            // Both ends take the current time, not midnight.
-            this._FromDateEdit.EditValue = System.DateTime.Now;
+            // The start is midnight today; the end takes the current time.
+            this._FromDateEdit.EditValue = System.DateTime.Today;
             this._ToDateEdit.EditValue = System.DateTime.Now;
             this.Search();
         }
