@@ -1,4 +1,4 @@
-// Stand-in for the shop's server: the basic data lists (issue "Basic data screens"). A save refuses, with a "SQL"
+// Stand-in for the shop's server: the basic data lists. A save refuses, with a "SQL"
 // fault, a name already used and the deletion of a row that another stored table still refers to.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the shop's server: the report operations (issue "Reports and printing"), each an aggregate computed from
+// Stand-in for the shop's server: the report operations, each an aggregate computed from
 // the stored receiving and sales orders, payments and recharges over the criteria given.
 using System;
 using System.Collections.Generic;

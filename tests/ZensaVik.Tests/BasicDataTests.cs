@@ -20,7 +20,7 @@ using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
-    // The basic data screens (issue "Basic data screens") against the stand-in server.
+    // The basic data screens against the stand-in server.
     [Collection("Server")]
     public class BasicDataTests
     {

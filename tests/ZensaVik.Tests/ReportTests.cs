@@ -17,7 +17,7 @@ using static ZensaVik.Tests.Members;
 
 namespace ZensaVik.Tests
 {
-    // The reports and prints (issue "Reports and printing"): the report screens opened from the ribbon on orders,
+    // The reports and prints: the report screens opened from the ribbon on orders,
     // payments and recharges stored at a branch of their own in March 2020, and BusinessReportPrint's rules.
     [Collection("Server")]
     public class ReportTests
