@@ -210,25 +210,25 @@ namespace ZensaVik.Report.Business
             if (ReturnedRate.Rows.Count > 0)
             {
                 DataRow drow = ReturnedRate.Rows[0];
-                decimal count1 = Convert.ToDecimal(drow["ReturnCustomerCount"]);
-                decimal count2 = Convert.ToDecimal(drow["CustomerCount"]);
+                decimal returnCustomerCount = Convert.ToDecimal(drow["ReturnCustomerCount"]);
+                decimal customerCount = Convert.ToDecimal(drow["CustomerCount"]);
                 // A CustomerCount of zero gives a rate of 0. For example, 30 returning customers out
                 // of 120 give 0.25, which P2 shows as 25.00%.
-                decimal rate1 = count2 == 0 ? 0 : count1 / count2;
+                decimal returnedRate = customerCount == 0 ? 0 : returnCustomerCount / customerCount;
 
-                decimal count5 = Convert.ToDecimal(drow["ReturnCustomerSubTotal"]);
-                decimal count6 = Convert.ToDecimal(drow["SubTotal"]);
+                decimal returnedSubTotal = Convert.ToDecimal(drow["ReturnCustomerSubTotal"]);
+                decimal subTotal = Convert.ToDecimal(drow["SubTotal"]);
                 // The same rule applies to SubTotal, where zero gives a rate of 0. For example, 4,500
                 // out of 18,000 gives 0.25, shown as 25.00%.
-                decimal rate2 = count6 == 0 ? 0 : count5 / count6;
+                decimal salesRate = subTotal == 0 ? 0 : returnedSubTotal / subTotal;
 
                 
-                report._ReturnedCustomerCountCell.Text = count1.ToString("g0");
-                report._CustomerCountCell.Text = count2.ToString("g0");
-                report._ReturnedCustomerRateCell.Text = rate1.ToString("P2");
-                report._ReturnedCustomerSubTotalCell.Text = count5.ToString("C2");
-                report._SubTotalCell.Text = count6.ToString("C2");
-                report._SalesRateCell.Text = rate2.ToString("P2");
+                report._ReturnedCustomerCountCell.Text = returnCustomerCount.ToString("g0");
+                report._CustomerCountCell.Text = customerCount.ToString("g0");
+                report._ReturnedCustomerRateCell.Text = returnedRate.ToString("P2");
+                report._ReturnedCustomerSubTotalCell.Text = returnedSubTotal.ToString("C2");
+                report._SubTotalCell.Text = subTotal.ToString("C2");
+                report._SalesRateCell.Text = salesRate.ToString("P2");
             }
 
             report._BranchXrLabel.Text = branchName;
