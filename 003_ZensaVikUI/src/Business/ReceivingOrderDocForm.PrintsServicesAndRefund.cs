@@ -118,9 +118,9 @@ namespace ZensaVik.UI.Business
                 Guid _ReceivingItemID = ReceivingItemRow.ReceivingItemID;
                 ReceivingOrderDataSet.ReceivingPictureDataTable dtPic = null;
 
-                byte[] y = null;
-                byte[] z = null;
-                byte[] h = null;
+                byte[] picData1 = null;
+                byte[] picData2 = null;
+                byte[] picData3 = null;
                 using (ReceivingOrderServiceClient ws = new UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
                 {
                     dtPic = ws.GetPictureByItemID(_ReceivingItemID);
@@ -134,14 +134,14 @@ namespace ZensaVik.UI.Business
                     DataRow[] drs = dtPic.Select("", "IsPrimary DESC");
                     // At most three photos are printed in sort order. Any photo beyond the third
                     // is ignored, and missing ones are passed as null.
-                    y = pm.GetPictureData(drs[0]["PicName"].ToString());
+                    picData1 = pm.GetPictureData(drs[0]["PicName"].ToString());
                     if (dtPic.Rows.Count > 1)
                     {
-                        z = pm.GetPictureData(drs[1]["PicName"].ToString());
+                        picData2 = pm.GetPictureData(drs[1]["PicName"].ToString());
                     }
                     if (dtPic.Rows.Count > 2)
                     {
-                        h = pm.GetPictureData(drs[2]["PicName"].ToString());
+                        picData3 = pm.GetPictureData(drs[2]["PicName"].ToString());
                     }
                 }
 
@@ -156,7 +156,7 @@ namespace ZensaVik.UI.Business
                     string _ServicePrinterName = (BranchDS.Branch[0].IsServicePrinterNameNull() ? "" : BranchDS.Branch[0].ServicePrinterName);
 
                     BusinessReportPrint rp = new BusinessReportPrint();
-                    rp.PrintReceivingProcedureOrderXtraReport(_ReceivingOrderMode.ReceivingOrderDS, ReceivingItemRow, y, z,h,true, _ServicePrinterName);
+                    rp.PrintReceivingProcedureOrderXtraReport(_ReceivingOrderMode.ReceivingOrderDS, ReceivingItemRow, picData1, picData2,picData3,true, _ServicePrinterName);
 
 
 
