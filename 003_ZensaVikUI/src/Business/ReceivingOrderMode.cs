@@ -178,12 +178,12 @@ namespace ZensaVik.UI.Business
                 bool AutoBarCode = true;
                 using (SysConfigServiceClient client = new SysConfigServiceClient())
                 {
-                    object oo = client.GetConfigValue("AutoBarCode");
-                    if (oo == null)
+                    object configValue = client.GetConfigValue("AutoBarCode");
+                    if (configValue == null)
                         AutoBarCode = true;
                     else
                     {
-                        AutoBarCode = Convert.ToBoolean(oo);
+                        AutoBarCode = Convert.ToBoolean(configValue);
                     }
                 }
                 // In auto mode every item is renumbered 001, 002 and so on in table order.

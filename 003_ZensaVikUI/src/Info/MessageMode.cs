@@ -225,10 +225,10 @@ namespace ZensaVik.UI.Info
 
                 try
                 {
-                    string ss = _GSM_Message.OpenDevice();
+                    string openError = _GSM_Message.OpenDevice();
                     // OpenDevice returns "" on success; any other text is shown and returned as
                     // the error.
-                    if (ss == "")
+                    if (openError == "")
                     {
                         foreach (MessageDataSet.MessageRow r in _MessageTable)
                         {
@@ -239,21 +239,21 @@ namespace ZensaVik.UI.Info
                                 if (!string.IsNullOrEmpty(r.Mobile))
                                 {
                                     List<string> list = new List<string>();
-                                    string sss = r.Content;
+                                    string sendContent = r.Content;
                                     // Content is cut into pieces of at most 68 characters, each
                                     // sent as its own message. For example, 150 characters go out
                                     // as 68, 68 and 14.
-                                    while (sss.Length > 0)
+                                    while (sendContent.Length > 0)
                                     {
-                                        if (sss.Length > 68)
+                                        if (sendContent.Length > 68)
                                         {
-                                            list.Add(sss.Substring(0, 68));
-                                            sss = sss.Remove(0, 68);
+                                            list.Add(sendContent.Substring(0, 68));
+                                            sendContent = sendContent.Remove(0, 68);
                                         }
                                         else
                                         {
-                                            list.Add(sss.Substring(0,sss.Length));
-                                            sss = "";
+                                            list.Add(sendContent.Substring(0,sendContent.Length));
+                                            sendContent = "";
                                         }
                                     }
                                     foreach (string messagecontent in list)
@@ -286,8 +286,8 @@ namespace ZensaVik.UI.Info
                     }
                     else
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show(ss);
-                        msg = ss;
+                        DevExpress.XtraEditors.XtraMessageBox.Show(openError);
+                        msg = openError;
                     }
                 }
                 catch (Exception ex)

@@ -298,8 +298,8 @@ namespace ZensaVik.UI.Info
                 try
                 {
                     // A non-numeric response is shown to the user as-is.
-                    int b = Convert.ToInt32(con);
-                    if (b <= 0)
+                    int balance = Convert.ToInt32(con);
+                    if (balance <= 0)
                     {
                         XtraMessageBox.Show("余额不足。");
                     }
