@@ -77,10 +77,16 @@ namespace ZensaVik.Tests
             return Field<Control>(f, "gridControlEx1").Controls.OfType<DataGridView>().First();
         }
 
+        // The grid navigator's button with that caption, pressed.
+        static void Navigate(Form f, string caption)
+        {
+            Field<Control>(f, "gridControlEx1").Controls.OfType<ControlNavigator>().First().Controls.OfType<Button>().First(b => b.Text == caption).PerformClick();
+        }
+
         // The navigator's append, then the text typed into the cell editor it opens.
         static void Append(Form f, string text)
         {
-            Field<Control>(f, "gridControlEx1").Controls.OfType<ControlNavigator>().First().Controls.OfType<Button>().First(b => b.Text == "+").PerformClick();
+            Navigate(f, "+");
             Application.DoEvents();
             Grid(f).Controls.OfType<BaseEdit>().First().EditValue = text;
         }
@@ -120,7 +126,7 @@ namespace ZensaVik.Tests
                 Assert.Equal(new[] { "成功保存！" }, Save(again));
                 string[] before = Cells(again);
                 Grid(again).CurrentCell = Grid(again)[0, 0];
-                Field<Control>(again, "gridControlEx1").Controls.OfType<ControlNavigator>().First().Controls.OfType<Button>().First(b => b.Text == "-").PerformClick();
+                Navigate(again, "-");
                 Append(again, "盒");
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1").CloseEditor();
                 Assert.Equal(before.Skip(1).Concat(new[] { "盒" }), Cells(again));
