@@ -515,85 +515,99 @@ namespace ZensaVik.Report.Business
             report._SumTotalxrLabel.Text = sumtotal.ToString("C2");
             report._OrderNumberxrLabel.Text = OrderRow.ReceivingOrderNumber;
             // The item block reads five consecutive ReceivingItem rows, starting at PrintNumber
-            // and advancing it by one after each block, so the rows at PrintNumber through
-            // PrintNumber + 4 must exist; for PrintNumber = 0 that is rows 0 to 4, filling label
-            // sets 1 to 5.
-            report._ServiceTypexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            // and advancing it by one after each block; for PrintNumber = 0 that is rows 0 to 4,
+            // filling label sets 1 to 5. A set past the last row stays empty.
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
             // PrintNumber is a by-value parameter, so advancing it here moves only this method's
             // cursor to the next item row; the caller's value stays the same.
             PrintNumber++;
-            report._ServiceTypexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
             PrintNumber++;
-            report._ServiceTypexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
             PrintNumber++;
-            report._ServiceTypexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
             PrintNumber++;
-            report._ServiceTypexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ?
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? 
-                "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ?
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? 
+                    "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
                 if (string.IsNullOrEmpty(printerName))
                 {
                     report.ShowPreview();

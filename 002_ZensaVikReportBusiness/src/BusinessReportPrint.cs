@@ -540,54 +540,68 @@ namespace ZensaVik.Report.Business
             report._SumTotalxrLabel.Text = SumTotal.ToString("C2");
             report._OrderNumberxrLabel.Text = ReceivingOrderRow.ReceivingOrderNumber;
             // PrintNumber is the index of the first of five consecutive item slots on this form.
-            // For example, PrintNumber 5 fills slots 1 to 5 with items 5 to 9. ReceivingItem must
-            // hold a row at each of these five indexes, because the typed indexer throws for an
-            // index past the end of the table.
-            report._ServiceTypexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            // For example, PrintNumber 5 fills slots 1 to 5 with items 5 to 9. A slot past the last
+            // ReceivingItem row stays empty.
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
 
             // PrintNumber is a value parameter, so advancing it here does not change the caller's
             // index.
             PrintNumber = PrintNumber + 1;
-            report._ServiceTypexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel2.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
 
             PrintNumber = PrintNumber + 1;
-            report._ServiceTypexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel3.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
 
             PrintNumber = PrintNumber + 1;
-            report._ServiceTypexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel4.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
 
             PrintNumber = PrintNumber + 1;
-            report._ServiceTypexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
-            report._BarCodexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
-            report._QtyXrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
-            report._PricexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
-            report._ColorxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
-            report._BrandxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
-            report._RemarkxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            if (PrintNumber < ReceivingOrderDS.ReceivingItem.Count)
+            {
+                report._ServiceTypexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsServiceTypeChildNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].ServiceTypeChildName;
+                report._BarCodexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBarCodeNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BarCode;
+                report._QtyXrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsQtyNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Qty.ToString("G0");
+                report._PricexrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsUnitPriceNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].UnitPrice.ToString("C2");
+                report._ColorxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsGoodsColorNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].GoodsColorName;
+                report._BrandxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsBrandNameNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].BrandName;
+                report._RemarkxrLabel5.Text = ReceivingOrderDS.ReceivingItem[PrintNumber].IsRemarkNull() ? "" : ReceivingOrderDS.ReceivingItem[PrintNumber].Remark;
+            }
             if (string.IsNullOrEmpty(printerName))
             {
                 report.ShowPreview();

@@ -332,6 +332,20 @@ namespace ZensaVik.Tests
         }
 
         [Fact]
+        public void A_service_order_of_fewer_than_five_items_prints_them_and_leaves_the_other_slots_empty()
+        {
+            var ds = Order();
+            ds.ReceivingOrder[0].ReceivedDate = DateTime.Today;
+            ds.ReceivingOrder[0].DueDate = DateTime.Today.AddDays(3);
+            string printer = "service-" + Guid.NewGuid();
+            new BusinessReportPrint().PrintReceivingServiceOrder1Report(ds, false, printer, 0);
+            string page = File.ReadAllText(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed"), printer + "_*.txt").Single());
+            Assert.Contains("服务：  干洗  条码：  数量：  1  单价：  颜色：  黑  品牌：  备注：", page);
+            Assert.Contains("服务：  护理  条码：  数量：  1  单价：  颜色：  品牌：  B1  备注：", page);
+            Assert.Equal(3, page.Split('\n').Count(l => l.Trim() == "服务：  条码：  数量：  单价：  颜色：  品牌：  备注："));
+        }
+
+        [Fact]
         public void An_edited_layout_file_is_used_when_present_and_the_printed_values_still_fill_its_labels()
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\ReceivingItemRecieptXtraReport.repx");
