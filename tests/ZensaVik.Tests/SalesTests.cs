@@ -272,6 +272,21 @@ namespace ZensaVik.Tests
         }
 
         [Fact]
+        public void An_order_whose_mobile_was_cleared_is_saved_with_no_member_on_its_point()
+        {
+            string message;
+            var goods = Goods(20, out message);
+            var mode = new SalesOrderMode();
+            mode.NewSaleOrderRow();
+            mode.HeaderRow.Mobile = Member(1, 0).Mobile;
+            mode.SalesOrderDs.SalesItem.NewSalesItemRow().SalesGoodsID = goods.SalesGoodsID;
+            mode.HeaderRow.Mobile = "";
+            Assert.Equal("", mode.Update());
+            Assert.True(mode.SalesOrderDs.Point[0].IsCustomerIDNull());
+            Assert.Equal(20m, mode.SalesOrderDs.SalesOrder[0].SubTotal);
+        }
+
+        [Fact]
         public void The_document_computes_discounted_lines_the_original_amount_and_the_rounded_total()
         {
             string message;

@@ -506,7 +506,7 @@ namespace ZensaVik.UI.Business
             }
 
             // 判断数量是否足够
-            if (e.Column == tblSalesOrderItem.MaterialLocationIDColumn)
+            if (e.Column == tblSalesOrderItem.MaterialLocationIDColumn || e.Column == tblSalesOrderItem.QtyColumn)
             {
                 UnRegisterEventHandler();
                 try
@@ -762,7 +762,7 @@ namespace ZensaVik.UI.Business
             if (_SalesOrderDs.Point.Rows.Count > 0)
             {
                 SalesOrderDataSet.PointRow rowPoints = _SalesOrderDs.Point[0];
-                rowPoints.CustomerID = HeaderRow.CustomerID;
+                rowPoints["CustomerID"] = HeaderRow["CustomerID"];
                 rowPoints.OrderID = HeaderRow.SalesOrderID;
 
                 rowPoints.EndEdit();
