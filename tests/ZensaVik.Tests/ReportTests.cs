@@ -307,13 +307,18 @@ namespace ZensaVik.Tests
             return ds;
         }
 
+        // The page printed to the printer.
+        static string Printed(string printer)
+        {
+            return File.ReadAllText(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed"), printer + "_*.txt").Single());
+        }
+
         // Prints the receipt of the order to the printer and gives the printed page.
         static string Receipt(ReceivingOrderDataSet ds, PaymentDataSet.PaymentDataTable payments)
         {
             string printer = "receipt-" + Guid.NewGuid();
             new BusinessReportPrint().PrintRecevingItemReciectReport(ds, false, printer, 12, "中山路1号", "555", payments, 30, 60, "web");
-            string file = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed"), printer + "_*.txt").Single();
-            return File.ReadAllText(file);
+            return Printed(printer);
         }
 
         [Fact]
@@ -339,7 +344,7 @@ namespace ZensaVik.Tests
             ds.ReceivingOrder[0].DueDate = DateTime.Today.AddDays(3);
             string printer = "service-" + Guid.NewGuid();
             new BusinessReportPrint().PrintReceivingServiceOrder1Report(ds, false, printer, 0);
-            string page = File.ReadAllText(Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed"), printer + "_*.txt").Single());
+            string page = Printed(printer);
             Assert.Contains("服务：  干洗  条码：  数量：  1  单价：  颜色：  黑  品牌：  备注：", page);
             Assert.Contains("服务：  护理  条码：  数量：  1  单价：  颜色：  品牌：  B1  备注：", page);
             Assert.Equal(3, page.Split('\n').Count(l => l.Trim() == "服务：  条码：  数量：  单价：  颜色：  品牌：  备注："));
